@@ -1,0 +1,12 @@
+namespace Valmedor.SambesiBackend.Domain.Enums.Ersatzteile;
+
+/// <summary>
+/// Ordered from widest to narrowest scope: 3 includes sub-nodes, 4 only the node itself.
+/// </summary>
+public enum EErsatzteillisteFilterOption
+{
+    AlleErsatzteile = 1,
+    AktuelleAnlage = 2,
+    AktuellerAnlageknotenMitUnterknoten = 3,
+    AktuellerAnlageknoten = 4,
+}

@@ -1,0 +1,24 @@
+#nullable enable
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+
+namespace Valmedor.SambesiDesktop.Core.Controls.Dokumente;
+
+public sealed partial class AddLinkContent : UserControl
+{
+    public AddLinkContent()
+    {
+        InitializeComponent();
+    }
+
+    public AddLinkBaseVm? ViewModel => (AddLinkBaseVm?)DataContext;
+
+    /// <summary>
+    /// async void because it is an event handler; the lookup runs when the address box loses focus
+    /// rather than on every keystroke.
+    /// </summary>
+    private async void LinkUrlLostFocus(object sender, RoutedEventArgs e)
+    {
+        await ViewModel!.UpdateDokumenteDisplayPropertiesAsync();
+    }
+}

@@ -1,0 +1,96 @@
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Markup;
+using Microsoft.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Navigation;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+
+namespace Valmedor.SambesiDesktop.Core.Controls
+{
+    [ContentProperty(Name = nameof(Message))]
+    public sealed partial class ValmedorInfoBar : UserControl, INotifyPropertyChanged
+    {
+        public event PropertyChangedEventHandler PropertyChanged = delegate { };
+
+        public ValmedorInfoBar()
+        {
+            InitializeComponent();
+        }
+
+        #region Properties
+
+        /// <summary>
+        /// The empty default title collapses the title text.
+        /// </summary>
+        private bool IsTitleSet => !string.IsNullOrWhiteSpace(Title);
+
+        /// <summary>
+        /// A non-string message always counts as set, and a string only when it has visible
+        /// characters. This is true only alongside a title, which gives the message its 12-pixel
+        /// left gap.
+        /// </summary>
+        private bool IsMessageAndTitleSet => IsTitleSet && Message is not null && (Message is not string message || !string.IsNullOrWhiteSpace(message));
+
+        public InfoBarSeverity Severity
+        {
+            get => (InfoBarSeverity)GetValue(SeverityProperty);
+            set => SetValue(SeverityProperty, value);
+        }
+
+        public string Title
+        {
+            get => (string)GetValue(TitleProperty);
+            // Bindings and styles set TitleProperty directly and skip this setter, so the derived
+            // flags are re-announced only when Title is assigned through this property.
+            set
+            {
+                SetValue(TitleProperty, value);
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(IsTitleSet)));
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(IsMessageAndTitleSet)));
+            }
+        }
+
+        public object Message
+        {
+            get => GetValue(MessageProperty);
+            // Same rule as Title: only assignments through this setter refresh
+            // IsMessageAndTitleSet.
+            set
+            {
+                SetValue(MessageProperty, value);
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(IsMessageAndTitleSet)));
+            }
+        }
+
+        #endregion
+
+        #region Dependency properties
+
+        /// <summary>
+        /// Defaults to Informational, which matches the brush and glyph the markup starts with.
+        /// </summary>
+        public static readonly DependencyProperty SeverityProperty = DependencyProperty.Register(
+            nameof(Severity),
+            typeof(InfoBarSeverity),
+            typeof(ValmedorInfoBar),
+            new PropertyMetadata(InfoBarSeverity.Informational));
+
+        public static readonly DependencyProperty TitleProperty = DependencyProperty.Register(
+            nameof(Title),
+            typeof(string),
+            typeof(ValmedorInfoBar),
+            new PropertyMetadata(string.Empty));
+
+        public static readonly DependencyProperty MessageProperty = DependencyProperty.Register(
+            nameof(Message),
+            typeof(object),
+            typeof(ValmedorInfoBar),
+            new PropertyMetadata(default(object)));
+
+        #endregion
+    }
+}

@@ -1,0 +1,34 @@
+using Microsoft.UI.Xaml.Data;
+using Valmedor.SambesiBackend.Domain.Enums.Instandhaltung;
+using System;
+
+namespace Valmedor.SambesiDesktop.Core.Converters.Messwerte
+{
+    public class GrenzwertStatusToIconConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, string language)
+        {
+            if (value is not EGrenzwertStatus grenzwertStatus)
+            {
+                return string.Empty;
+            }
+
+            // Direction is shown by the arrow glyph and severity only by colour. Warning and
+            // exceeded therefore share a glyph and need the colour converter alongside.
+            return grenzwertStatus switch
+            {
+                EGrenzwertStatus.MessungImGrenzbereich => "\uf00c",
+                EGrenzwertStatus.MessungObererGrenzwertUeberschritten => "\uf062",
+                EGrenzwertStatus.MessungUntererGrenzwertUeberschritten => "\uf063",
+                EGrenzwertStatus.MessungObererGrenzwertWarnung => "\uf062",
+                EGrenzwertStatus.MessungUntererGrenzwertWarnung => "\uf063",
+                _ => string.Empty
+            };
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, string language)
+        {
+            throw new NotImplementedException();
+        }
+    }
+}

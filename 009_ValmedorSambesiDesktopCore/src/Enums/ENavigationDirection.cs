@@ -1,0 +1,8 @@
+namespace Valmedor.SambesiDesktop.Core.Enums
+{
+    public enum ENavigationDirection
+    {
+        Forward,
+        Backward,
+    }
+}

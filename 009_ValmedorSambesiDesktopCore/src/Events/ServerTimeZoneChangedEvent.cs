@@ -1,0 +1,7 @@
+namespace Valmedor.SambesiDesktop.Core.Events;
+/// <summary>
+/// The payload is a string.
+/// </summary>
+public class ServerTimeZoneChangedEvent : PubSubEvent<string>
+{
+}

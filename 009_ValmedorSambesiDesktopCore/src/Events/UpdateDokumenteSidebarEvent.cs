@@ -1,0 +1,12 @@
+using Prism.Events;
+
+using Valmedor.SambesiBackend.Dto.Filestream;
+
+namespace Valmedor.SambesiDesktop.Core.Events {
+
+    /// <summary>
+    /// The payload is an UpdateDokumenteSidebarEventArgs instance.
+    /// </summary>
+    public class UpdateDokumenteSidebarEvent : PubSubEvent<UpdateDokumenteSidebarEventArgs> { }
+
+}

@@ -1,0 +1,7 @@
+namespace Valmedor.SambesiDesktop.Core.Events;
+/// <summary>
+/// Carries no payload.
+/// </summary>
+public class UpdateWhatsUpSidebarEvent : PubSubEvent
+{
+}

@@ -1,0 +1,21 @@
+using Prism.Ioc;
+using Prism.Modularity;
+using Valmedor.SambesiDesktop.Services.Interfaces.BauteileAttribute;
+using Valmedor.SambesiDesktop.Services.Interfaces.Instandhaltung;
+using Valmedor.SambesiDesktop.Services.Interfaces.Navigation;
+
+namespace Valmedor.SambesiDesktop.Modules.Instandhaltung;
+
+/// <summary>
+///     Modul für Instandhaltung
+/// </summary>
+public partial class InstandhaltungModule : IModule
+{
+    /// <summary>
+    ///     Initialisierung nach Registrierung
+    /// </summary>
+    /// <param name="containerProvider">Service-Provider</param>
+    public void OnInitialized(IContainerProvider containerProvider)
+    {
+    }
+}

@@ -1,0 +1,20 @@
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml;
+using Syncfusion.UI.Xaml.Grid;
+
+namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Definieren
+{
+    public sealed partial class AufgabeSambesiApiContent : UserControl
+    {
+        public AufgabeSambesiApiContent()
+        
+        {
+            this.InitializeComponent();
+        }
+        /// <summary>
+        /// The x:Bind paths read through this cast, so DataContext must be an
+        /// AufgabeDetailContentVm; any other type throws InvalidCastException here.
+        /// </summary>
+        public AufgabeDetailContentVm ViewModel => (AufgabeDetailContentVm)DataContext;
+    }
+}

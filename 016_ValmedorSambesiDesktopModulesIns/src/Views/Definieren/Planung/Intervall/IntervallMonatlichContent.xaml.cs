@@ -1,0 +1,18 @@
+using Microsoft.UI.Xaml.Controls;
+
+using Valmedor.SambesiDesktop.Modules.Instandhaltung.ViewModels.Definieren.Planung.Intervall;
+
+namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Definieren.Planung.Intervall;
+public sealed partial class IntervallMonatlichContent : UserControl
+{
+    public IntervallMonatlichContent()
+    {
+        this.InitializeComponent();
+    }
+
+    /// <summary>
+    /// Cast assumes DataContext is always an IntervallMonatlichContentVm; x:Bind in the XAML reads
+    /// this property, so another type throws.
+    /// </summary>
+    public IntervallMonatlichContentVm ViewModel => (IntervallMonatlichContentVm)DataContext;
+}

@@ -1,0 +1,26 @@
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Navigation;
+using Valmedor.SambesiDesktop.Core.Mvvm;
+using Valmedor.SambesiDesktop.Modules.Instandhaltung.ViewModels.Kontrollieren.Checklisten;
+using Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Kontrollieren.Checklisten;
+using Windows.Foundation;
+using Windows.Foundation.Collections;
+
+namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Kontrollieren.Checklisten
+{
+    public sealed partial class ChecklisteKontrollierenListeCommandBar : CommandBarView
+    {
+        /// <summary>
+        /// Command bar shown above the checklist list while checking checklists.
+        /// </summary>
+        public ChecklisteKontrollierenListeCommandBar()
+        {
+            this.InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using Prism.Regions;
+using Valmedor.SambesiDesktop.Core.Mvvm;
+using Valmedor.SambesiDesktop.Modules.Instandhaltung.ViewModels.Planen.BetriebsPlanungWizard;
+
+namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Planen.BetriebsPlanungWizard;
+
+/// <summary>
+/// Common base for the wizard's views; it fixes the command bar and view-model types so each step
+/// only needs to pass in its dependencies.
+/// </summary>
+public abstract class BetriebsPlanungWizardBase : 
+    ContentWithCommandBarView<BetriebsPlanungWizardCommandBar, BetriebsPlanungWizardVm>
+{
+    protected BetriebsPlanungWizardBase(IRegionManager regionManager, BetriebsPlanungWizardVm viewModel) : 
+        base(regionManager, viewModel)
+    {
+    }
+}
