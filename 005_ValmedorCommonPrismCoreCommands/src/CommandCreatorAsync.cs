@@ -44,6 +44,16 @@ namespace Valmedor.Common.Prism.Core.Commands
                 additionalActionEnd));
         }
 
+        /// <summary>
+        /// A canceled run goes to the canceled callback instead of the failure handler.
+        /// </summary>
+        public DelegateCommand CreateAsyncCommand(Func<Task> asyncExecuteMethod, Action additionalActionStart,
+            Action additionalActionEnd, Action canceled)
+        {
+            return new DelegateCommand(DefaultTryCatchWrapperAsync.TryAsync(asyncExecuteMethod, additionalActionStart,
+                additionalActionEnd, canceled));
+        }
+
         public DelegateCommand CreateAsyncCommand(Func<Task> asyncExecuteMethod, Func<bool> canExecuteMethod)
         {
             return CreateAsyncCommand(asyncExecuteMethod, canExecuteMethod, () => { }, () => { });
@@ -57,6 +67,15 @@ namespace Valmedor.Common.Prism.Core.Commands
             return new DelegateCommand(
                 DefaultTryCatchWrapperAsync.TryAsyncWithCanExecute(asyncExecuteMethod, canExecuteMethod,
                     additionalActionStart, additionalActionEnd),
+                _onlyFailedTryCatchWrapper.Try(canExecuteMethod));
+        }
+
+        public DelegateCommand CreateAsyncCommand(Func<Task> asyncExecuteMethod, Func<bool> canExecuteMethod,
+            Action additionalActionStart, Action additionalActionEnd, Action canceled)
+        {
+            return new DelegateCommand(
+                DefaultTryCatchWrapperAsync.TryAsyncWithCanExecute(asyncExecuteMethod, canExecuteMethod,
+                    additionalActionStart, additionalActionEnd, canceled),
                 _onlyFailedTryCatchWrapper.Try(canExecuteMethod));
         }
 

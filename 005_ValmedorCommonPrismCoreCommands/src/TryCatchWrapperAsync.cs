@@ -52,6 +52,36 @@ namespace Valmedor.Common.Prism.Core.Commands
             };
         }
 
+        /// <summary>
+        /// As TryAsync, but a canceled task (OperationCanceledException) goes to the canceled callback
+        /// instead of the failure callback; the end hooks still run.
+        /// </summary>
+        public Action TryAsync(Func<Task> asyncAction, Action additionalActionStart, Action additionalActionEnd, Action canceled)
+        {
+            return async () =>
+            {
+                try
+                {
+                    _commandStart();
+                    additionalActionStart();
+                    await asyncAction();
+                }
+                catch (OperationCanceledException)
+                {
+                    canceled();
+                }
+                catch (Exception e)
+                {
+                    _commandFailed(e);
+                }
+                finally
+                {
+                    _commandEnd();
+                    additionalActionEnd();
+                }
+            };
+        }
+
         public Action<T> TryAsync<T>(Func<T, Task> asyncAction, Action additionalActionStart, Action additionalActionEnd)
         {
             return async value =>
@@ -89,6 +119,35 @@ namespace Valmedor.Common.Prism.Core.Commands
                         additionalActionStart();
                         await asyncAction();
                     }
+                }
+                catch (Exception e)
+                {
+                    _commandFailed(e);
+                }
+                finally
+                {
+                    _commandEnd();
+                    additionalActionEnd();
+                }
+            };
+        }
+
+        public Action TryAsyncWithCanExecute(Func<Task> asyncAction, Func<bool> canExecute, Action additionalActionStart, Action additionalActionEnd, Action canceled)
+        {
+            return async () =>
+            {
+                try
+                {
+                    _commandStart();
+                    if (canExecute())
+                    {
+                        additionalActionStart();
+                        await asyncAction();
+                    }
+                }
+                catch (OperationCanceledException)
+                {
+                    canceled();
                 }
                 catch (Exception e)
                 {

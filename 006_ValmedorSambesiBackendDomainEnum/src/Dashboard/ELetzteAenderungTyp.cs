@@ -63,4 +63,28 @@ public enum ELetzteAenderungTyp
     EreignisReparatur = 25, /* follows EEreignisTyp */
     [Description("Time and condition-oriented execution")]
     DurchfuehrungenZeitUndZustandsorientiert = 26, /* taskViewModel.TaskExecutionType == EAufgabeDurchfuehrungenTyp.ZeitUndZustandsorientiert */
+    // Members of the dashboard's change feed (011 WhatsUp converters).
+    AnlageStoerungsmeldung = 27,
+    AnlageStoerungsmeldungMassnahmenbuch = 28,
+    FehlermeldungErfasst = 29,
+    JobAngenommen = 30,
+    JobErledigt = 31,
+    JobGestartet = 32,
+    JobInUmsetzungStestet = 33,
+    JobOffen = 34,
+    JobStornierung = 35,
+    LoggenMetaStoerungUeberschritten = 36,
+    LoggenMetaVerfuegbarkeitUeberschritten = 37,
+    LoggingMetaStoerungUeberschritten = 38,
+    LoggingMetaVerfuegbarkeitUeberschritten = 39,
+    MassnahmenbuchMassnahmenbucheintragNeu = 40,
+    MassnahmenbuchMassnahmenbucheintragVerarbeitet = 41,
+    MassnahmenbuchStoerungsmeldung = 42,
+    NeueJobEinmaligeaufgabe = 43,
+    NeueJobEreignisorientierungsaufgabe = 44,
+    NeueJobZustandsorientierungsaufgabe = 45,
+    NeueStoerungsmeldung = 46,
+    NeuerJobStatus = 47,
+    StoerungsmeldungVerarbeitet = 48,
+    ZustandsorientierteAufgabeMonitoringintervall = 49,
 }

@@ -24,6 +24,15 @@ namespace Valmedor.SambesiBackend.Domain.Enums.Ereignisse
         Aktivitaet = 6,
         [Description("Repair")]
         Reparatur = 7,
+        Betriebseinschraenkung = 8,
+        Kontrollgang_Ausfuehrung_mängelbehaftet = 9,
+        Pikettdienst_Start = 10,
+        Pikettdienst_Ende = 11,
+        NeuerMassnahmenbucheintrag = 12,
+        VerarbeiteterMassnahmenbucheintrag = 13,
+        MassnahmenbuchStoerungsmeldung = 14,
+        NeueStoerungsmeldung = 15,
+        VerarbeiteteStoerungsmeldung = 16,
     }
 
     public static class EEreignisTypExtensions

@@ -9,4 +9,5 @@ public enum EErsatzteillisteFilterOption
     AktuelleAnlage = 2,
     AktuellerAnlageknotenMitUnterknoten = 3,
     AktuellerAnlageknoten = 4,
+    NurSelektierteErsatzteileZeigen = 5,
 }

@@ -13,6 +13,8 @@ namespace Valmedor.SambesiBackend.Domain.Enums.Instandhaltung
         AnzahlNachkommastellen6=6,
         AnzahlNachkommastellen7=7,
         AnzahlNachkommastellen8=8
+        ,Zero = Standard, One = AnzahlNachkommastellen, Two = AnzahlNachkommastellen2, Three = AnzahlNachkommastellen3
+        ,Four = AnzahlNachkommastellen4, Five = AnzahlNachkommastellen5, Six = AnzahlNachkommastellen6
     }
 
     public static class EAnzahlNachkommastellenTypExtensions

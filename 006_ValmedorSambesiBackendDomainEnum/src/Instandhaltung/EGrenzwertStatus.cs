@@ -13,6 +13,9 @@ namespace Valmedor.SambesiBackend.Domain.Enums.Instandhaltung
         GrenzwertWarnungMinUnterschritten = 5,
         ErreichterGrenzwert = 6,
         InBearbeitung = 7,
+        MessungImGrenzbereich = 8,
+        NichtErfasst = 9,
+        KeinGrenzwert = 10,
     }
 
     /// <summary>

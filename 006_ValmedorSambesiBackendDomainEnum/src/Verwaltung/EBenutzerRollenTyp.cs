@@ -13,6 +13,11 @@ namespace Valmedor.SambesiBackend.Domain.Enums.Verwaltung
         TechnischerLeiter = 3,
         SachbearbeiterTechnischerLeiter = 4,
         Webservice = 5,
+        Tecdok_User = 6,
+        Normal = 7,
+        User = 8,
+        Programmierer = 9,
+        Vertrieb = 10,
     }
 
     public static class EBenutzerRollenTypExtensions

@@ -15,6 +15,14 @@ public class ValidEnumAttribute : ValidationAttribute
   public IImmutableList<object> LegalValues { get; }
 
   /// <summary>
+  /// Without a resource name the default validation message is used and any defined value is accepted.
+  /// </summary>
+  public ValidEnumAttribute()
+  {
+    LegalValues = ImmutableList<object>.Empty;
+  }
+
+  /// <summary>
   /// Every legal value must be a defined enum member, otherwise construction throws; an empty list
   /// means any defined value is accepted.
   /// </summary>

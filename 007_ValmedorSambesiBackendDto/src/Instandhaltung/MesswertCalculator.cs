@@ -19,16 +19,16 @@ namespace Valmedor.SambesiBackend.Dto.Instandhaltung
                 return EGrenzwertStatus.NichtErfasst;
             }
             // A comparison with a null threshold is false, so any missing threshold is skipped;
-            // bounds are inclusive, e.g. min 10 and value 10 gives Kleiner_GW_Min.
+            // bounds are inclusive, e.g. min 10 and value 10 gives GrenzwertMinUnterschritten.
             if (messwertValue <= grenzwertMin)
-                return EGrenzwertStatus.Kleiner_GW_Min;
+                return EGrenzwertStatus.GrenzwertMinUnterschritten;
             if (messwertValue <= grenzwertMinWarning)
-                return EGrenzwertStatus.Kleiner_GW_Min_Warning;
+                return EGrenzwertStatus.GrenzwertWarnungMinUnterschritten;
             if (messwertValue >= grenzwertMax)
-                return EGrenzwertStatus.Groesser_GW_Max;
+                return EGrenzwertStatus.GrenzwertMaxUeberschritten;
             if (messwertValue >= grenzwertMaxWarning)
-                return EGrenzwertStatus.Groesser_GW_Max_Warning;
-            return EGrenzwertStatus.Zwischen_GW_MinMax;
+                return EGrenzwertStatus.GrenzwertWarnungMaxUeberschritten;
+            return EGrenzwertStatus.MessungImGrenzbereich;
         }
 
         /// <summary>

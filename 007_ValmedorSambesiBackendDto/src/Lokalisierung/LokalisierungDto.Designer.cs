@@ -9,7 +9,7 @@ namespace Valmedor.SambesiBackend.Dto.Lokalisierung {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    public class LokalisierungDto {
+    public partial class LokalisierungDto {
         
         private static global::System.Resources.ResourceManager resourceMan;
         

@@ -22,7 +22,7 @@ public class EventDto
     public string NodeIdentifier { get; set; }
 
     [Required(ErrorMessageResourceName = nameof(LokalisierungDto.EventTypeNotSpecified), ErrorMessageResourceType = typeof(LokalisierungDto))]
-    [ValidEnum("FeldXUngueltig", EEreignisTyp.Betriebsaus, EEreignisTyp.Betriebseinschraenkung,
+    [ValidEnum("FeldXUngueltig", EEreignisTyp.Betriebsausfall, EEreignisTyp.Betriebseinschraenkung,
         EEreignisTyp.Kontrollgang_Ausfuehrung_mängelbehaftet,
         EEreignisTyp.Pikettdienst_Ende, EEreignisTyp.Pikettdienst_Start)]
     public EEreignisTyp EventType { get; set; }
@@ -40,7 +40,7 @@ public class EventDto
     /// Only these three states are accepted.
     /// </summary>
     [Required(ErrorMessageResourceName = nameof(LokalisierungDto.StateNotSpecified), ErrorMessageResourceType = typeof(LokalisierungDto))]
-    [ValidEnum("FeldXUngueltig", EEreignisStatus.Action_required, EEreignisStatus.Resolved, EEreignisStatus.Under_investigation)]
+    [ValidEnum("FeldXUngueltig", EEreignisStatus.Neu, EEreignisStatus.Erledigt, EEreignisStatus.InBearbeitung)]
     public EEreignisStatus Status { get; set; }
     public string? ErrorCode { get; set; }
     public string? CourseOfEvents { get; set; }

@@ -1,4 +1,3 @@
-using Microsoft.PowerBI.Api.Models;
 using System;
 using System.Collections.Generic;
 
@@ -16,7 +15,7 @@ namespace Valmedor.SambesiBackend.Dto.Reports
         /// <summary>
         /// Nullable, so callers must handle a missing token or parameter set.
         /// </summary>
-        public EmbedToken? EmbedToken { get; set; }
+        public EmbedTokenInfo? EmbedToken { get; set; }
         public IDictionary<string, string>? ParameterValues { get; set; }
     }
 }

@@ -56,7 +56,7 @@ namespace Valmedor.SambesiBackend.Dto.Risikomanagement
 
         private string _titel = string.Empty;
         private string _beschreibung = string.Empty;
-        private ERisikoStatus _risikoStatusTypId = ERisikoStatus.Neu;
+        private ERisikoStatus _risikoStatusTypId = ERisikoStatus.Identifiziert;
         private string _risikogruppe = string.Empty;
         private string _zustaendigkeit = string.Empty;
         private int _anlageKnotenId;

@@ -332,7 +332,7 @@ public class AufgabeDto : AddEditBaseDto
     /// Yields only children that are set, interval first, then condition. The names match the keys
     /// passed to SetChildChanges.
     /// </summary>
-    protected override IEnumerable<(string Name, MultiEditBaseDto Value)> GetMultiEditChildDtos()
+    protected override IEnumerable<(string Property, MultiEditBaseDto ChildDto)> GetMultiEditChildDtos()
     {
         if (IntervallDto != null)
         {

@@ -22,6 +22,11 @@ namespace Valmedor.SambesiBackend.Dto.Instandhaltung.Definieren
             set => SetPropertyAndValidate(ref _messwertId, value, nameof(MesswertId));
         }
 
+        /// <summary>
+        /// The node of the referenced measured value.
+        /// </summary>
+        public int? AnlageKnotenId { get; set; }
+
         public MesswertFromAufgabeDto Messwert
         {
             get => _messwert;

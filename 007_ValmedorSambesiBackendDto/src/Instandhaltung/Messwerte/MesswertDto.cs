@@ -5,14 +5,14 @@ namespace Valmedor.SambesiBackend.Dto.Instandhaltung.Messwerte
 {
     /// <summary>
     /// Editable measurement point definition. Field initializers set the defaults for a new point:
-    /// Aktiv and AutoSkala on, Reihenfolge 0, AnzahlNachkommastellenTyp NichtAngegeben.
+    /// Aktiv and AutoSkala on, Reihenfolge 0, AnzahlNachkommastellenTyp Standard.
     /// </summary>
     public class MesswertDto : AddEditBaseDto
     {
         private string _bezeichnung = string.Empty;
         private string _einheit = string.Empty;
         private int _anlageKnotenId;
-        private EAnzahlNachkommastellenTyp? _anzahlNachkommastellenTyp = EAnzahlNachkommastellenTyp.NichtAngegeben;
+        private EAnzahlNachkommastellenTyp? _anzahlNachkommastellenTyp = EAnzahlNachkommastellenTyp.Standard;
         private int? _reihenfolge = 0;
         private bool _aktiv = true;
         private bool _showInCockpit;

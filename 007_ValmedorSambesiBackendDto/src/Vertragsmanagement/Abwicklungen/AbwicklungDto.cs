@@ -17,7 +17,7 @@ namespace Valmedor.SambesiBackend.Dto.Vertragsmanagement.Abwicklungen
         private string _bemerkung = string.Empty;
         private string _abwicklungDurch = string.Empty;
         private DateTime? _naechsteFaelligkeit;
-        private EEntschaedigungWiederholungTyp _entschaedigungWiederholungTypId = EEntschaedigungWiederholungTyp.Monatlich;
+        private EEntschaedigungWiederholungTyp _entschaedigungWiederholungTypId = EEntschaedigungWiederholungTyp.Monat;
 
         /// <summary>
         /// Auto properties such as this one bypass SetProperty and SetPropertyAndValidate. Setting

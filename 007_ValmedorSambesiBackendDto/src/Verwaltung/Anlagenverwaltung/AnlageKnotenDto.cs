@@ -38,7 +38,7 @@ public class AnlageKnotenDto : AddEditBaseDto
     /// Only Anlageteil, Komponentengruppe and Komponente pass; any other node type, including the
     /// enum default, gets the localized error.
     /// </summary>
-    [ValidEnum(nameof(LokalisierungDto.NurAnlageteilKomponentengruppeKomponenteErlaubt), EAnlagenKnotenTyp.Anlageteil, EAnlagenKnotenTyp.Komponentengruppe, EAnlagenKnotenTyp.Komponente)]
+    [ValidEnum(nameof(LokalisierungDto.NurAnlageteilKomponentengruppeKomponenteErlaubt), EAnlagenKnotenTyp.Anlagenteil, EAnlagenKnotenTyp.Komponentengruppe, EAnlagenKnotenTyp.Komponente)]
     public EAnlagenKnotenTyp AnlageKnotenTypId
     {
         get => _anlageKnotenTypId;

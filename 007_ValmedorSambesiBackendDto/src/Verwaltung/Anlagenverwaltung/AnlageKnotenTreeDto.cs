@@ -1,5 +1,6 @@
 using Valmedor.SambesiBackend.Domain.Enums.Verwaltung;
 using System.Collections.ObjectModel;
+using System.Text.Json.Serialization;
 
 namespace Valmedor.SambesiBackend.Dto.Verwaltung.Anlagenverwaltung;
 
@@ -75,6 +76,33 @@ public class AnlageKnotenTreeDto : BindableBaseDto
     public ObservableCollection<AnlageKnotenTreeDto> Children
     {
         get => _children;
-        set => SetProperty(ref _children, value);
+        set
+        {
+            SetProperty(ref _children, value);
+            // Each child knows its parent, so a selected node can be expanded up to the root.
+            foreach (var child in value)
+            {
+                child.Parent = this;
+            }
+        }
+    }
+
+    /// <summary>
+    /// The node above this one; null for the root of the loaded tree.
+    /// </summary>
+    [JsonIgnore]
+    public AnlageKnotenTreeDto? Parent { get; set; }
+
+    /// <summary>
+    /// Searches this node and all nodes below it; null when no node has the id.
+    /// </summary>
+    public AnlageKnotenTreeDto? FindByAnlageKnotenId(int anlageKnotenId)
+    {
+        if (Id == anlageKnotenId)
+        {
+            return this;
+        }
+
+        return Children.Select(child => child.FindByAnlageKnotenId(anlageKnotenId)).FirstOrDefault(found => found != null);
     }
 }

@@ -1,0 +1,7 @@
+namespace Valmedor.SambesiBackend.Domain.Enums.Dokumente
+{
+    public enum EDokumentKlasse
+    {
+        Allgemein = 1,
+    }
+}

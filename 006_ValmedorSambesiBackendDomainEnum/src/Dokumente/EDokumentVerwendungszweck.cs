@@ -1,0 +1,37 @@
+namespace Valmedor.SambesiBackend.Domain.Enums.Dokumente
+{
+    public enum EDokumentVerwendungszweck
+    {
+        AnzeigeBild = 1,
+        Anlagenverwaltung = 2,
+        Instandhaltung_Definieren = 3,
+        Instandhaltung_Durchfuehren = 4,
+        Betriebsbuch = 5,
+        Ereignisliste = 6,
+        Teleserviceliste = 7,
+        Risikomanagement = 8,
+        Vertragsmanagement = 9,
+        Angebot = 10,
+        Aufgabe = 11,
+        InstandhaltungAufgabe = 12,
+        Ersatzteil = 13,
+        Equipment = 14,
+        Sticker = 15,
+        Zeichnung = 16,
+        Vorlage = 17,
+        VorlageEquipment = 18,
+        VorlageMessung = 19,
+        VorlageErsatzteile = 20,
+        Arbeitsraumdokumentation = 21,
+        Bauteilidentifikation = 22,
+        BetriebsUndAuftragsbegleitendeDokumentation = 23,
+        Maengelbild = 24,
+        SonstigesHilfsmittel = 25,
+        Sonstiges = 26,
+        FahrtenbuchNachweis = 27,
+        PdfImport = 28,
+        Risiko = 29,
+        Vertrag = 30,
+        VertragDetail = 31,
+    }
+}

@@ -1,0 +1,7 @@
+namespace Valmedor.SambesiBackend.Domain.Enums.Einstellungen
+{
+    public enum EEinheit
+    {
+        Stunde = 1,
+    }
+}

@@ -1,0 +1,7 @@
+namespace Valmedor.SambesiBackend.Domain.Enums.Einstellungen
+{
+    public enum EWaehrung
+    {
+        CHF = 1,
+    }
+}

@@ -1,0 +1,7 @@
+namespace Valmedor.SambesiBackend.Domain.Enums.Instandhaltung
+{
+    public enum EAufgabeTyp
+    {
+        Instandhaltung = 1,
+    }
+}

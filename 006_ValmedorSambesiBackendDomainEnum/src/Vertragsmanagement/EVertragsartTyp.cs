@@ -1,0 +1,7 @@
+namespace Valmedor.SambesiBackend.Domain.Enums.Vertragsmanagement
+{
+    public enum EVertragsartTyp
+    {
+        Brachenpacht = 1,
+    }
+}

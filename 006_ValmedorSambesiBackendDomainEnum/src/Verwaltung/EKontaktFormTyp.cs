@@ -1,0 +1,6 @@
+namespace Valmedor.SambesiBackend.Domain.Enums.Verwaltung
+{
+    public enum EKontaktFormTyp
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Valmedor.SambesiBackend.Domain.Enums.Verwaltung
+{
+    public enum EVertragsdauerTyp
+    {
+        Unbegrenzt = 1,
+    }
+}

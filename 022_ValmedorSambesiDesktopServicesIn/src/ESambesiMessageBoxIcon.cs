@@ -1,0 +1,9 @@
+namespace Valmedor.SambesiDesktop.Services.Interfaces;
+
+public enum ESambesiMessageBoxIcon
+{
+    Information,
+    Question,
+    Warning,
+    Error
+}
