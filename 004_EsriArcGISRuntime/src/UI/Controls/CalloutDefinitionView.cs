@@ -9,6 +9,7 @@ using Esri.ArcGISRuntime.UI;
 
 namespace Esri.ArcGISRuntime.UI.Controls
 {
+    using Grid = Microsoft.UI.Xaml.Controls.Grid;
     internal sealed class CalloutDefinitionView : Grid
     {
         private readonly TextBlock _text;

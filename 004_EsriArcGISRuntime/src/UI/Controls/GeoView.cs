@@ -2,10 +2,8 @@ using Esri.ArcGISRuntime.Data;
 using Esri.ArcGISRuntime.Geometry;
 using Esri.ArcGISRuntime.Internal;
 using Esri.ArcGISRuntime.Mapping;
-using Esri.ArcGISRuntime.Ogc;
 using Esri.ArcGISRuntime.RealTime;
 using Esri.ArcGISRuntime.Symbology;
-using Esri.ArcGISRuntime.Tasks.Offline;
 using Esri.ArcGISRuntime.UI;
 using Esri.ArcGISRuntime.UI.Controls;
 using Microsoft.UI.Xaml;
@@ -184,7 +182,7 @@ namespace Esri.ArcGISRuntime.UI.Controls
 
         /// <summary>Identifies the <see cref="ViewOverlayAnchor"/> attached property.</summary>        
         public static readonly DependencyProperty ViewOverlayAnchorProperty =
-            DependencyProperty.RegisterAttached(nameof(ViewOverlayAnchor), typeof(MapPoint), typeof(GeoView), new PropertyMetadata(null, OnViewOverlayAnchorPropertyChanged));
+            DependencyProperty.RegisterAttached("ViewOverlayAnchor", typeof(MapPoint), typeof(GeoView), new PropertyMetadata(null, OnViewOverlayAnchorPropertyChanged));
         
         /// <summary>Identifies the <see cref="SelectionProperties"/> dependency property.</summary>
         public static readonly DependencyProperty SelectionPropertiesProperty =

@@ -382,7 +382,7 @@ namespace Esri.ArcGISRuntime.UI.Controls
 
             // Inverting the sign here lets the rest of the method treat a positive roll as zoom in
             // regardless of the user's setting.
-            if (CurrentInteractionOptions.WheelZoomDirection == WheelZoomDirection.Invert) rollAmount = -rollAmount;
+            if (CurrentInteractionOptions.WheelZoomDirection == WheelZoomDirection.Reversed) rollAmount = -rollAmount;
 
             var point = TransformToDrawSurface(screenLocation);
 
