@@ -12,6 +12,7 @@ using System.Linq;
 
 namespace Syncfusion.UI.Xaml.Editors
 {
+    using Calendar = System.Globalization.Calendar;
     /// <summary>
     /// Handles the field by field editing of a date and time value.
     /// </summary>
