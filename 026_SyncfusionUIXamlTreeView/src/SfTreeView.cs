@@ -22,6 +22,7 @@ namespace Syncfusion.UI.Xaml.TreeView
     using Syncfusion.Core.WinUI;
     using Windows.Foundation;
     using Microsoft.UI.Xaml.Controls;
+    using TreeViewNode = Syncfusion.UI.Xaml.TreeView.Engine.TreeViewNode;
     using Microsoft.UI.Xaml.Media;
     using Microsoft.UI.Xaml.Data;
     using Microsoft.UI.Dispatching;

@@ -6,6 +6,7 @@ namespace Syncfusion.UI.Xaml.Editors
     using Microsoft.UI.Xaml;
     using Microsoft.UI.Xaml.Controls;
     using Microsoft.UI.Xaml.Controls.Primitives;
+    using Microsoft.UI.Xaml.Input;
 
     /// <summary>A control with a drop-down flyout (attached with FlyoutBase.SetAttachedFlyout) and optional OK/Cancel buttons.</summary>
     public class SfDropDownBase : Control, IDisposable
@@ -23,6 +24,16 @@ namespace Syncfusion.UI.Xaml.Editors
         protected virtual void OnAcceptButtonClicked()
         {
             this.CloseDropDown();
+        }
+
+        /// <summary>A tap opens the drop-down.</summary>
+        protected override void OnTapped(TappedRoutedEventArgs e)
+        {
+            base.OnTapped(e);
+            if (this.IsEnabled && FlyoutBase.GetAttachedFlyout(this) != null)
+            {
+                FlyoutBase.ShowAttachedFlyout(this);
+            }
         }
 
         /// <summary>Closes the drop-down.</summary>

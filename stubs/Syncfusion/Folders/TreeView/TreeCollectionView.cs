@@ -199,7 +199,12 @@ namespace Syncfusion.UI.Xaml.TreeView.Engine
                 this.ProcessIsCheckedOnNodeCollectionChanged(e.Action, newNode, oldNode);
             }
 
-            this.treeView?.Node_CollectionChanged(parentNode, count, e);
+            // Only changes of shown rows concern the tree view's lines.
+            var nodes = parentNode == null ? this.NodeCollection : parentNode.ChildNodes;
+            if (nodes == null || nodes.RowsVisible())
+            {
+                this.treeView?.Node_CollectionChanged(parentNode, count, e);
+            }
         }
 
         internal virtual void SetCheckedItems(ObservableCollection<object> checkedItems, bool checkAllNodes = false)

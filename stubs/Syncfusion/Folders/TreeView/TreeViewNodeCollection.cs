@@ -14,14 +14,13 @@ namespace Syncfusion.UI.Xaml.TreeView.Engine
     /// <summary>A node property changed (source: the node itself or its content).</summary>
     internal delegate void NodePropertyChangedEventHandler(TreeViewNode node, PropertyChangeNotificationSource notificationSource, PropertyChangedEventArgs e);
 
-    /// <summary>A node collection changed; indexes in the args are rows of the shown tree, count the rows removed on reset.</summary>
+    /// <summary>A node collection changed; indexes in the args are rows of the shown tree, count the shown rows removed on reset.</summary>
     internal delegate void NodeCollectionChangedEventHandler(TreeViewNode parentNode, int count, NotifyCollectionChangedEventArgs e);
 
     public class TreeViewNodeCollection : ObservableCollection<TreeViewNode>, IDisposable
     {
         private readonly TreeViewNode parentNode;
         private int suspendCount;
-        private int rowsAtSuspend;
         private bool changedWhileSuspended;
 
         public TreeViewNodeCollection(TreeViewNode parentNode)
@@ -44,12 +43,14 @@ namespace Syncfusion.UI.Xaml.TreeView.Engine
             get { return this.parentNode; }
         }
 
-        /// <summary>Holds back the change notifications until Resume, which reports the changes at once.</summary>
+        /// <summary>
+        /// Holds back the change notifications while the nodes are filled or cleared; Resume raises one collection reset.
+        /// The tree view is not told row by row: the code that suspends sets its rows itself.
+        /// </summary>
         internal void Suspend()
         {
             if (this.suspendCount++ == 0)
             {
-                this.rowsAtSuspend = this.VisibleRows();
                 this.changedWhileSuspended = false;
             }
         }
@@ -65,12 +66,6 @@ namespace Syncfusion.UI.Xaml.TreeView.Engine
             {
                 this.changedWhileSuspended = false;
                 this.OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
-                var rows = this.rowsAtSuspend;
-                this.RaiseNodeCollectionChanged(rows, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
-                foreach (var node in this)
-                {
-                    this.RaiseRowsChanged(NotifyCollectionChangedAction.Add, node, null);
-                }
             }
         }
 
@@ -103,36 +98,28 @@ namespace Syncfusion.UI.Xaml.TreeView.Engine
             this.Adopt(item);
             base.InsertItem(index, item);
             this.OnSubtreeChanged();
-            this.RaiseRowsChanged(NotifyCollectionChangedAction.Add, item, null);
+            this.RaiseRowsChanged(NotifyCollectionChangedAction.Add, item);
         }
 
         protected override void RemoveItem(int index)
         {
             var item = this[index];
             var row = item.GetRowIndex();
-            var visible = this.RowsVisible();
             base.RemoveItem(index);
             item.OwnerCollection = null;
             this.OnSubtreeChanged();
-            if (visible)
-            {
-                this.RaiseNodeCollectionChanged(0, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Remove, item, row));
-            }
+            this.RaiseNodeCollectionChanged(0, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Remove, item, row));
         }
 
         protected override void SetItem(int index, TreeViewNode item)
         {
             var oldItem = this[index];
             var row = oldItem.GetRowIndex();
-            var visible = this.RowsVisible();
             this.Adopt(item);
             base.SetItem(index, item);
             oldItem.OwnerCollection = null;
             this.OnSubtreeChanged();
-            if (visible)
-            {
-                this.RaiseNodeCollectionChanged(0, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Replace, item, oldItem, row));
-            }
+            this.RaiseNodeCollectionChanged(0, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Replace, item, oldItem, row));
         }
 
         protected override void MoveItem(int oldIndex, int newIndex)
@@ -141,10 +128,7 @@ namespace Syncfusion.UI.Xaml.TreeView.Engine
             var oldRow = item.GetRowIndex();
             base.MoveItem(oldIndex, newIndex);
             this.OnSubtreeChanged();
-            if (this.RowsVisible())
-            {
-                this.RaiseNodeCollectionChanged(0, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Move, item, item.GetRowIndex(), oldRow));
-            }
+            this.RaiseNodeCollectionChanged(0, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Move, item, item.GetRowIndex(), oldRow));
         }
 
         protected override void ClearItems()
@@ -179,7 +163,7 @@ namespace Syncfusion.UI.Xaml.TreeView.Engine
         }
 
         /// <summary>Whether the nodes of this collection are shown (root nodes, or children of a shown expanded node).</summary>
-        private bool RowsVisible()
+        internal bool RowsVisible()
         {
             return this.parentNode == null || (this.parentNode.IsExpanded && this.parentNode.IsVisible());
         }
@@ -189,12 +173,9 @@ namespace Syncfusion.UI.Xaml.TreeView.Engine
             return this.RowsVisible() ? this.Sum(node => node.GetYAmountCache()) : 0;
         }
 
-        private void RaiseRowsChanged(NotifyCollectionChangedAction action, TreeViewNode node, TreeViewNode oldNode)
+        private void RaiseRowsChanged(NotifyCollectionChangedAction action, TreeViewNode node)
         {
-            if (this.suspendCount == 0 && this.RowsVisible())
-            {
-                this.RaiseNodeCollectionChanged(0, new NotifyCollectionChangedEventArgs(action, node, node.GetRowIndex()));
-            }
+            this.RaiseNodeCollectionChanged(0, new NotifyCollectionChangedEventArgs(action, node, node.GetRowIndex()));
         }
 
         private void RaiseNodeCollectionChanged(int count, NotifyCollectionChangedEventArgs e)
