@@ -27,6 +27,20 @@ namespace Prism.Navigation.Regions
     }
 }
 
+namespace System.Collections.ObjectModel
+{
+    public static class CollectionExtensions
+    {
+        public static void AddRange<T>(this Collection<T> collection, IEnumerable<T> items)
+        {
+            foreach (var item in items)
+            {
+                collection.Add(item);
+            }
+        }
+    }
+}
+
 namespace Prism.Common
 {
     /// <summary>Ordered key/value bag; keys compare case-sensitively.</summary>
@@ -57,6 +71,14 @@ namespace Prism.Common
         public void Add(string key, object value)
         {
             _entries.Add(new KeyValuePair<string, object>(key, value));
+        }
+
+        public void FromParameters(IEnumerable<KeyValuePair<string, object>> parameters)
+        {
+            foreach (var parameter in parameters)
+            {
+                Add(parameter.Key, parameter.Value);
+            }
         }
 
         public bool ContainsKey(string key) => _entries.Any(e => e.Key == key);

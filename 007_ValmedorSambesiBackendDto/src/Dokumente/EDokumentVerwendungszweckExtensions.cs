@@ -21,7 +21,13 @@ public static class EDokumentVerwendungszweckExtensions
             { EDokumentVerwendungszweck.Ereignisliste, "CanWriteEreignisseEreignisliste" },
             { EDokumentVerwendungszweck.Teleserviceliste, "CanWriteErsatzteileErsatzteilliste" },
             { EDokumentVerwendungszweck.Risikomanagement, "CanWriteRisikomanagement" },
-            { EDokumentVerwendungszweck.Vertragsmanagement, "CanWriteVertragsmanagement" }
+            { EDokumentVerwendungszweck.Vertragsmanagement, "CanWriteVertragsmanagement" },
+            { EDokumentVerwendungszweck.Aufgabe, "CanWriteInstandhaltungDurchfuehren" },
+            { EDokumentVerwendungszweck.InstandhaltungAufgabe, "CanWriteInstandhaltungDurchfuehren" },
+            { EDokumentVerwendungszweck.Ersatzteil, "CanWriteErsatzteileErsatzteilliste" },
+            { EDokumentVerwendungszweck.Risiko, "CanWriteRisikomanagement" },
+            { EDokumentVerwendungszweck.Vertrag, "CanWriteVertragsmanagement" },
+            { EDokumentVerwendungszweck.VertragDetail, "CanWriteVertragsmanagement" }
         }.ToImmutableDictionary();
 
     /// <summary>
@@ -37,7 +43,13 @@ public static class EDokumentVerwendungszweckExtensions
             { EDokumentVerwendungszweck.Ereignisliste, "CanReadEreignisseEreignisliste" },
             { EDokumentVerwendungszweck.Teleserviceliste, "CanReadErsatzteileErsatzteilliste" },
             { EDokumentVerwendungszweck.Risikomanagement, "CanReadRisikomanagement" },
-            { EDokumentVerwendungszweck.Vertragsmanagement, "CanReadVertragsmanagement" }
+            { EDokumentVerwendungszweck.Vertragsmanagement, "CanReadVertragsmanagement" },
+            { EDokumentVerwendungszweck.Aufgabe, "CanReadInstandhaltungDurchfuehren" },
+            { EDokumentVerwendungszweck.InstandhaltungAufgabe, "CanReadInstandhaltungDurchfuehren" },
+            { EDokumentVerwendungszweck.Ersatzteil, "CanReadErsatzteileErsatzteilliste" },
+            { EDokumentVerwendungszweck.Risiko, "CanReadRisikomanagement" },
+            { EDokumentVerwendungszweck.Vertrag, "CanReadVertragsmanagement" },
+            { EDokumentVerwendungszweck.VertragDetail, "CanReadVertragsmanagement" }
         }.ToImmutableDictionary();
 
     /// <summary>
@@ -47,7 +59,7 @@ public static class EDokumentVerwendungszweckExtensions
     /// <returns>Läuft im Verwendungszweck die-Policy-für-das-Dokument-Schreiben-abfragen</returns>
     public static string MapToWritePolicy(this EDokumentVerwendungszweck dokumentVerwendungszweck)
     {
-        // Only the eight purposes in WritePolicyMapping have a write policy; any other value,
+        // Only the purposes in WritePolicyMapping have a write policy; any other value,
         // including one cast from an unknown number, throws ArgumentOutOfRangeException. A new
         // purpose needs an entry here and in ReadPolicyMapping.
         return WritePolicyMapping.TryGetValue(dokumentVerwendungszweck, out var policy)

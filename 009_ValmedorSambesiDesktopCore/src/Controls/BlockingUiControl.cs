@@ -1,6 +1,7 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Markup;
+using Valmedor.SambesiDesktop.Core.Enums;
 using Valmedor.SambesiDesktop.Core.Extensions;
 using Valmedor.SambesiDesktop.Core.Mvvm;
 using System.ComponentModel;

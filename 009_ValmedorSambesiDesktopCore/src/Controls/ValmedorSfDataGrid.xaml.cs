@@ -12,7 +12,6 @@ using System.Threading.Tasks;
 using Enums;
 using Exceptions;
 using Extensions;
-using ElementFactories;
 using GridCommandBarElements;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
@@ -21,8 +20,6 @@ using Microsoft.UI.Xaml.Documents;
 using Microsoft.UI.Xaml.Input;
 using Prism.Commands;
 using Prism.Ioc;
-using RowBindingExtensions;
-using RowStyleSelectors;
 using Services.Interfaces;
 using Services.Interfaces.Lokalisierung;
 using Syncfusion.UI.Xaml.DataGrid;
@@ -32,7 +29,7 @@ using Syncfusion.UI.Xaml.Grids;
 using Syncfusion.UI.Xaml.Grids.ScrollAxis;
 using Syncfusion.XlsIO;
 
-public sealed partial class ValmedorSfDataGrid
+public partial class ValmedorSfDataGrid
 {
     public static readonly DependencyProperty CellDoubleTappedCommandProperty =
         DependencyProperty.Register(nameof(CellDoubleTappedCommand), typeof(DelegateCommand), typeof(ValmedorSfDataGrid), new PropertyMetadata(default(DelegateCommand)));

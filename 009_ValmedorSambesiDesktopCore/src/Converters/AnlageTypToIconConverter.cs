@@ -38,7 +38,7 @@ public class AnlageTypToIconConverter : IValueConverter
     {
         return dtoAnlageKnotenTypId switch
         {
-            EAnlagenKnotenTyp.AnlagenTeil => SambesiIconFontKeys.Anlagenteil,
+            EAnlagenKnotenTyp.Anlagenteil => SambesiIconFontKeys.Anlagenteil,
             EAnlagenKnotenTyp.Komponentengruppe => SambesiIconFontKeys.Komponentengruppe,
             EAnlagenKnotenTyp.Komponente => SambesiIconFontKeys.Komponente,
             _ => SambesiIconFontKeys.Komponente,

@@ -19,12 +19,12 @@ public class AufgabeStrategieTypIdToIconConverter : IValueConverter
 
         return aufgabeStrategieTyp switch
         {
-            EAufgabeStrategieTyp.ZeitorientierteAufgabe => SambesiIconFontKeys.ZeitorientierteAufgabe,
-            EAufgabeStrategieTyp.ZustandsorientierteAufgabe => SambesiIconFontKeys.ZustandsorientierteAufgabe,
-            EAufgabeStrategieTyp.EreignisorientierteAufgabe => SambesiIconFontKeys.EreignisorientierteAufgabe,
-            EAufgabeStrategieTyp.EinmaligeAufgabe => SambesiIconFontKeys.EinmaligeAufgabe,
+            EAufgabeStrategieTyp.Zeitorientiert => SambesiIconFontKeys.ZeitorientierteAufgabe,
+            EAufgabeStrategieTyp.Zustandsorientiert => SambesiIconFontKeys.ZustandsorientierteAufgabe,
+            EAufgabeStrategieTyp.Ereignisorientiert => SambesiIconFontKeys.EreignisorientierteAufgabe,
+            EAufgabeStrategieTyp.Einmalig => SambesiIconFontKeys.EinmaligeAufgabe,
             EAufgabeStrategieTyp.Massnahme => SambesiIconFontKeys.Massnahme,
-            EAufgabeStrategieTyp.ZeitZustandsorientierteAufgabe => SambesiIconFontKeys.ZeitZustandsorientierteAufgabe,
+            EAufgabeStrategieTyp.ZeitUndZustandsorientiert => SambesiIconFontKeys.ZeitZustandsorientierteAufgabe,
             _ => string.Empty
         };
     }

@@ -21,9 +21,9 @@ namespace Valmedor.SambesiDesktop.Core.Converters
             // icon until it is added.
             return mutationsArt switch
             {
-                EMutationsArt.Creation => "\uf067",
-                EMutationsArt.Modification => "\uf304",
-                EMutationsArt.Deletion => "\uf2ed",
+                EMutationsArt.Add => "\uf067",
+                EMutationsArt.Update => "\uf304",
+                EMutationsArt.Delete => "\uf2ed",
                 _ => string.Empty
             };
         }

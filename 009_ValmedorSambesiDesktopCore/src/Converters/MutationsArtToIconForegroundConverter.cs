@@ -28,9 +28,9 @@ namespace Valmedor.SambesiDesktop.Core.Converters
             // three keys must stay defined.
             return mutationsArt switch
             {
-                EMutationsArt.Creation => Application.Current.Resources["SambesiAddColorBrush"],
-                EMutationsArt.Modification => Application.Current.Resources["SambesiEditColorBrush"],
-                EMutationsArt.Deletion => Application.Current.Resources["SambesiDeleteColorBrush"],
+                EMutationsArt.Add => Application.Current.Resources["SambesiAddColorBrush"],
+                EMutationsArt.Update => Application.Current.Resources["SambesiEditColorBrush"],
+                EMutationsArt.Delete => Application.Current.Resources["SambesiDeleteColorBrush"],
                 _ => defaultBrush
             };
         }

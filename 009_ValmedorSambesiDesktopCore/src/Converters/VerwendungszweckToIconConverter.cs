@@ -31,7 +31,7 @@ public class VerwendungszweckToIconConverter : IValueConverter
             EDokumentVerwendungszweck.Vorlage => "\uf0e3",
             EDokumentVerwendungszweck.VorlageEquipment => "\ue46e",
             EDokumentVerwendungszweck.VorlageMessung => "\ue201",
-            EDokumentVerwendungszweck.VorlageErsatzteile => SambesiIconFontKeys.ErsatzteileModule,
+            EDokumentVerwendungszweck.VorlageErsatzteile => SambesiIconFontKeys.Ersatzteile,
             _ => DefaultVerwendungszweckIcon
         };
     }

@@ -12,7 +12,8 @@ namespace Valmedor.SambesiDesktop.Core.Enums
         Ereignis,
         SubmodulMutationen,
         ErsatzteilDefinition,
-        Kontakt
+        Kontakt,
+        Ersatzteil = ErsatzteilDefinition
 
     }
 }

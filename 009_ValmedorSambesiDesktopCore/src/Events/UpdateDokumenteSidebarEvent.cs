@@ -1,6 +1,5 @@
 using Prism.Events;
 
-using Valmedor.SambesiBackend.Dto.Filestream;
 
 namespace Valmedor.SambesiDesktop.Core.Events {
 

@@ -1,7 +1,6 @@
 using Flurl;
 using Prism.Regions;
 
-using Valmedor.SambesiBackend.Dto.Filestream;
 
 using System.Globalization;
 

@@ -28,6 +28,13 @@ namespace Valmedor.SambesiDesktop.Core.Extensions {
             return false;
         }
 
+        /// <summary>
+        /// True when the navigation asks the target to reset its filters (parameter "ResetFilter" set to true).
+        /// </summary>
+        public static bool ContainsParameterResetFilter(this NavigationContext navigationContext) {
+            return navigationContext.Parameters.TryGetValue("ResetFilter", out object o) && o is true;
+        }
+
     }
 
 }

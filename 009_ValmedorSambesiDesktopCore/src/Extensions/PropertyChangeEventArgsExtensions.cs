@@ -46,6 +46,13 @@ namespace Valmedor.SambesiDesktop.Core.Extensions {
             return args.HasModelChanged() || args.HasPropertiesChanged(propertyNames);
         }
 
+        /// <summary>
+        /// Prüft, ob eine der angegebenen Properties geändert wurde.
+        /// </summary>
+        public static bool HasPropertiesChanged(this PropertyChangedEventArgs args, params string[] propertyNames) {
+            return propertyNames.Any(args.HasPropertyChanged);
+        }
+
     }
 
 }

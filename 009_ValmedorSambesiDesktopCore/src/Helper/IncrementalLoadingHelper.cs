@@ -1,9 +1,23 @@
+using Valmedor.SambesiBackend.Dto.Base;
 using Valmedor.SambesiDesktop.Core.Enums;
 
 namespace Valmedor.SambesiDesktop.Core.Helper;
 
 public static class IncrementalLoadingHelper
 {
+    /// <summary>
+    /// For a loaded page: every row carries the total count and whether the source has more rows, so the first
+    /// row's values stand for the page.
+    /// </summary>
+    public static EIncrementalLoadingVisibility GetIncrementalLoadingVisibility(
+        IEnumerable<ListBaseDto> items,
+        bool isBusy,
+        bool loadAll)
+    {
+        var first = items.FirstOrDefault();
+        return GetIncrementalLoadingVisibility(isBusy, loadAll, items.Count(), first?.TotalCount, first?.HasMoreItems);
+    }
+
     public static EIncrementalLoadingVisibility GetIncrementalLoadingVisibility(
         bool isBusy,
         bool loadAll,

@@ -1,5 +1,7 @@
 using Microsoft.UI.Xaml;
+using Valmedor.SambesiBackend.Domain.Enums.Ereignisse;
 using Valmedor.SambesiBackend.Domain.Enums.Instandhaltung;
+using Valmedor.SambesiBackend.Domain.Enums.Verwaltung;
 
 namespace Valmedor.SambesiDesktop.Core.Helper;
 
@@ -46,4 +48,44 @@ public static class SambesiIconHelper
                 return string.Empty;
         }
     }
+
+    /// <summary>
+    /// New, in progress and done take the glyphs of the job states new, open and ok.
+    /// </summary>
+    public static string GetEreignisStatusIcon(EEreignisStatus ereignisStatus)
+    {
+        return ereignisStatus switch
+        {
+            EEreignisStatus.Neu => IconNew,
+            EEreignisStatus.InBearbeitung => IconUnerledigt,
+            EEreignisStatus.Erledigt => IconOk,
+            _ => string.Empty
+        };
+    }
+
+    /// <summary>
+    /// Faults and accidents show the not-ok glyphs, measures and repairs the measure glyph, other entries the
+    /// remark glyph; unknown types show no icon.
+    /// </summary>
+    public static string GetEreignisTypIcon(EEreignisTyp ereignisTyp)
+    {
+        return ereignisTyp switch
+        {
+            EEreignisTyp.Unfall => IconNonOk,
+            EEreignisTyp.Stoerung or EEreignisTyp.Betriebsausfall or EEreignisTyp.MassnahmenbuchStoerungsmeldung
+                or EEreignisTyp.NeueStoerungsmeldung or EEreignisTyp.Kontrollgang_Ausfuehrung_mängelbehaftet => IconNok,
+            EEreignisTyp.VerarbeiteteStoerungsmeldung or EEreignisTyp.VerarbeiteterMassnahmenbucheintrag => IconOk,
+            EEreignisTyp.Reparatur or EEreignisTyp.NeuerMassnahmenbucheintrag => IconMassnahme,
+            EEreignisTyp.Betriebseinschraenkung => IconAusgemustert,
+            EEreignisTyp.Aktivitaet or EEreignisTyp.ImportAusEfa or EEreignisTyp.Pikettdienst_Start or EEreignisTyp.Pikettdienst_Ende => IconBemerkung,
+            _ => string.Empty
+        };
+    }
+
+    /// <summary>
+    /// EKomponentenTyp has no members yet, so no component type has an icon.
+    /// </summary>
+    public static string GetKomponentenTypIcon(EKomponentenTyp komponentenTyp) => string.Empty;
+
+    public static string GetKomponentenTypSecondaryIcon(EKomponentenTyp komponentenTyp) => string.Empty;
 }

@@ -5,13 +5,13 @@ namespace Valmedor.SambesiDesktop.Core.Mvvm
 {
     public class CommandBarView : UserControl, ICommandBarView
     {
-        public ContentViewModel? ContentViewModel
+        public RegionMemberViewModel? ContentViewModel
         {
             get
             {
-                // A direct cast throws if DataContext holds anything other than a ContentViewModel
+                // A direct cast throws if DataContext holds anything other than a RegionMemberViewModel
                 // or null.
-                return (ContentViewModel?)DataContext;
+                return (RegionMemberViewModel?)DataContext;
             }
             set
             {

@@ -8,20 +8,13 @@ namespace Valmedor.SambesiDesktop.Core.Mvvm;
 /// Base view model for a content page; IsActive is true only between OnNavigatedTo and
 /// OnNavigatedFrom, and event-driven reloads run only while it is set.
 /// </summary>
-public class ContentViewModel : SambesiViewModel, IConfirmNavigationRequest, INavigationAware
+public class ContentViewModel : RegionMemberViewModel
 {
-    private bool _isActive;
     private readonly CommandCreator _commandCreator;
 
     public ContentViewModel(CommandCreator commandCreator)
     {
         _commandCreator = commandCreator;
-    }
-
-    public bool IsActive
-    {
-        get => _isActive;
-        set => SetProperty(ref _isActive, value);
     }
 
     public virtual void Reload()
@@ -55,25 +48,5 @@ public class ContentViewModel : SambesiViewModel, IConfirmNavigationRequest, INa
                 .DefaultTryCatchWrapper
                 .Try(Reload)
                 .Invoke();
-    }
-
-    public virtual void ConfirmNavigationRequest(NavigationContext navigationContext, Action<bool> continuationCallback)
-    {
-        continuationCallback(true);
-    }
-
-    public virtual bool IsNavigationTarget(NavigationContext navigationContext)
-    {
-        return true;
-    }
-
-    public virtual void OnNavigatedTo(NavigationContext navigationContext)
-    {
-        IsActive = true;
-    }
-
-    public virtual void OnNavigatedFrom(NavigationContext navigationContext)
-    {
-        IsActive = false;
     }
 }

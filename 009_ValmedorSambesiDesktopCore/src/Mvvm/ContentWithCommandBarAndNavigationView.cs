@@ -5,6 +5,7 @@ using Prism.Regions;
 using Valmedor.SambesiDesktop.Core.Enums;
 using Valmedor.SambesiDesktop.Core.Events;
 using Valmedor.SambesiDesktop.Core.Interfaces;
+using Valmedor.SambesiDesktop.Core.Navigation;
 
 namespace Valmedor.SambesiDesktop.Core.Mvvm;
 
@@ -17,20 +18,28 @@ public class
         TCommandBar, TViewModel>
     where TCommandBar : ICommandBarView, new()
     where TNavigationView : INavigationView, new()
-    where TViewModel : ContentViewModel
+    where TViewModel : RegionMemberViewModel
 {
     private readonly INavigationService _navigationService;
-    private readonly bool _isNavigationViewEnabled;
+    private readonly NavigationViewConfiguration _navigationViewConfiguration;
     private TNavigationView NavigationView { get; }
 
     public ContentWithCommandBarAndNavigationView(
         IRegionManager regionManager,
         INavigationService navigationService,
         TViewModel viewModel,
-        bool isNavigationViewEnabled = true) : base(regionManager, viewModel)
+        bool isNavigationViewEnabled = true) : this(regionManager, navigationService, viewModel, new NavigationViewConfiguration(isNavigationViewEnabled))
+    {
+    }
+
+    public ContentWithCommandBarAndNavigationView(
+        IRegionManager regionManager,
+        INavigationService navigationService,
+        TViewModel viewModel,
+        NavigationViewConfiguration navigationViewConfiguration) : base(regionManager, viewModel)
     {
         _navigationService = navigationService;
-        _isNavigationViewEnabled = isNavigationViewEnabled;
+        _navigationViewConfiguration = navigationViewConfiguration;
         // Runs in the constructor, so the navigation view is resolved once per screen instance.
         NavigationView = CreateOrGetFromNavigationRegion();
     }
@@ -40,7 +49,7 @@ public class
         base.OnNavigatedTo(navigationContext);
         // Runs after the base class has added the command bar; the enabled flag passed here comes
         // from the constructor.
-        _navigationService.ActivateViewOnNavigationRegion(NavigationView, _isNavigationViewEnabled);
+        _navigationService.ActivateViewOnNavigationRegion(NavigationView, _navigationViewConfiguration);
     }
 
     public override void OnNavigatedFrom(NavigationContext navigationContext)
@@ -69,7 +78,7 @@ public class
         TCommandBar, TNavigationView, TViewModel>
     where TCommandBar : ICommandBarView, new()
     where TNavigationView : INavigationView, new()
-    where TViewModel : ContentViewModel
+    where TViewModel : RegionMemberViewModel
 {
     private ImmutableDictionary<ESideBarNavigationAction, Type> SidebarNavigationConfiguration { get; }
     private readonly IEventAggregator _eventAggregator;
@@ -81,7 +90,18 @@ public class
         TViewModel viewModel,
         ImmutableDictionary<ESideBarNavigationAction, Type>? sidebarNavigationConfiguration = null,
         bool isNavigationViewEnabled = true)
-        : base(regionManager, navigationService, viewModel, isNavigationViewEnabled)
+        : this(regionManager, navigationService, eventAggregator, viewModel, sidebarNavigationConfiguration, new NavigationViewConfiguration(isNavigationViewEnabled))
+    {
+    }
+
+    public ContentWithCommandBarNavigationViewAndSidebar(
+        IRegionManager regionManager,
+        INavigationService navigationService,
+        IEventAggregator eventAggregator,
+        TViewModel viewModel,
+        ImmutableDictionary<ESideBarNavigationAction, Type>? sidebarNavigationConfiguration,
+        NavigationViewConfiguration navigationViewConfiguration)
+        : base(regionManager, navigationService, viewModel, navigationViewConfiguration)
     {
         _eventAggregator = eventAggregator;
         // A missing configuration becomes an empty map, so subscribers never receive null.

@@ -10,7 +10,7 @@ namespace Valmedor.SambesiDesktop.Core.Mvvm;
 /// </summary>
 public class ContentWithCommandBarView<T, TViewModel> : BlockingUiControl<TViewModel>,
     IContentWithCommandBarView<T, TViewModel>, IContentWithCommandBarBehavior
-    where T : ICommandBarView, new() where TViewModel : ContentViewModel
+    where T : ICommandBarView, new() where TViewModel : RegionMemberViewModel
 {
     protected IRegionManager RegionManager { get; }
 
@@ -25,7 +25,7 @@ public class ContentWithCommandBarView<T, TViewModel> : BlockingUiControl<TViewM
     public T CommandBar { get; } = new();
     public ICommandBarView CommandBarView => CommandBar;
 
-    ContentViewModel IContentWithCommandBarBehavior.ViewModel => ViewModel;
+    RegionMemberViewModel IContentWithCommandBarBehavior.ViewModel => ViewModel;
 
     public ContentWithCommandBarView(IRegionManager regionManager, TViewModel viewModel) : base(viewModel)
     {
@@ -58,6 +58,6 @@ public class ContentWithCommandBarView<T, TViewModel> : BlockingUiControl<TViewM
 
     public bool CanNavigateAway()
     {
-        return ViewModel.CanNavigateAway();
+        return ViewModel is not ContentViewModel contentViewModel || contentViewModel.CanNavigateAway();
     }
 }

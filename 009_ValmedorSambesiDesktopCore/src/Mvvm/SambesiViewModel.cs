@@ -53,6 +53,27 @@ public abstract class SambesiViewModel : BindableBase, IDestructible
         UpdateIsBusy();
     }
 
+    /// <summary>
+    /// A writing task (save, delete) started; it counts as running like any async task.
+    /// </summary>
+    protected virtual void WriteTaskStarted()
+    {
+        AsyncTaskStarted();
+    }
+
+    protected virtual void WriteTaskEnded()
+    {
+        AsyncTaskEnded();
+    }
+
+    /// <summary>
+    /// A task was canceled: it is not reported as a failure, and the end hook still runs after this, so nothing
+    /// is counted here.
+    /// </summary>
+    protected virtual void AsyncTaskCanceled()
+    {
+    }
+
     private void UpdateIsBusy()
     {
         IsBusy = _taskCounter > 0;

@@ -1,7 +1,7 @@
 using System;
 using Prism;
 using Prism.Ioc;
-using Prism.Navigation.Regions;
+using Prism.Regions;
 using Valmedor.SambesiDesktop.Core.Mvvm;
 
 namespace Valmedor.SambesiDesktop.Core.Navigation

@@ -12,7 +12,6 @@ using Valmedor.SambesiDesktop.Core.Navigation;
 using Valmedor.SambesiDesktop.Services.Interfaces;
 using Valmedor.SambesiDesktop.Services.Interfaces.Lokalisierung;
 using Valmedor.SambesiDesktop.Services.Interfaces.SambesiBackendClient;
-using Valmedor.SambesiDesktop.Services.Interfaces.SambesiBackendClient.ApiData;
 using Path = System.IO.Path;
 
 namespace Valmedor.SambesiDesktop.Core.Controls.Dokumente;

@@ -7,13 +7,13 @@ namespace Valmedor.SambesiDesktop.Core.Controls.Dokumente
                 InitializeComponent();
         }
 
-        public global::Valmedor.SambesiDesktop.Core.Mvvm.Dokumente.AddDokumentBaseVm ViewModel
+        public global::Valmedor.SambesiDesktop.Core.Controls.Dokumente.AddDokumentBaseVm ViewModel
         {
             get
             {
                 // The cast throws if DataContext is set to some other type, and yields null before
                 // any DataContext is assigned.
-                return (global::Valmedor.SambesiDesktop.Core.Mvvm.Dokumente.AddDokumentBaseVm)this.DataContext;
+                return (global::Valmedor.SambesiDesktop.Core.Controls.Dokumente.AddDokumentBaseVm)this.DataContext;
             }
         }
     }

@@ -1,6 +1,7 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Input;
 using Prism.Regions;
+using Valmedor.SambesiDesktop.Core.Mvvm;
 using Valmedor.SambesiDesktop.Core.Mvvm.DetailAnsicht.SpeichernDetail;
 
 namespace Valmedor.SambesiDesktop.Core.Controls.Dokumente;

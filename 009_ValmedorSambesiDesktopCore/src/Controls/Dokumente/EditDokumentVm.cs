@@ -6,12 +6,10 @@ using Valmedor.Common.Prism.Core;
 using Valmedor.Common.Prism.Core.Commands;
 using Valmedor.SambesiBackend.Domain.Enums.Dokumente;
 using Valmedor.SambesiBackend.Dto.Dokumente;
-using Valmedor.SambesiBackend.Frontend;
 using Valmedor.SambesiBackend.Shared;
 using Valmedor.SambesiDesktop.Core.Interfaces;
 using Valmedor.SambesiDesktop.Core.Mvvm.DetailAnsicht.SpeichernDetail;
 using Valmedor.SambesiDesktop.Services.Interfaces;
-using Valmedor.SambesiDesktop.Core.Common;
 using Prism.Events;
 using Valmedor.SambesiDesktop.Core.Events;
 

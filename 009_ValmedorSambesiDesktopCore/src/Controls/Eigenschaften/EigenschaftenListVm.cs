@@ -11,7 +11,6 @@ using Valmedor.SambesiDesktop.Core.Exceptions;
 using Valmedor.SambesiDesktop.Core.Extensions;
 using Valmedor.SambesiDesktop.Core.Mvvm.ListAnsicht;
 using Valmedor.SambesiDesktop.Services.Interfaces;
-using Valmedor.SambesiDesktop.Services.Interfaces.Authentifizierung;
 using Valmedor.SambesiDesktop.Services.Interfaces.Lokalisierung;
 using Valmedor.SambesiDesktop.Services.Interfaces.SambesiBackendClient;
 

@@ -107,7 +107,7 @@ public class ReportViewerVm : Mvvm.SambesiViewModel
     /// </summary>
     /// <param name="loginService">API Service used to authenticate backend requests.</param>
     /// <param name="stringLocalizer">String Localizer.</param>
-    public ReportViewerVm(SambesiBackendClient.ILoginService loginService, IValmedorStringLocalizer<strings.LocCore> stringLocalizer)
+    public ReportViewerVm(Services.Interfaces.SambesiBackendClient.ILoginService loginService, IValmedorStringLocalizer<strings.LocCore> stringLocalizer)
     {
         _loginService = loginService;
         _stringLocalizer = stringLocalizer;
@@ -163,7 +163,7 @@ public class ReportViewerVm : Mvvm.SambesiViewModel
 
         // The success range is 200 to 299. For example, 204 returns here, while 304 and 404
         // continue.
-        if (new HttpResponseMessage(statusCode).IsSuccessStatusCode)
+        if (new Windows.Web.Http.HttpResponseMessage(statusCode).IsSuccessStatusCode)
         {
             return;
         }
@@ -191,7 +191,7 @@ public class ReportViewerVm : Mvvm.SambesiViewModel
     /// <summary>
     /// API service used to authenticate backend requests.
     /// </summary>
-    private readonly SambesiBackendClient.ILoginService _loginService;
+    private readonly Services.Interfaces.SambesiBackendClient.ILoginService _loginService;
 
     /// <summary>
     /// Localizer for localizable strings.

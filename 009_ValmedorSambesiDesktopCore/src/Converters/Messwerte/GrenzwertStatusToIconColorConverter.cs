@@ -25,10 +25,10 @@ public class GrenzwertStatusToIconColorConverter : IValueConverter
         return grenzwertStatus switch
         {
             EGrenzwertStatus.MessungImGrenzbereich => new SolidColorBrush((Windows.UI.Color)Application.Current.Resources["SambesiGrenzwertStatusKeineGrenzwertueberschreitung"]),
-            EGrenzwertStatus.MessungObererGrenzwertUeberschritten => new SolidColorBrush((Windows.UI.Color)Application.Current.Resources["SambesiGrenzwertStatusGrenzwertueberschreitung"]),
-            EGrenzwertStatus.MessungUntererGrenzwertUeberschritten => new SolidColorBrush((Windows.UI.Color)Application.Current.Resources["SambesiGrenzwertStatusGrenzwertueberschreitung"]),
-            EGrenzwertStatus.MessungObererGrenzwertWarnung => new SolidColorBrush((Windows.UI.Color)Application.Current.Resources["SambesiGrenzwertStatusGrenzwertWarnung"]),
-            EGrenzwertStatus.MessungUntererGrenzwertWarnung => new SolidColorBrush((Windows.UI.Color)Application.Current.Resources["SambesiGrenzwertStatusGrenzwertWarnung"]),
+            EGrenzwertStatus.GrenzwertMaxUeberschritten => new SolidColorBrush((Windows.UI.Color)Application.Current.Resources["SambesiGrenzwertStatusGrenzwertueberschreitung"]),
+            EGrenzwertStatus.GrenzwertMinUnterschritten => new SolidColorBrush((Windows.UI.Color)Application.Current.Resources["SambesiGrenzwertStatusGrenzwertueberschreitung"]),
+            EGrenzwertStatus.GrenzwertWarnungMaxUeberschritten => new SolidColorBrush((Windows.UI.Color)Application.Current.Resources["SambesiGrenzwertStatusGrenzwertWarnung"]),
+            EGrenzwertStatus.GrenzwertWarnungMinUnterschritten => new SolidColorBrush((Windows.UI.Color)Application.Current.Resources["SambesiGrenzwertStatusGrenzwertWarnung"]),
             _ => new SolidColorBrush(Colors.Transparent)
         };
     }

@@ -18,10 +18,10 @@ namespace Valmedor.SambesiDesktop.Core.Converters.Messwerte
             return grenzwertStatus switch
             {
                 EGrenzwertStatus.MessungImGrenzbereich => "\uf00c",
-                EGrenzwertStatus.MessungObererGrenzwertUeberschritten => "\uf062",
-                EGrenzwertStatus.MessungUntererGrenzwertUeberschritten => "\uf063",
-                EGrenzwertStatus.MessungObererGrenzwertWarnung => "\uf062",
-                EGrenzwertStatus.MessungUntererGrenzwertWarnung => "\uf063",
+                EGrenzwertStatus.GrenzwertMaxUeberschritten => "\uf062",
+                EGrenzwertStatus.GrenzwertMinUnterschritten => "\uf063",
+                EGrenzwertStatus.GrenzwertWarnungMaxUeberschritten => "\uf062",
+                EGrenzwertStatus.GrenzwertWarnungMinUnterschritten => "\uf063",
                 _ => string.Empty
             };
         }

@@ -6,7 +6,6 @@ using Valmedor.SambesiBackend.Dto.Base;
 using Valmedor.SambesiBackend.Dto.Interfaces;
 using Valmedor.SambesiDesktop.Core.Exceptions;
 using Valmedor.SambesiDesktop.Core.Interfaces;
-using Valmedor.SambesiDesktop.Core.Mvvm.Interfaces;
 using Valmedor.SambesiDesktop.Core.strings;
 using Valmedor.SambesiDesktop.Services.Interfaces;
 using Valmedor.SambesiDesktop.Services.Interfaces.Lokalisierung;

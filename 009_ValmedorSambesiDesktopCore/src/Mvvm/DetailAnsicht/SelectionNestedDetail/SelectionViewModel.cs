@@ -111,6 +111,10 @@ public abstract class SelectionViewModel<TDto> : ContentViewModel, IRegionMember
 
         var callbackFunction = _navigationParams?["CallbackAction"] as Action<IEnumerable<TDto>>;
         callbackFunction?.Invoke(SelectedItems.OfType<TDto>());
+
+        // Callers that pick one item pass an Action<TDto>; it gets the first selected item.
+        if (_navigationParams?["CallbackAction"] is Action<TDto> singleCallback && SelectedItems.OfType<TDto>().FirstOrDefault() is { } selectedItem)
+            singleCallback(selectedItem);
     }
 
     protected void CloseNestedDetail()

@@ -127,7 +127,44 @@ public class DetailContentViewModel<TDto> : SambesiViewModel where TDto : Bindab
             .Where(newErrorMsg => !ValidationErrors.Contains(newErrorMsg)));
     }
 
-    public bool HasErrors => Model.HasErrors;
+    public virtual bool HasErrors => Model.HasErrors;
+
+    protected void AddValidationError(string validationError)
+    {
+        if (!ValidationErrors.Contains(validationError))
+        {
+            ValidationErrors.Add(validationError);
+        }
+    }
+
+    protected void RemoveValidationError(string validationError) => ValidationErrors.Remove(validationError);
+
+    private bool _isReadonly;
+
+    /// <summary>
+    /// True once the content is shown read-only (ReadonlyDetailViewModel).
+    /// </summary>
+    public bool IsReadonly
+    {
+        get => _isReadonly;
+        private set => SetProperty(ref _isReadonly, value);
+    }
+
+    public virtual void GoToReadonlyMode()
+    {
+        IsReadonly = true;
+    }
+
+    /// <summary>
+    /// Detaches from the model and clears the errors when the detail closes for good.
+    /// </summary>
+    public virtual void DestroyContent()
+    {
+        Model.ErrorsChanged -= ModelErrorsChanged;
+        Model.PropertyChanged -= ModelOnPropertyChanged;
+        ValidationErrors.Clear();
+        Destroy();
+    }
 
     public virtual Task InitializeAsync()
     {

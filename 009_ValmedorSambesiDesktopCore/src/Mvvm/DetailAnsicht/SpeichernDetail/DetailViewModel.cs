@@ -63,7 +63,9 @@ public abstract class DetailViewModel<TDto> : ContentViewModel, IRegionMemberLif
         AddChangedEventListeners();
     }
 
-    public DelegateCommand SaveAndCloseCommand { get; }
+    public DelegateCommand SaveAndCloseCommand { get; protected set; }
+
+    protected IMessageBoxController MessageBoxController => _messageBoxController;
     public DelegateCommand SaveCommand { get; init; }
     public DelegateCommand CancelCommand { get; }
     public DelegateCommand ResetCommand { get; }
@@ -193,9 +195,11 @@ public abstract class DetailViewModel<TDto> : ContentViewModel, IRegionMemberLif
     /// </summary>
     private async Task SaveAndClose()
     {
-        var (success, _) = await SaveInternal();
+        var (success, dto) = await SaveInternal();
         if (success)
             CloseDetails(false);
+        if (dto != null)
+            await OnAfterSaveAndClose(dto);
     }
 
     protected async Task Save()
@@ -290,6 +294,11 @@ public abstract class DetailViewModel<TDto> : ContentViewModel, IRegionMemberLif
     }
 
     public virtual Task OnAfterAddSave(TDto dto)
+    {
+        return Task.CompletedTask;
+    }
+
+    public virtual Task OnAfterSaveAndClose(TDto dto)
     {
         return Task.CompletedTask;
     }
