@@ -13,7 +13,7 @@ public interface IMessageBoxController
 
     Task<bool> AskQuestionWithYesNoAsync(string message);
 
-    Task<bool> AskQuestionWithYesNoCancelAsync(string message);
+    Task<ESambesiMessageBoxDialogResult> AskQuestionWithYesNoCancelAsync(string message);
 
     Task<ESambesiMessageBoxDialogResult> AskWarningWithYesNoCancelAsync(string message);
 

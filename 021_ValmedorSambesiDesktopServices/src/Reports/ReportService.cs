@@ -37,7 +37,7 @@ public class ReportService : IReportService
     /// </summary>
     public Report PrepareReportExecution(ReportListDto reportListDto, Dictionary<string, object?> parameters)
     {
-        var report = new Report(reportListDto.Id, reportListDto.DefaultParameters.ToDictionary(x => x, _ => string.Empty));
+        var report = new Report(reportListDto.Id, reportListDto.DefaultParameters.ToDictionary(x => x.Key, _ => string.Empty));
 
         MapReportParameter(report, PaginatedReportParameter.Anlage, _anlageBaumInfoService.SelectedAnlageId);
         // The component parameter is set only when a plant or sub-node is selected; otherwise it
@@ -67,7 +67,7 @@ public class ReportService : IReportService
         var reportWindow = CreateNewReportWindow();
         // The returned task is not awaited, so ShowReport returns before the viewer has finished
         // loading.
-        reportWindow.InitializeAsync(BackendUrl, report);
+        reportWindow.InitializeAsync(BackendUrl, new ReportListDto { Id = report.Id, DefaultParameters = report.Parameters ?? [] });
         _logger.LogDebug($"ReportViewer anzeigen für ReportId '{report.Id}' und BackendUrl {BackendUrl}" );
     }
 
