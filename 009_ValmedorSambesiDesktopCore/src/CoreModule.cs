@@ -23,7 +23,11 @@ namespace Valmedor.SambesiDesktop.Core
         public void RegisterTypes(IContainerRegistry containerRegistry)
         {
             containerRegistry.Register(typeof(IValmedorStringLocalizer<>), typeof(ValmedorStringLocalizer<>));
-            containerRegistry.RegisterSingleton<INavigationService, NavigationService>();
+            // The program may have registered it already for its Shell; a second singleton would split the navigation.
+            if (!containerRegistry.IsRegistered<INavigationService>())
+            {
+                containerRegistry.RegisterSingleton<INavigationService, NavigationService>();
+            }
             containerRegistry.Register<INavigator, Navigator>();
             containerRegistry.Register<IDetailAnsichtService, DetailAnsichtService>();
             containerRegistry.RegisterSingleton<IUiStateManager, UiStateManager>();

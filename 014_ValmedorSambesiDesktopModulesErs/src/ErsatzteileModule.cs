@@ -3,7 +3,7 @@ using Prism.Modularity;
 
 namespace Valmedor.SambesiDesktop.Modules.Ersatzteile;
 
-public class ErsatzteileModule : IModule
+public partial class ErsatzteileModule : IModule
 {
     /// <summary>
     /// Prism calls this after the module's type registration; no startup work runs here.

@@ -1,8 +1,5 @@
 using Prism.Ioc;
 using Prism.Modularity;
-using Valmedor.SambesiDesktop.Services.Interfaces.BauteileAttribute;
-using Valmedor.SambesiDesktop.Services.Interfaces.Instandhaltung;
-using Valmedor.SambesiDesktop.Services.Interfaces.Navigation;
 
 namespace Valmedor.SambesiDesktop.Modules.Instandhaltung;
 

@@ -1,5 +1,6 @@
 using Prism.Ioc;
 using Prism.Modularity;
+using Valmedor.SambesiDesktop.Modules.Verwaltung.Views.Kontakte;
 
 namespace Valmedor.SambesiDesktop.Modules.Verwaltung;
 
@@ -8,6 +9,12 @@ namespace Valmedor.SambesiDesktop.Modules.Verwaltung;
 /// </summary>
 public class VerwaltungModule : IModule
 {
+    public void RegisterTypes(IContainerRegistry containerRegistry)
+    {
+        containerRegistry.RegisterForNavigation<ContainerKontakte>();
+        containerRegistry.RegisterForNavigation<KontaktDetail>();
+    }
+
     /// <summary>
     /// Wird nach der Initialisierung der Anwendung aufgerufen, wenn dieses Modul in einem modularen Katalog enthalten ist.
     /// </summary>

@@ -28,6 +28,7 @@ using Unity;
 using Valmedor.SambesiDesktop.Modules.Vertragsmanagement;
 using Valmedor.SambesiDesktop.Modules.Verwaltung;
 using Microsoft.Identity.Client;
+using LogLevel = Microsoft.Extensions.Logging.LogLevel;
 using System.Globalization;
 using Valmedor.SambesiDesktop.Core.Controls.Window;
 using System.Collections.Immutable;
@@ -36,6 +37,20 @@ using Valmedor.SambesiDesktop.Core;
 using Valmedor.SambesiDesktop.Core.Exceptions;
 using Valmedor.SambesiDesktop.Core.Helper;
 using Valmedor.SambesiDesktop.Interfaces;
+using Valmedor.Common.Prism.Core.Commands;
+using Valmedor.SambesiDesktop.Core.Controls;
+using Valmedor.SambesiDesktop.Core.Interfaces;
+using Valmedor.SambesiDesktop.Core.Lokalisierung;
+using Valmedor.SambesiDesktop.Core.Navigation;
+using Valmedor.SambesiDesktop.Mvvm;
+using Valmedor.SambesiDesktop.Navigation;
+using Valmedor.SambesiDesktop.Services;
+using Valmedor.SambesiDesktop.Services.Interfaces.Reports;
+using Valmedor.SambesiDesktop.Services.Interfaces.SambesiBackendClient;
+using Valmedor.SambesiDesktop.Services.Interfaces.Verwaltung;
+using Valmedor.SambesiDesktop.Services.Reports;
+using Valmedor.SambesiDesktop.Services.Verwaltung;
+using SignIn;
 
 namespace Valmedor.SambesiDesktop
 {
@@ -206,6 +221,61 @@ namespace Valmedor.SambesiDesktop
         private IValmedorStringLocalizer<LocDesktop> StringLocalizer()
         {
             return Container.Resolve<IValmedorStringLocalizer<LocDesktop>>();
+        }
+
+        /// <summary>
+        /// Registers what the Shell and every module resolve; the modules add their own views afterwards.
+        /// </summary>
+        protected override void RegisterTypes(IContainerRegistry containerRegistry)
+        {
+            _configuration = new ConfigurationBuilder()
+                .SetBasePath(AppContext.BaseDirectory)
+                .AddJsonFile("appsettings.json")
+                .Build();
+            containerRegistry.RegisterInstance<IConfiguration>(_configuration);
+            AddLog4Net(containerRegistry);
+            ConfigureAzureAdConnection(containerRegistry);
+
+            // The setting SignIn:BackendUrl points the backend at this machine: then the sign-in stand-in
+            // gives the token and the Mandant instead of Azure AD.
+            if (string.IsNullOrEmpty(_configuration["SignIn:BackendUrl"]))
+            {
+                containerRegistry.RegisterSingleton<ILoginService, LoginService>();
+                containerRegistry.RegisterSingleton<IAzureAdClientService, AzureAdClientService>();
+            }
+            else
+            {
+                containerRegistry.RegisterSingleton<ILoginService, StandInLoginService>();
+                containerRegistry.RegisterSingleton<IAzureAdClientService, StandInAzureAdClientService>();
+            }
+
+            containerRegistry.RegisterSingleton<IAnalyticsService, AnalyticsService>();
+            containerRegistry.RegisterSingleton<IThemeHelper, ThemeHelper>();
+            containerRegistry.RegisterSingleton<ICursorController, CursorController>();
+            containerRegistry.RegisterSingleton<IconProvider>();
+            containerRegistry.RegisterSingleton<IIconProvider, IconProvider>();
+            containerRegistry.RegisterSingleton<IMessageBoxController, MessageBoxController>();
+            containerRegistry.RegisterSingleton<ICommandHandler, CommandHandler>();
+            containerRegistry.RegisterSingleton<ICommandHandlerAsync, CommandHandlerAsync>();
+            containerRegistry.RegisterSingleton<IValmedorSfDataGridColumnChooserController, ValmedorSfDataGridColumnChooserController>();
+            containerRegistry.Register(typeof(IValmedorStringLocalizer<>), typeof(ValmedorStringLocalizer<>));
+            containerRegistry.RegisterSingleton<INavigationService, NavigationService>();
+
+            containerRegistry.RegisterSingleton<ISambesiBackendClient, SambesiBackendClient>();
+            containerRegistry.RegisterSingleton<BenutzerInfoService>();
+            containerRegistry.Register<IBenutzerInfoService, BenutzerInfoService>();
+            containerRegistry.RegisterSingleton<IVerwaltungService, VerwaltungService>();
+            containerRegistry.RegisterSingleton<ILocalFileService, LocalFileService>();
+            containerRegistry.RegisterSingleton<IBenutzerEinstellungenService, BenutzerEinstellungenService>();
+            containerRegistry.RegisterSingleton<IReportService, ReportService>();
+            containerRegistry.RegisterSingleton<IDokumenteService, DokumenteService>();
+            containerRegistry.Register<IAnlageKnotenMoveService, AnlageKnotenMoveService>();
+
+            // Shell is resolved again for its XamlRoot (ThemeHelper, MessageBoxController, column chooser).
+            containerRegistry.RegisterSingleton<Shell>();
+            containerRegistry.RegisterSingleton<ShellVm>();
+            containerRegistry.RegisterSingleton<NavigationRootControlVm>();
+            containerRegistry.RegisterSingleton<CurrentUserMenuVm>();
         }
 
         private void ConfigureAzureAdConnection(IContainerRegistry containerRegistry)

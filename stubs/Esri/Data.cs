@@ -8,6 +8,7 @@ namespace Esri.ArcGISRuntime.Data
     public enum SpatialRelationship { Unknown = -1, Relate, Equals, Disjoint, Intersects, Touches, Crosses, Within, Contains, Overlaps, EnvelopeIntersects }
     public enum QueryFeatureFields { IdsOnly, Minimum, LoadAll }
     public enum FeatureRequestMode { Undefined, OnInteractionCache, OnInteractionNoCache, ManualCache }
+    public enum FieldType { Int16, Int32, Int64, Float32, Float64, Date, Text, OID, GlobalID, Guid }
 
     public interface GeoElement
     {
@@ -18,7 +19,9 @@ namespace Esri.ArcGISRuntime.Data
     public sealed class Field
     {
         public Field(string name) => Name = name;
+        public Field(string name, FieldType fieldType) : this(name) => FieldType = fieldType;
         public string Name { get; }
+        public FieldType FieldType { get; } = FieldType.Text;
     }
 
     public class Feature : GeoElement

@@ -43,6 +43,7 @@ namespace Esri.ArcGISRuntime.Mapping
         public Renderer Renderer { get; set; }
         public override Task LoadAsync() => Task.WhenAll(base.LoadAsync(), FeatureTable.LoadAsync());
         public void SelectFeature(Feature feature) { if (!_selected.Contains(feature)) _selected.Add(feature); }
+        public void ClearSelection() => _selected.Clear();
         public Task<FeatureQueryResult> GetSelectedFeaturesAsync() => Task.FromResult(new FeatureQueryResult(_selected));
     }
 

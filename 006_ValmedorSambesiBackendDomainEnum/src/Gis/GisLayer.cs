@@ -18,10 +18,6 @@ namespace Valmedor.SambesiBackend.Domain.Enums.Gis
         KmlLayer = 9,
         WfsLayer = 10,
         OgcApiFeaturesLayer = 11
-        // Layer types of the selectable map data (015 FeatureIdentifier).
-        ,Mast = 12
-        ,Bespannungsabschnitt = 13
-        ,KommunaleAnlage = 14
     };
 
     /// <summary>

@@ -8,6 +8,11 @@ namespace Valmedor.SambesiBackend.Dto.Dokumente;
 public class DokumentAccessDto : BaseDto
 {
     /// <summary>
+    /// Dateiname des Dokuments, mit Endung
+    /// </summary>
+    public string? FileName { get; set; }
+
+    /// <summary>
     /// Inhalt des Dokuments
     /// </summary>
     public byte[] FileContent { get; set; } = [];

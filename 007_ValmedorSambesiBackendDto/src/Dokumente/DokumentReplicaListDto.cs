@@ -8,7 +8,7 @@ namespace Valmedor.SambesiBackend.Dto.Dokumente;
 /// Datenübertragungsobjekt für die Listenansicht von Dokumenten in der Datenbank Replica
 /// Nur Felder von angezeigt werden, die benötigt werden
 /// </summary>
-public class DokumentListDto : BaseDto, Interfaces.IIdDto
+public class DokumentListDto : ListBaseDto, Interfaces.IIdDto
 {
     /// <summary>
     /// Id des Dokuments

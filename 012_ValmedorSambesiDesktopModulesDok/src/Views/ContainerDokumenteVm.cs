@@ -4,6 +4,8 @@ using Windows.Storage;
 using Flurl;
 using Microsoft.Extensions.Logging;
 using Prism.Commands;
+using Prism.Events;
+using Valmedor.Common.Prism.Core.Commands;
 using Valmedor.SambesiBackend.Domain.Enums.Dokumente;
 using Valmedor.SambesiBackend.Dto.Dokumente;
 using Valmedor.SambesiDesktop.Core.Controls.Dokumente;
@@ -43,6 +45,47 @@ public class ContainerDokumenteVm : ContainerIncrementalListViewModel<DokumentLi
     public DelegateCommand DokumentBearbeitenCommand { get; }
     public DelegateCommand DokumentLoeschenCommand { get; }
     public DelegateCommand DokumentErsetzenCommand { get; }
+
+    public ContainerDokumenteVm(
+        CommandCreator commandCreator,
+        CommandCreatorAsync commandCreatorAsync,
+        IValmedorStringLocalizer<Core.strings.LocCore> coreLocalizer,
+        INavigator navigator,
+        IAnlageBaumInfoService anlageBaumInfoService,
+        IUiStateManager uiStateManager,
+        IValmedorStringLocalizer<LocDokumente> stringLocalizer,
+        ISambesiBackendClient sambesiBackendClient,
+        IBenutzerInfoService benutzerInfoService,
+        IDokumenteService dokumenteService,
+        IMessageBoxController messageBoxController,
+        ILogger<ContainerDokumenteVm> logger,
+        IEventAggregator eventAggregator)
+        : base(commandCreator, commandCreatorAsync, coreLocalizer, navigator, anlageBaumInfoService, uiStateManager)
+    {
+        _stringLocalizer = stringLocalizer;
+        _navigator = navigator;
+        _sambesiBackendClient = sambesiBackendClient;
+        _anlageBaumInfoService = anlageBaumInfoService;
+        _benutzerInfoService = benutzerInfoService;
+        _dokumenteService = dokumenteService;
+        _messageBoxController = messageBoxController;
+        _logger = logger;
+
+        DokumentOeffnenCommand = commandCreatorAsync.CreateAsyncCommand(OpenDokumentAsync, CanOpenDokument);
+        DokumentSpeichernUnterCommand = commandCreatorAsync.CreateAsyncCommand(SaveFileAsync, CanSaveFile);
+        DokumentBearbeitenCommand = commandCreator.CreateCommand(EditDokument, CanEditDokument);
+        DokumentLoeschenCommand = commandCreatorAsync.CreateAsyncCommand(DeleteDokumenteAsync, CanDeleteDokument);
+        DokumentErsetzenCommand = commandCreatorAsync.CreateAsyncCommand(ReplaceDokumentAsync, CanReplaceDokument);
+
+        SelectedItems.CollectionChanged += RaiseDokumentOeffnenCanExecuteChanged;
+        SelectedItems.CollectionChanged += RaiseDokumentSpeichernUnterCanExecuteChanged;
+        SelectedItems.CollectionChanged += RaiseDokumentBearbeitenCanExecuteChanged;
+        SelectedItems.CollectionChanged += RaiseDokumentLoeschenCanExecuteChanged;
+        SelectedItems.CollectionChanged += RaiseDokumentErsetzenCanExecuteChanged;
+
+        eventAggregator.GetEvent<DokumenteFilterChangedEvent>().Subscribe(DokumentlisteFilterChanged, ThreadOption.UIThread);
+        SubscribeForReload<Core.Events.SelectedAnlageKnotenChangedEvent>(eventAggregator);
+    }
 
     public bool IsFilterInitialized => _filter is not null;
 

@@ -1,6 +1,5 @@
 using Microsoft.UI.Xaml.Controls;
 using Valmedor.SambesiDesktop.Core.Controls.ValmedorSyncfusion;
-using Syncfusion.UI.Xaml.Grid;
 
 namespace Valmedor.SambesiDesktop.Modules.Einstellungen.Views.Benutzerverwaltung;
 

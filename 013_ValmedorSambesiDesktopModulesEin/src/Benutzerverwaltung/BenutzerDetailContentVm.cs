@@ -371,19 +371,19 @@ public class BenutzerDetailContentVm : DetailContentViewModel<BenutzerDto>
 
         if (propertyChangedEventArgs.HasModelOrPropertyChanged(nameof(Model.Rolle)))
         {
-            IsBenutzerverwaltungAnzeigenToggleEnabled = Model.Rolle == EBenutzerRollenTyp.Admin;
+            IsBenutzerverwaltungAnzeigenToggleEnabled = Model.Rolle == EBenutzerRollenTyp.Administrator;
             Model.BenutzerverwaltungAnzeigen = Model.Rolle switch
             {
                 EBenutzerRollenTyp.Vertrieb => true,
-                EBenutzerRollenTyp.Admin    => Model.BenutzerverwaltungAnzeigen,
+                EBenutzerRollenTyp.Administrator    => Model.BenutzerverwaltungAnzeigen,
                 _                           => false
             };
 
-            IsAlleMutationenAnzeigenToggleEnabled = Model.Rolle == EBenutzerRollenTyp.Admin;
+            IsAlleMutationenAnzeigenToggleEnabled = Model.Rolle == EBenutzerRollenTyp.Administrator;
             Model.IsAlleMutationenAnzeigenSichtbar = Model.Rolle switch
             {
                 EBenutzerRollenTyp.Vertrieb => true,
-                EBenutzerRollenTyp.Admin    => Model.IsAlleMutationenAnzeigenSichtbar,
+                EBenutzerRollenTyp.Administrator    => Model.IsAlleMutationenAnzeigenSichtbar,
                 _                           => false
             };
         }

@@ -74,7 +74,16 @@ public class BenutzerDetailVm : AddEditDetailViewModel<BenutzerDto>
 
 	public MutationenListeVm MutationenListeViewModel { get; set; }
 
-	public NavigationViewItem? SelectedNavigationViewItem => _selectedNavigationViewItem;
+	public NavigationViewItem? SelectedNavigationViewItem
+	{
+		get => _selectedNavigationViewItem;
+		set
+		{
+			_lastSelectedNavigationViewItem = _selectedNavigationViewItem;
+			SetProperty(ref _selectedNavigationViewItem, value);
+			_commandCreatorAsync.DefaultTryCatchWrapperAsync.TryAsync(LoadDataOnTabChanged, AsyncTaskStarted, AsyncTaskEnded).Invoke();
+		}
+	}
 
 	public string TabHeaderAnlagenText
 	{
@@ -200,12 +209,12 @@ public class BenutzerDetailVm : AddEditDetailViewModel<BenutzerDto>
 			return await base.ConfirmSaveAsync();
 		}
 
-		// Only an Ok result counts as confirmation; No, Cancel and anything else abort the save.
+		// Only a Yes result counts as confirmation; No, Cancel and anything else abort the save.
 		var result = await MessageBoxController.AskWarningWithYesNoCancelAsync(_stringLocalizer["DialogMessageLoggedOnUserChanged"]);
 
 		return result switch
 		{
-			ESambesiMessageBoxDialogResult.Ok => true,
+			ESambesiMessageBoxDialogResult.Yes => true,
 			_ => false
 		};
 	}

@@ -1,3 +1,4 @@
+using Valmedor.Common.Prism.Core.Commands;
 using Valmedor.SambesiDesktop.Core.Extensions;
 using Valmedor.SambesiDesktop.Core.Mvvm.ListAnsicht;
 using Valmedor.SambesiDesktop.Core.Navigation;
@@ -41,6 +42,26 @@ namespace Valmedor.SambesiDesktop.Modules.Einstellungen.Views.Benutzerverwaltung
         /// filters them to users.
         /// </summary>
         public ObservableCollection<object> SelectedItems { get; } = [];
+
+        public ContainerBenutzerverwaltungVm(CommandCreator commandCreator, CommandCreatorAsync commandCreatorAsync, IUiStateManager uiStateManager,
+            ISambesiBackendClient sambesiBackendClient, INavigator navigator, IBenutzerInfoService benutzerInfoService,
+            IValmedorStringLocalizer<LocEinstellungen> stringLocalizer, IMessageBoxController messageBoxController)
+            : base(commandCreator, commandCreatorAsync, uiStateManager)
+        {
+            _sambesiBackendClient = sambesiBackendClient;
+            _navigator = navigator;
+            _benutzerInfoService = benutzerInfoService;
+            _stringLocalizer = stringLocalizer;
+            _messageBoxController = messageBoxController;
+
+            AddBenutzerCommand = commandCreator.CreateCommand(AddBenutzer, CanAdd);
+            EditBenutzerCommand = commandCreator.CreateCommand(EditBenutzer, CanEdit);
+            DeleteBenutzerCommand = commandCreatorAsync.CreateAsyncDialogCommand(DeleteBenutzer, CanDeleteBenutzer, WriteTaskStarted, WriteTaskEnded);
+            LinkToMicrosoftLoginCommand = commandCreatorAsync.CreateAsyncDialogCommand(LinkToMicrosoftLogin, CanLinkToMicrosoftLogin, WriteTaskStarted, WriteTaskEnded);
+            UnlinkMicrosoftLoginCommand = commandCreatorAsync.CreateAsyncDialogCommand(UnlinkMicrosoftLogin, CanUnlinkMicrosoftLogin, WriteTaskStarted, WriteTaskEnded);
+
+            SelectedItems.CollectionChanged += SelectedItems_CollectionChanged;
+        }
 
         public IEnumerable<BenutzerListDto> SelectedBenutzer => SelectedItems.OfType<BenutzerListDto>();
 

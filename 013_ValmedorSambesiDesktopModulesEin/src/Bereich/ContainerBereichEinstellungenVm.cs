@@ -1,6 +1,5 @@
 using System.Collections.ObjectModel;
 using Valmedor.SambesiBackend.Dto.Einstellungen.Bereich;
-using Valmedor.SambesiDesktop.Core.Commands;
 using Valmedor.SambesiDesktop.Core.Exceptions;
 using Valmedor.SambesiDesktop.Core.Interfaces;
 using Valmedor.SambesiDesktop.Core.Mvvm.ListAnsicht;
@@ -41,6 +40,29 @@ namespace Valmedor.SambesiDesktop.Modules.Einstellungen.Views.Bereich
         public DelegateCommand SetStandardBereichCommand { get; }
         public DelegateCommand AddBereichLogoCommand { get; }
         public DelegateCommand DeleteBereichLogoCommand { get; }
+
+        public ContainerBereichEinstellungenVm(Valmedor.Common.Prism.Core.Commands.CommandCreator commandCreator,
+            Valmedor.Common.Prism.Core.Commands.CommandCreatorAsync commandCreatorAsync, IMessageBoxController messageBoxController,
+            IValmedorStringLocalizer<Core.strings.LocCore> coreLocalizer, IUiStateManager uiStateManager,
+            ISambesiBackendClient sambesiBackendClient, INavigator navigator, IBenutzerInfoService benutzerInfoService,
+            ILocalFileService localFileService, IValmedorStringLocalizer<LocEinstellungen> stringLocalizer, IDokumenteService dokumenteService)
+            : base(commandCreator, commandCreatorAsync, messageBoxController, coreLocalizer, uiStateManager)
+        {
+            _sambesiBackendClient = sambesiBackendClient;
+            _navigator = navigator;
+            _benutzerInfoService = benutzerInfoService;
+            _messageBoxController = messageBoxController;
+            _localFileService = localFileService;
+            _stringLocalizer = stringLocalizer;
+            _dokumenteService = dokumenteService;
+
+            SetStandardBereichCommand = commandCreatorAsync.CreateAsyncDialogCommand(SetStandardBereich, CanSetStandardBereich, WriteTaskStarted, WriteTaskEnded)
+                .ObservesProperty(() => SelectedItem);
+            AddBereichLogoCommand = commandCreatorAsync.CreateAsyncDialogCommand(AddBereichLogo, CanAddBereichLogo, WriteTaskStarted, WriteTaskEnded)
+                .ObservesProperty(() => SelectedItem);
+            DeleteBereichLogoCommand = commandCreatorAsync.CreateAsyncDialogCommand(DeleteBereichLogo, CanDeleteBereichLogo, WriteTaskStarted, WriteTaskEnded)
+                .ObservesProperty(() => SelectedItem);
+        }
 
         protected override async Task<ObservableCollection<BereichEinstellungenListDto>> LoadAsync()
         {

@@ -5,7 +5,6 @@ using System.Linq;
 using Valmedor.SambesiBackend.Dto.Einstellungen.Ersatzteile;
 using Valmedor.SambesiDesktop.Core.Mvvm.Attributes;
 using Valmedor.SambesiDesktop.Core.Mvvm.DetailAnsicht.SpeichernDetail;
-using Valmedor.SambesiDesktop.Core.Mvvm.ExceptionHandling;
 using Valmedor.SambesiDesktop.Services.Interfaces;
 using Valmedor.SambesiDesktop.Services.Interfaces.SambesiBackendClient;
 using System.Threading.Tasks;

@@ -6,7 +6,6 @@ using Valmedor.SambesiDesktop.Core.Mvvm.DetailAnsicht.SpeichernDetail;
 using Valmedor.SambesiDesktop.Core.Mvvm.Ui;
 using Valmedor.SambesiDesktop.Services.Interfaces;
 using Valmedor.SambesiDesktop.Services.Interfaces.SambesiBackendClient;
-using Valmedor.SambesiDesktop.Services.Interfaces.Ui;
 using Valmedor.SambesiDesktop.Core.Interfaces;
 using System.Threading.Tasks;
 using System.ComponentModel.DataAnnotations;

@@ -9,10 +9,14 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Input;
 using Prism.Commands;
+using Prism.Events;
 using Valmedor.Common.Prism.Core.Commands;
 using Valmedor.SambesiBackend.Dto.Gis;
+using Valmedor.SambesiDesktop.Core.Events;
+using Valmedor.SambesiDesktop.Core.Interfaces;
 using Valmedor.SambesiDesktop.Core.Mvvm;
 using Valmedor.SambesiDesktop.Modules.Gis.ArcGisHelpers;
+using Valmedor.SambesiDesktop.Modules.Gis.ArcGisHelpers.Authentication;
 using Valmedor.SambesiDesktop.Modules.Gis.ArcGisHelpers.Identify;
 using Valmedor.SambesiDesktop.Modules.Gis.ArcGisHelpers.LayerManager;
 using Valmedor.SambesiDesktop.Modules.Gis.ArcGisHelpers.Selection;
@@ -78,6 +82,55 @@ public class ContainerGisVm : ContainerViewModel, IGisErrorNotifier
     public IFeatureSelection FeatureSelection { get; }
     public IFeatureIdentifier FeatureIdentifier { get; }
     public ISelectedAnlageKnotenInGisChangedEventHandler AnlageKnotenInGisChangedEventHandler { get; }
+
+    public ContainerGisVm(
+        CommandCreator commandCreator,
+        CommandCreatorAsync commandCreatorAsync,
+        IUiStateManager uiStateManager,
+        IValmedorStringLocalizer<LocGis> stringLocalizer,
+        ILogger<ContainerGis> logger,
+        IGisLayerManager layerManager,
+        ISambesiBackendClient backendClient,
+        IAnlageBaumInfoService anlageBaumInfoService,
+        IBenutzerInfoService benutzerInfoService,
+        IFeatureSelection featureSelection,
+        IFeatureIdentifier featureIdentifier,
+        ISelectedAnlageKnotenInGisChangedEventHandler anlageKnotenInGisChangedEventHandler,
+        IAuthChallengeHandler authChallengeHandler,
+        IEventAggregator eventAggregator)
+        : base(commandCreator, uiStateManager)
+    {
+        _commandCreatorAsync = commandCreatorAsync;
+        _stringLocalizer = stringLocalizer;
+        _logger = logger;
+        _layerManager = layerManager;
+        _backendClient = backendClient;
+        _anlageBaumInfoService = anlageBaumInfoService;
+        _benutzerInfoService = benutzerInfoService;
+        FeatureSelection = featureSelection;
+        FeatureIdentifier = featureIdentifier;
+        AnlageKnotenInGisChangedEventHandler = anlageKnotenInGisChangedEventHandler;
+
+        Map = new Map();
+        _gisAttributeNavigationItem = new NavigationViewItem
+        {
+            Icon = new SymbolIcon(Symbol.List),
+            Tag = typeof(FeatureAttributeList),
+        };
+        NavigationItems = [_gisAttributeNavigationItem];
+
+        LoadMapCommand = commandCreatorAsync.CreateAsyncCommand(LoadMap);
+        LoadFeaturesInEnvelopeCommand = commandCreatorAsync.CreateAsyncCommand<MapView>(LoadFeaturesInEnvelope);
+        SaveZoomstufeCommand = commandCreatorAsync.CreateAsyncCommand(SaveZoomstufe, CanSaveZoomstufe);
+        OnSelectedAnlageknotenChangedCommand = commandCreatorAsync.CreateAsyncCommand(OnSelectedAnlageknotenChanged);
+
+        // Layer errors of secured services reach the user through this view model; the handler then answers the
+        // runtime's credential challenges.
+        authChallengeHandler.GisErrorNotifier = this;
+        AuthenticationManager.Current.ChallengeHandler = authChallengeHandler;
+
+        SubscribeForReload<SelectedAnlageKnotenChangedEvent>(eventAggregator);
+    }
 
     public override void Reload()
     {

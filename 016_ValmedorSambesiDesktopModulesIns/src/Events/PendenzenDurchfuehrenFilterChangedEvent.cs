@@ -8,3 +8,8 @@ namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Events;
 public class PendenzenDurchfuehrenFilterChangedEvent : PubSubEvent<PendenzenDurchfuehrenFilterChangedEventArgs>
 {
 }
+
+public record PendenzenDurchfuehrenFilterChangedEventArgs(
+    int SelectedDienstId,
+    bool NurFaelligeAnzeigen,
+    System.Collections.Immutable.ImmutableHashSet<Valmedor.SambesiBackend.Domain.Enums.Instandhaltung.EAufgabeStrategieTyp> AufgabenStrategieTypen);

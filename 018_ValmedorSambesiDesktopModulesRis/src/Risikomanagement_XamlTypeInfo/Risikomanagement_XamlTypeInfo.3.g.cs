@@ -385,22 +385,22 @@ namespace Valmedor.SambesiDesktop.Modules.Risikomanagement.Risikomanagement_Xaml
         }
         private object get_30_ListBaseDto_TotalCount(object instance)
         {
-            var that = (global::Valmedor.SambesiBackend.Dto.ListBaseDto)instance;
+            var that = (global::Valmedor.SambesiBackend.Dto.Base.ListBaseDto)instance;
             return that.TotalCount;
         }
         private void set_30_ListBaseDto_TotalCount(object instance, object Value)
         {
-            var that = (global::Valmedor.SambesiBackend.Dto.ListBaseDto)instance;
+            var that = (global::Valmedor.SambesiBackend.Dto.Base.ListBaseDto)instance;
             that.TotalCount = (int)Value;
         }
         private object get_31_ListBaseDto_HasMoreItems(object instance)
         {
-            var that = (global::Valmedor.SambesiBackend.Dto.ListBaseDto)instance;
+            var that = (global::Valmedor.SambesiBackend.Dto.Base.ListBaseDto)instance;
             return that.HasMoreItems;
         }
         private void set_31_ListBaseDto_HasMoreItems(object instance, object Value)
         {
-            var that = (global::Valmedor.SambesiBackend.Dto.ListBaseDto)instance;
+            var that = (global::Valmedor.SambesiBackend.Dto.Base.ListBaseDto)instance;
             that.HasMoreItems = (bool)Value;
         }
         private object get_32_RisikoMatrixItem_BackgroundColor(object instance)

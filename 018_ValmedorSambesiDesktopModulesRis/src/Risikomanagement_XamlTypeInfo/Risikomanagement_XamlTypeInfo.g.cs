@@ -288,8 +288,8 @@ namespace Valmedor.SambesiDesktop.Modules.Risikomanagement.Risikomanagement_Xaml
             _typeTable[9] = typeof(global::System.Object);
             _typeTable[10] = typeof(global::System.Collections.Generic.IList<global::Valmedor.SambesiBackend.Dto.Risikomanagement.RisikoAnlagebaumDto>);
             _typeTable[11] = typeof(global::Valmedor.SambesiBackend.Dto.Risikomanagement.RisikoAnlagebaumDto);
-            _typeTable[12] = typeof(global::Valmedor.SambesiBackend.Dto.ListBaseDto);
-            _typeTable[13] = typeof(global::Valmedor.SambesiBackend.Dto.BaseDto);
+            _typeTable[12] = typeof(global::Valmedor.SambesiBackend.Dto.Base.ListBaseDto);
+            _typeTable[13] = typeof(global::Valmedor.SambesiBackend.Dto.Base.BaseDto);
             _typeTable[14] = typeof(global::System.Int32);
             _typeTable[15] = typeof(global::System.String);
             _typeTable[16] = typeof(global::Valmedor.SambesiBackend.Domain.Enums.Risikomanagement.ERisikoStatus);

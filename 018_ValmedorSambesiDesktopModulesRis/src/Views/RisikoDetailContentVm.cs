@@ -164,17 +164,17 @@ namespace Valmedor.SambesiDesktop.Modules.Risikomanagement.Views
             {
                 var selectedEintrittswahrscheinlichkeitTypId = (EEintrittswahrscheinlichkeitTyp)SelectedEintrittswahrscheinlichkeit.Id;
                 var selectedSchadensausmassTypId = (ESchadenausmassTyp)SelectedSchadensausmass.Id;
-                var gefaehrdungTyp = EGefaehrdungTyp.Gering;
+                var gefaehrdungTyp = EGefaehrdungTyp.Klein;
 
                 // Relies on the enum order of ESchadenausmassTyp, since several branches compare
                 // with < and >. Reordering that enum changes the results. A probability not listed
                 // here leaves the starting value Gering.
                 switch (selectedEintrittswahrscheinlichkeitTypId)
                 {
-                    case EEintrittswahrscheinlichkeitTyp.Haeufig:
+                    case EEintrittswahrscheinlichkeitTyp.SehrHoch:
                         // For Haeufig, only the lowest severity stays at Mittel; every higher
                         // severity is Gross.
-                        if (selectedSchadensausmassTypId > ESchadenausmassTyp.Gering)
+                        if (selectedSchadensausmassTypId > ESchadenausmassTyp.SehrKlein)
                         {
                             gefaehrdungTyp = EGefaehrdungTyp.Gross;
                         }
@@ -183,12 +183,29 @@ namespace Valmedor.SambesiDesktop.Modules.Risikomanagement.Views
                             gefaehrdungTyp = EGefaehrdungTyp.Mittel;
                         }
                         break;
-                    case EEintrittswahrscheinlichkeitTyp.Wahrscheinlich:
+                    case EEintrittswahrscheinlichkeitTyp.Hoch:
                         // Wahrscheinlich maps Gering, Mittel and everything above to Gering,
                         // Mittel and Gross one to one.
-                        if (selectedSchadensausmassTypId == ESchadenausmassTyp.Gering)
+                        if (selectedSchadensausmassTypId == ESchadenausmassTyp.SehrKlein)
                         {
-                            gefaehrdungTyp = EGefaehrdungTyp.Gering;
+                            gefaehrdungTyp = EGefaehrdungTyp.Klein;
+                        }
+                        else if (selectedSchadensausmassTypId == ESchadenausmassTyp.Klein)
+                        {
+                            gefaehrdungTyp = EGefaehrdungTyp.Mittel;
+                        }
+                        else
+                        {
+                            gefaehrdungTyp = EGefaehrdungTyp.Gross;
+                        }
+                        break;
+                    case EEintrittswahrscheinlichkeitTyp.Mittel:
+                        // The threshold moves up by one severity step for each lower probability:
+                        // for Selten, severities below Gross give Gering, Gross gives Mittel, and
+                        // higher ones give Gross.
+                        if (selectedSchadensausmassTypId < ESchadenausmassTyp.Mittel)
+                        {
+                            gefaehrdungTyp = EGefaehrdungTyp.Klein;
                         }
                         else if (selectedSchadensausmassTypId == ESchadenausmassTyp.Mittel)
                         {
@@ -199,13 +216,12 @@ namespace Valmedor.SambesiDesktop.Modules.Risikomanagement.Views
                             gefaehrdungTyp = EGefaehrdungTyp.Gross;
                         }
                         break;
-                    case EEintrittswahrscheinlichkeitTyp.Selten:
-                        // The threshold moves up by one severity step for each lower probability:
-                        // for Selten, severities below Gross give Gering, Gross gives Mittel, and
-                        // higher ones give Gross.
+                    case EEintrittswahrscheinlichkeitTyp.Gering:
+                        // For Unwahrscheinlich, Mittel is reached only at SehrGross, and Gross
+                        // only above it.
                         if (selectedSchadensausmassTypId < ESchadenausmassTyp.Gross)
                         {
-                            gefaehrdungTyp = EGefaehrdungTyp.Gering;
+                            gefaehrdungTyp = EGefaehrdungTyp.Klein;
                         }
                         else if (selectedSchadensausmassTypId == ESchadenausmassTyp.Gross)
                         {
@@ -216,28 +232,12 @@ namespace Valmedor.SambesiDesktop.Modules.Risikomanagement.Views
                             gefaehrdungTyp = EGefaehrdungTyp.Gross;
                         }
                         break;
-                    case EEintrittswahrscheinlichkeitTyp.Unwahrscheinlich:
-                        // For Unwahrscheinlich, Mittel is reached only at SehrGross, and Gross
-                        // only above it.
-                        if (selectedSchadensausmassTypId < ESchadenausmassTyp.SehrGross)
-                        {
-                            gefaehrdungTyp = EGefaehrdungTyp.Gering;
-                        }
-                        else if (selectedSchadensausmassTypId == ESchadenausmassTyp.SehrGross)
-                        {
-                            gefaehrdungTyp = EGefaehrdungTyp.Mittel;
-                        }
-                        else
-                        {
-                            gefaehrdungTyp = EGefaehrdungTyp.Gross;
-                        }
-                        break;
-                    case EEintrittswahrscheinlichkeitTyp.Unvorstellbar:
+                    case EEintrittswahrscheinlichkeitTyp.SehrGering:
                         // For Unvorstellbar, the level never rises above Mittel, even at the
                         // highest severity.
-                        if (selectedSchadensausmassTypId < ESchadenausmassTyp.NichtAkzeptabel)
+                        if (selectedSchadensausmassTypId < ESchadenausmassTyp.SehrGross)
                         {
-                            gefaehrdungTyp = EGefaehrdungTyp.Gering;
+                            gefaehrdungTyp = EGefaehrdungTyp.Klein;
                         }
                         else
                         {
@@ -265,10 +265,10 @@ namespace Valmedor.SambesiDesktop.Modules.Risikomanagement.Views
         {
             switch ((EGefaehrdungTyp)gefaehrdungTyp)
             {
-                case EGefaehrdungTyp.Gering:
+                case EGefaehrdungTyp.Klein:
                     GefaehrdungText = _stringLocalizer["GefaehrdungTypKlein"];
-                    GefaehrdungTyp = EGefaehrdungTyp.Gering;
-                    Model.GefaehrdungTypId = EGefaehrdungTyp.Gering;
+                    GefaehrdungTyp = EGefaehrdungTyp.Klein;
+                    Model.GefaehrdungTypId = EGefaehrdungTyp.Klein;
                     break;
                 case EGefaehrdungTyp.Mittel:
                     GefaehrdungText = _stringLocalizer["GefaehrdungTypMittel"];

@@ -1,5 +1,4 @@
 using Microsoft.UI.Xaml.Controls;
-using Prism.Common;
 using Prism.Events;
 using Prism.Regions;
 using Valmedor.Common.Prism.Core.Commands;
@@ -74,7 +73,16 @@ public class RisikoDetailVm : AddEditDetailViewModel<RisikoDto>
 
     public RisikoMassnahmenListVm RisikoMassnahmenListVm { get; }
 
-    public NavigationViewItem? SelectedNavigationViewItem => _selectedNavigationViewItem;
+    public NavigationViewItem? SelectedNavigationViewItem
+    {
+        get => _selectedNavigationViewItem;
+        set
+        {
+            _lastSelectedNavigationViewItem = _selectedNavigationViewItem;
+            if (SetProperty(ref _selectedNavigationViewItem, value) && _invokeSaveChangesOnTabChange)
+                _commandCreatorAsync.DefaultTryCatchWrapperAsync.TryAsync(SaveChangesOnTabChange, AsyncTaskStarted, AsyncTaskEnded)();
+        }
+    }
 
     public override async Task LoadForEditAsync(int id, NavigationParameters parameters)
     {

@@ -155,10 +155,9 @@ public class RisikoFilterVm : ContentViewModel
     }
 
     /// <summary>
-    /// The hazard-class filter is hidden only for Registerakte. Its default selection still goes
-    /// into every published event.
+    /// Every submodule of this part filters by hazard class.
     /// </summary>
-    public bool IsGefaehrdungTypFilterVisible => Submodul != ERisikoManagementSubmodul.Registerakte;
+    public bool IsGefaehrdungTypFilterVisible => true;
 
     private void SetRisikoStatusFilter(ERisikoStatus status, bool shouldContain)
     {

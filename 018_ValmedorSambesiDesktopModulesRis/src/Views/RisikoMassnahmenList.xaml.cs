@@ -4,7 +4,6 @@ using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Navigation;
-using Valmedor.SambesiDesktop.Modules.Risikomanagement.ViewModels;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
 

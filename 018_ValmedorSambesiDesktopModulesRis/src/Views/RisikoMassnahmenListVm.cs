@@ -6,6 +6,7 @@ using Microsoft.Extensions.Logging;
 using Prism.Commands;
 using Prism.Events;
 using Prism.Regions;
+using Valmedor.Common.Prism.Core.Commands;
 using Valmedor.SambesiBackend.Domain.Enums.Dokumente;
 using Valmedor.SambesiBackend.Dto.Risikomanagement;
 using Valmedor.SambesiDesktop.Core.Events;
@@ -32,6 +33,34 @@ public class RisikoMassnahmenListVm
     private int _risikoId;
 
     private readonly IEventAggregator _eventAggregator;
+    public RisikoMassnahmenListVm(
+        CommandCreator commandCreator,
+        CommandCreatorAsync commandCreatorAsync,
+        IValmedorStringLocalizer<strings.LocRisikomanagement> stringLocalizer,
+        ISambesiBackendClient sambesiBackendClient,
+        IBenutzerInfoService benutzerInfoService,
+        IDetailAnsichtService detailAnsichtService,
+        IMessageBoxController messageBoxController,
+        ILogger<RisikoMassnahmenListVm> logger,
+        IEventAggregator eventAggregator) : base(commandCreator, commandCreatorAsync)
+    {
+        _stringLocalizer = stringLocalizer;
+        _sambesiBackendClient = sambesiBackendClient;
+        _benutzerInfoService = benutzerInfoService;
+        _detailAnsichtService = detailAnsichtService;
+        _messageBoxController = messageBoxController;
+        _logger = logger;
+        _eventAggregator = eventAggregator;
+        _massnahmenTabHeaderText = _stringLocalizer["Massnahmen"];
+
+        AddMassnahmeCommand = commandCreator.CreateCommand(AddMassnahme, CanAddMassnahme)
+            .ObservesProperty(() => RisikoId);
+        EditMassnahmeCommand = commandCreator.CreateCommand(EditMassnahme, CanEditMassnahme)
+            .ObservesProperty(() => SelectedItem);
+        DeleteMassnahmeCommand = commandCreatorAsync.CreateAsyncCommand(DeleteMassnahmeAsync, CanDeleteMassnahme)
+            .ObservesProperty(() => SelectedItem);
+    }
+
     public DelegateCommand AddMassnahmeCommand { get; }
 
     public DelegateCommand EditMassnahmeCommand { get; }
@@ -78,7 +107,7 @@ public class RisikoMassnahmenListVm
     {
 
         UpdateGridCommand.Execute();
-        _eventAggregator.GetEvent<UpdateDokumenteSidebarEvent>().Publish(new UpdateDokumenteSidebarEventArgs(_risikoId, EDokumentVerwendungszweck.Risiko, true, true));
+        _eventAggregator.GetEvent<UpdateDokumenteSidebarEvent>().Publish(new UpdateDokumenteSidebarEventArgs(_risikoId, EDokumentVerwendungszweck.Risikomanagement, true, true));
     }
 
     private bool CanEditMassnahme() =>

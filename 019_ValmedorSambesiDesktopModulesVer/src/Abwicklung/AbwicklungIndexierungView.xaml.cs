@@ -3,7 +3,6 @@ using Valmedor.Common.Prism.Core.Commands;
 using Valmedor.SambesiDesktop.Core.Enums;
 using Valmedor.SambesiDesktop.Core.Extensions;
 using Valmedor.SambesiDesktop.Core.Mvvm;
-using Valmedor.SambesiDesktop.Modules.Vertragsmanagement.Views.Vertragsansicht;
 using Valmedor.SambesiDesktop.Services.Interfaces.SambesiBackendClient;
 using Valmedor.SambesiBackend.Dto;
 using Valmedor.SambesiBackend.Domain.Enums.Vertragsmanagement;

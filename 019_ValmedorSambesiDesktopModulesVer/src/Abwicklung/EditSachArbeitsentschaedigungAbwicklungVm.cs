@@ -78,7 +78,7 @@ public class EditSachArbeitsentschaedigungAbwicklungVm : EditDetailViewModel<Sac
             await _backendClient.GetSingleAsync<SachArbeitsentschaedigungAbwicklungDto>($"{BackendUrl}/{id}", CancellationToken);
         // Every loaded record is set to in progress before the content view model sees it, so
         // opening the screen alone changes the status sent on the next save.
-        dto.AbwicklungStatusTypId = EAbwicklungStatusTyp.IN_BEARBEITUNG;
+        dto.AbwicklungStatusTypId = EAbwicklungStatusTyp.InBearbeitung;
 
         _contentViewModel.Model = dto;
         // The handler is added on every load; loading again on the same instance adds it a second
@@ -87,11 +87,11 @@ public class EditSachArbeitsentschaedigungAbwicklungVm : EditDetailViewModel<Sac
 
         // Any other compensation type leaves the header title unchanged, which is empty after
         // construction.
-        if (dto.EntschaedigungTypId == (int)EEntschaedigungTyp.SACH)
+        if (dto.EntschaedigungTypId == (int)EEntschaedigungTyp.Sachentschaedigung)
         {
             DetailHeaderTitle = _stringLocalizer[nameof(LocVertragsmanagement.TitelSachentschaedigungAbwickeln)];
         }
-        else if (dto.EntschaedigungTypId == (int)EEntschaedigungTyp.ARBEIT)
+        else if (dto.EntschaedigungTypId == (int)EEntschaedigungTyp.Arbeitsentschaedigung)
         {
             DetailHeaderTitle = _stringLocalizer[nameof(LocVertragsmanagement.TitelArbeitsentschaedigungAbwickeln)];
         }
@@ -104,7 +104,7 @@ public class EditSachArbeitsentschaedigungAbwicklungVm : EditDetailViewModel<Sac
         {
             // Any status other than finished, including going back from finished, restores the
             // plain save text and icon.
-            if (_contentViewModel.Model.AbwicklungStatusTypId == EAbwicklungStatusTyp.BEARBEITUNG_ABGESCHLOSSEN)
+            if (_contentViewModel.Model.AbwicklungStatusTypId == EAbwicklungStatusTyp.Abgeschlossen)
             {
                 SaveCommandText = _stringLocalizer[nameof(LocVertragsmanagement.CommandBarErledigen)];
                 SaveButtonGlyph = CheckMark;

@@ -95,7 +95,7 @@ public class FinanzentschaedigungAbwicklungDetailContentVm : DetailContentViewMo
         if (propertyChangedEventArgs.HasModelOrPropertyChanged(nameof(Model.EntschaedigungWiederholungTypId)))
         {
             // A one-off payment has no schedule, so planning is hidden only for Punktuell.
-            ShowPlanungExpander = Model.EntschaedigungWiederholungTypId != EEntschaedigungWiederholungTyp.Punktuell;
+            ShowPlanungExpander = Model.EntschaedigungWiederholungTypId != EEntschaedigungWiederholungTyp.Einmalig;
         }
 
         // A changed agreed amount also reruns the index calculation, since the indexed amount

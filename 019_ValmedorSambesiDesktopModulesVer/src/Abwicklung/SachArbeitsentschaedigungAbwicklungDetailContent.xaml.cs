@@ -1,5 +1,5 @@
 using Valmedor.SambesiBackend.Domain.Enums.Vertragsmanagement;
-using Valmedor.SambesiDesktop.Core.Converter;
+using Valmedor.SambesiDesktop.Core.Converters;
 using Valmedor.SambesiDesktop.Core.Extensions;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Data;

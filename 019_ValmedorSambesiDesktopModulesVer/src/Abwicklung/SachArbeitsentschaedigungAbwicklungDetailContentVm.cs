@@ -102,10 +102,10 @@ public class SachArbeitsentschaedigungAbwicklungDetailContentVm : DetailContentV
             // Compensation types other than these two leave the number box visibility as it was.
             switch (Model.EntschaedigungTypId)
             {
-                case (int)EEntschaedigungTyp.Entschaedigung:
+                case (int)EEntschaedigungTyp.Sachentschaedigung:
                     IsNumberBoxWithTwoDecimalsVisible = false;
                     break;
-                case (int)EEntschaedigungTyp.Arbeitseinheit:
+                case (int)EEntschaedigungTyp.Arbeitsentschaedigung:
                     IsNumberBoxWithTwoDecimalsVisible = true;
                     break;
             }
@@ -115,7 +115,7 @@ public class SachArbeitsentschaedigungAbwicklungDetailContentVm : DetailContentV
         {
             // The planning expander is shown only for recurring compensation that is currently
             // being settled; one-off compensation always hides it.
-            ShowPlanungExpander = Model.EntschaedigungWiederholungTypId != EEntschaedigungWiederholungTyp.Einmalig && Model.AbwicklungStatusTypId == EAbwicklungStatusTyp.InAbwicklung;
+            ShowPlanungExpander = Model.EntschaedigungWiederholungTypId != EEntschaedigungWiederholungTyp.Einmalig && Model.AbwicklungStatusTypId == EAbwicklungStatusTyp.InBearbeitung;
         }
     }
 }

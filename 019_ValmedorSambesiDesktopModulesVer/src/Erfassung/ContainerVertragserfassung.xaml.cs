@@ -7,7 +7,6 @@ using Valmedor.Common.Prism.Core.Commands;
 using Valmedor.SambesiBackend.Dto.Vertragsmanagement.Erfassung;
 using Valmedor.SambesiDesktop.Core.Interfaces;
 using Valmedor.SambesiDesktop.Core.Mvvm.ListAnsicht;
-using Valmedor.SambesiDesktop.ExceptionHandling.Attributes;
 using Valmedor.SambesiDesktop.Modules.Vertragsmanagement.Events;
 using Valmedor.SambesiDesktop.Modules.Vertragsmanagement.Interfaces;
 using Valmedor.SambesiDesktop.Services.Interfaces;
@@ -131,7 +130,7 @@ public class ContainerVertragserfassungVm : AddEditDeleteListViewModel<VertragLi
         // null so the documents sidebar can clear itself.
         _eventAggregator.GetEvent<UpdateDokumenteSidebarEvent>().Publish(
             new UpdateDokumenteSidebarEventArgs(SelectedItem?.Id,
-                                                EDokumentVerwendungszweck.VertragDetail,
+                                                EDokumentVerwendungszweck.Vertragsmanagement,
                                                 true, true));
     }
 }

@@ -8,8 +8,6 @@ using Microsoft.UI.Xaml;
 using Prism.Commands;
 using Prism.Events;
 using Valmedor.Common.Prism.Core.Commands;
-using Valmedor.Common.Prism.Core.Mvvm.DetailAnsicht.Events;
-using Valmedor.Common.Prism.Core.Prism.Mvvm.BackendClient;
 using Valmedor.SambesiBackend.Domain.Enums.Vertragsmanagement;
 using Valmedor.SambesiBackend.Dto.Einstellungen.Vertragsmanagement;
 using Valmedor.SambesiBackend.Dto.Verwaltung.Kontakte;
@@ -423,7 +421,7 @@ namespace Valmedor.SambesiDesktop.Modules.Vertragsmanagement.Views.Erfassung
         {
             // True for every duration type except the unlimited one. The expiry field is shown
             // then, and the reminder is shown only once an expiry date is set.
-            var onlyVertragsbeginnVisible = Model.DauerTypId != Valmedor.SambesiBackend.Domain.Enums.Verwaltung.EVertragsdauerTyp.BelvaraEbtAnkerVertrageOhneBefristung;
+            var onlyVertragsbeginnVisible = Model.DauerTypId != Valmedor.SambesiBackend.Domain.Enums.Verwaltung.EVertragsdauerTyp.Unbegrenzt;
             VertragsablaufVisible = ToVisibility(onlyVertragsbeginnVisible);
             ErinnerungVorVertragsablaufVisible = ToVisibility(onlyVertragsbeginnVisible && Model.VertragsablaufDatum != null);
         }

@@ -58,7 +58,12 @@ public class VertragDetailVm : AddEditDetailViewModel<VertragDto>
     public NavigationViewItem SelectedNavigationViewItem
     {
         get => _selectedNavigationViewItem;
-        set => _selectedNavigationViewItem = value;
+        set
+        {
+            _lastSelectedNavigationViewItem = _selectedNavigationViewItem;
+            if (SetProperty(ref _selectedNavigationViewItem, value))
+                _commandCreatorAsync.DefaultTryCatchWrapperAsync.TryAsync(OnTabChange, AsyncTaskStarted, AsyncTaskEnded)();
+        }
     }
 
     /// <summary>
@@ -112,10 +117,14 @@ public class VertragDetailVm : AddEditDetailViewModel<VertragDto>
                 "einstellungen/vertrag", CancellationToken);
         ContentViewModel.Model.ErinnerungVorVertragsablauf = einstellungen.ErinnerungVorVertragsablauf;
 
-        // A missing or zero client id leaves the model's client unset.
+        // A missing or zero client id falls back to the first Mandant.
         if (navigationParameters["MandantId"] is int mandantId && mandantId != 0)
         {
             ContentViewModel.Model.MandantId = mandantId;
+        }
+        else if (ContentViewModel is VertragDetailContentVm { MandantenList.Count: > 0 } vertragDetailContentVm)
+        {
+            ContentViewModel.Model.MandantId = vertragDetailContentVm.MandantenList.First().Id;
         }
     }
 
@@ -156,7 +165,7 @@ public class VertragDetailVm : AddEditDetailViewModel<VertragDto>
     private void PublishSideBarEvents(bool allowEditing, bool reloadDokumente)
     {
         _eventAggregator.GetEvent<UpdateDokumenteSidebarEvent>()!.Publish(
-            new UpdateDokumenteSidebarEventArgs(ContentViewModel.Model.Id, EDokumentVerwendungszweck.Vertrag,
+            new UpdateDokumenteSidebarEventArgs(ContentViewModel.Model.Id, EDokumentVerwendungszweck.Vertragsmanagement,
                 allowEditing, reloadDokumente));
     }
 

@@ -17,7 +17,8 @@ public class ReportService : IReportService
     private readonly ILogger<ReportService> _logger;
     private readonly IEventAggregator _eventAggregator;
     private readonly IAnlageBaumInfoService _anlageBaumInfoService;
-    private string BackendUrl { get; set; } = string.Empty;
+    // The Mandant is chosen at the start, before this service is first resolved: its URL is the current one.
+    private string BackendUrl { get; set; } = IAnalyticsService.BackendUrl ?? string.Empty;
 
     public ReportService(ILogger<ReportService> logger, IEventAggregator eventAggregator, IAnlageBaumInfoService anlageBaumInfoService)
     {

@@ -75,16 +75,16 @@ public class AzureAdClientService : IAzureAdClientService
         {
             // SingleOrDefault on a dictionary yields the default pair when the key is absent,
             // whose null Value makes this expression null.
-            var groupSchemaExtensionJson = group.AdditionalData?.SingleOrDefault(x => x.Key == _groupSchemaExtensionKey).Value?.ToString();
+            var groupSchemaExtensionJson = group.AdditionalData?.SingleOrDefault(x => x.Key == _groupSchemaExtensionKey).Value switch { Microsoft.Kiota.Abstractions.Serialization.UntypedNode untypedNode => Microsoft.Kiota.Abstractions.Serialization.KiotaJsonSerializer.SerializeAsString(untypedNode), var value => value?.ToString() };
             if (groupSchemaExtensionJson == null)
             {
                 continue;
             }
 
-            // The extension arrives as raw JSON text; matching is case-insensitive, so
+            // Graph hands the extension over as an UntypedObject, written back to JSON text above; matching is case-insensitive, so
             // "BackendUrl" and "backendUrl" both bind.
             var backendUrl = JsonSerializer.Deserialize<BackendUrlSchemaExtension>(groupSchemaExtensionJson, new JsonSerializerOptions {PropertyNameCaseInsensitive = true})?.BackendUrl;
-            if (backendUrl.IsNullOrEmpty())
+            if (string.IsNullOrEmpty(backendUrl))
             {
                 _logger.LogWarning($"Gruppe '{group.Id}' hat keine BackendUrl gesetzt.");
                 continue;

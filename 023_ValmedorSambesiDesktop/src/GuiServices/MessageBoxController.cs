@@ -65,10 +65,9 @@ public class MessageBoxController : IMessageBoxController
         return await ShowSambesiMessageBoxDialogAsync(message, _stringLocalizer["Frage"], ESambesiMessageBoxIcon.Question, ESambesiMessageBoxButtons.YesNo) == ESambesiMessageBoxDialogResult.Yes;
     }
 
-    public async Task<bool> AskQuestionWithYesNoCancelAsync(string message)
+    public async Task<ESambesiMessageBoxDialogResult> AskQuestionWithYesNoCancelAsync(string message)
     {
-        // Only Yes gives true; No and Cancel both give false, so callers cannot tell them apart.
-        return await ShowSambesiMessageBoxDialogAsync(message, _stringLocalizer["Frage"], ESambesiMessageBoxIcon.Question, ESambesiMessageBoxButtons.YesNoCancel) == ESambesiMessageBoxDialogResult.Yes;
+        return await ShowSambesiMessageBoxDialogAsync(message, _stringLocalizer["Frage"], ESambesiMessageBoxIcon.Question, ESambesiMessageBoxButtons.YesNoCancel);
     }
 
     public async Task<bool> AskWarningWithYesNoAsync(string message)

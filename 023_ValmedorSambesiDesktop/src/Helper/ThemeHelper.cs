@@ -10,12 +10,11 @@ namespace Valmedor.SambesiDesktop.Helper
     {
         public ElementTheme ActualTheme { get; private set; }
         /// <summary>
-        /// Switches between Light and Dark on the Shell root content. ActualTheme changes only when
-        /// that content is a UserControl.
+        /// Switches between Light and Dark on the root content of the Shell's window.
         /// </summary>
         public void ToggleTheme()
         {
-            if (ContainerLocator.Container.Resolve<Shell>().XamlRoot.Content is UserControl userControl)
+            if (ContainerLocator.Container.Resolve<Shell>().XamlRoot.Content is FrameworkElement userControl)
             {
                 var newTheme = ActualTheme == ElementTheme.Dark ? ElementTheme.Light : ElementTheme.Dark;
                 userControl.RequestedTheme = newTheme;

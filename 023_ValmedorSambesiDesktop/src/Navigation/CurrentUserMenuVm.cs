@@ -4,6 +4,7 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Documents;
 using Prism.Commands;
 using Prism.Events;
+using Prism.Ioc;
 using Prism.Mvvm;
 using Valmedor.Common.Prism.Core.Commands;
 using Valmedor.SambesiDesktop.Core.Events;
@@ -115,6 +116,7 @@ public class CurrentUserMenuVm : BindableBase
         infoDialog.CopyrightValue.Text = VersionHelper.GetCopyrightInfo();
         infoDialog.CultureValue.Text = System.Globalization.CultureInfo.CurrentCulture.DisplayName;
         infoDialog.RequestedTheme = _themeHelper.ActualTheme;
+        infoDialog.XamlRoot = ContainerLocator.Container.Resolve<Shell>().XamlRoot;
 
         // The phone number becomes a "tel:" URI, for example "0123 456" gives "tel:0123 456". When
         // it is blank or not a valid absolute URI, the label and value are hidden.

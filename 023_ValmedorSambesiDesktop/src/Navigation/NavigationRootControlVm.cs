@@ -238,11 +238,12 @@ namespace Valmedor.SambesiDesktop.Navigation
             _isNavigationActive = true;
         }
         /// <summary>
-        /// Items are only appended. The collections are not cleared here, so every run adds the
-        /// modules and the settings entry again.
+        /// Rebuilds the modules and the settings entry.
         /// </summary>
         private void AddNavigationMenuItems()
         {
+            NavigationItems.Clear();
+            NavigationItemsFooter.Clear();
             foreach (var (module, submodules) in _verwaltungService.GetSichtbareModule())
             {
                 var menuItem = GetNavigationViewItem(module, submodules);

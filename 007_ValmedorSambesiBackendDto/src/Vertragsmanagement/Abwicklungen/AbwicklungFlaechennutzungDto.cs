@@ -45,9 +45,9 @@ namespace Valmedor.SambesiBackend.Dto.Vertragsmanagement.Abwicklungen
         public override void ValidateAll()
         {
             base.ValidateAll();
-            Validate(VereinbarteFlaeche);
-            Validate(PreisProFlaeche);
-            Validate(GenutzteFlaeche);
+            Validate(VereinbarteFlaeche, nameof(VereinbarteFlaeche));
+            Validate(PreisProFlaeche, nameof(PreisProFlaeche));
+            Validate(GenutzteFlaeche, nameof(GenutzteFlaeche));
         }
     }
 }

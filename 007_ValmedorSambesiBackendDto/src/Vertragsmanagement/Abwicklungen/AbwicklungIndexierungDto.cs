@@ -155,13 +155,13 @@ namespace Valmedor.SambesiBackend.Dto.Vertragsmanagement.Abwicklungen
         public override void ValidateAll()
         {
             base.ValidateAll();
-            Validate(VertragsindexId);
-            Validate(IndexBezeichnung);
-            Validate(AnpassungBezeichnung);
-            Validate(IndexstandStartDatum);
-            Validate(IndexstandStartWert);
-            Validate(IndexstandAktuelleAbwicklungDatum);
-            Validate(IndexstandAktuelleAbwicklungWert);
+            Validate(VertragsindexId, nameof(VertragsindexId));
+            Validate(IndexBezeichnung, nameof(IndexBezeichnung));
+            Validate(AnpassungBezeichnung, nameof(AnpassungBezeichnung));
+            Validate(IndexstandStartDatum, nameof(IndexstandStartDatum));
+            Validate(IndexstandStartWert, nameof(IndexstandStartWert));
+            Validate(IndexstandAktuelleAbwicklungDatum, nameof(IndexstandAktuelleAbwicklungDatum));
+            Validate(IndexstandAktuelleAbwicklungWert, nameof(IndexstandAktuelleAbwicklungWert));
         }
     }
 }

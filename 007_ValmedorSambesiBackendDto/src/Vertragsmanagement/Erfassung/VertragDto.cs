@@ -199,8 +199,8 @@ namespace Valmedor.SambesiBackend.Dto.Vertragsmanagement.Erfassung
         {
             // Only these two are checked again here. Both start empty or null, so an untouched
             // form reports them.
-            Validate(Bezeichnung);
-            Validate(VertragsabschlussDatum);
+            Validate(Bezeichnung, nameof(Bezeichnung));
+            Validate(VertragsabschlussDatum, nameof(VertragsabschlussDatum));
         }
     }
 }

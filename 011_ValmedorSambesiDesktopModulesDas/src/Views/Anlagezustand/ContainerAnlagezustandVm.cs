@@ -7,6 +7,7 @@ using Prism.Commands;
 using Prism.Events;
 using Prism.Ioc;
 using Prism.Regions;
+using Valmedor.Common.Prism.Core.Commands;
 using Valmedor.SambesiBackend.Dto.Allgemein;
 using Valmedor.SambesiDesktop.Core.Events;
 using Valmedor.SambesiDesktop.Core.Mvvm;
@@ -31,7 +32,10 @@ namespace Valmedor.SambesiDesktop.Modules.Dashboard.Views.Anlagezustand
             ISambesiBackendClient sambesiBackendClient,
             IContainerProvider containerProvider,
             IAnlageBaumInfoService anlageBaumInfoService,
-            IEventAggregator eventAggregator)
+            IEventAggregator eventAggregator,
+            CommandCreator commandCreator,
+            IUiStateManager uiStateManager)
+            : base(commandCreator, uiStateManager)
         {
             _benutzerInfoService = benutzerInfoService;
             _sambesiBackendClient = sambesiBackendClient;

@@ -38,5 +38,5 @@ public class EinstellungenMesswertAuswahlFilterVm : RegionMemberViewModel
             .Publish(new EinstellungenMesswertAuswahlFilterChangedEventArgs(IsOnlyAktuelleAnlage));
     }
 
-    public override bool KeepAlive { get; } = false;
+    public override bool KeepAlive { get; protected set; } = false;
 }

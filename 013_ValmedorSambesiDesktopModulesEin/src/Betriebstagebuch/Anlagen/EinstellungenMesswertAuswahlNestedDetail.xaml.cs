@@ -14,7 +14,6 @@ using Valmedor.SambesiDesktop.Core.Mvvm.DetailAnsicht.SelectionNestedDetail;
 using Valmedor.SambesiDesktop.Modules.Einstellungen.Events;
 using Valmedor.SambesiDesktop.Services.Interfaces;
 using Valmedor.SambesiDesktop.Services.Interfaces.SambesiBackendClient;
-using Syncfusion.UI.Xaml.Grid;
 using WinRT;
 using Valmedor.SambesiBackend.Dto.Instandhaltung.Messwerte;
 

@@ -4,14 +4,11 @@ using Prism.Commands;
 using Prism.Regions;
 using Valmedor.Common.Prism.Core.Commands;
 using Valmedor.SambesiBackend.Dto.Einstellungen.Betriebstagebuch;
-using Valmedor.SambesiBackend.Dto.Einstellungen.Mitarbeiter.Berechtigungen;
 using Valmedor.SambesiDesktop.Core.Controls;
 using Valmedor.SambesiDesktop.Core.Interfaces;
 using Valmedor.SambesiDesktop.Core.Mvvm.DetailAnsicht.SpeichernDetail;
-using Valmedor.SambesiDesktop.Core.Services;
 using Valmedor.SambesiDesktop.Services.Interfaces;
 using Valmedor.SambesiDesktop.Services.Interfaces.SambesiBackendClient;
-using Valmedor.SambesiDesktop.Services.Interfaces.ServiceClasses.Applications.Betriebstagebuch;
 using WinRT;
 
 namespace Valmedor.SambesiDesktop.Modules.Einstellungen.Views.Betriebstagebuch.Anlagen;

@@ -86,6 +86,12 @@ public class KonfigurationBetriebsbuchDetailVm
     public NavigationViewItem? SelectedNavigationViewItem
     {
         get => _selectedNavigationViewItem;
+        set
+        {
+            _lastSelectedNavigationViewItem = _selectedNavigationViewItem;
+            SetProperty(ref _selectedNavigationViewItem, value);
+            _commandCreatorAsync.DefaultTryCatchWrapperAsync.TryAsync(LoadDataOnTabChanged, AsyncTaskStarted, AsyncTaskEnded).Invoke();
+        }
     }
 
     public KonfigurationBetriebsbuchDetailContentVm DetailContentViewModel

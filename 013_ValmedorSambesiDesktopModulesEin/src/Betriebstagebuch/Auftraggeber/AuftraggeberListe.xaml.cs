@@ -1,5 +1,4 @@
 using Prism.Regions;
-using Valmedor.SambesiDesktop.Modules.Einstellungen.ViewModels.Betriebstagebuch.Auftraggeber;
 
 namespace Valmedor.SambesiDesktop.Modules.Einstellungen.Views.Betriebstagebuch.Auftraggeber;
 

@@ -17,7 +17,6 @@ using Valmedor.SambesiDesktop.Services.Interfaces.Lokalisierung;
 using Valmedor.SambesiDesktop.Services.Interfaces.SambesiBackendClient;
 using System.Collections.ObjectModel;
 using Microsoft.UI.Xaml;
-using Valmedor.SambesiDesktop.Core.Utils;
 using Valmedor.SambesiDesktop.Core.Mvvm.DetailAnsicht.SpeichernDetail;
 
 namespace Valmedor.SambesiDesktop.Modules.Einstellungen.Views.Betriebstagebuch.Auftraggeber;
@@ -45,6 +44,25 @@ public class AuftraggeberListeVm : ContainerListViewModel<BetriebsbuchAuftraggeb
     public DelegateCommand EditAuftraggeberCommand { get; }
     public DelegateCommand DeleteAuftraggeberCommand { get; }
     public ObservableCollection<object> SelectedAuftraggeberItems { get; }
+
+    public AuftraggeberListeVm(Valmedor.Common.Prism.Core.Commands.CommandCreator commandCreator, Valmedor.Common.Prism.Core.Commands.CommandCreatorAsync commandCreatorAsync, IUiStateManager uiStateManager,
+        ISambesiBackendClient sambesiBackendClient, IBenutzerInfoService benutzerInfoService,
+        IValmedorStringLocalizer<LocEinstellungen> stringLocalizer, IMessageBoxController messageBoxController, INavigator navigator)
+        : base(commandCreator, commandCreatorAsync, uiStateManager)
+    {
+        _sambesiBackendClient = sambesiBackendClient;
+        _benutzerInfoService = benutzerInfoService;
+        _stringLocalizer = stringLocalizer;
+        _messageBoxController = messageBoxController;
+        _navigator = navigator;
+        SelectedAuftraggeberItems = new ObservableCollection<object>();
+
+        AddAuftraggeberCommand = commandCreator.CreateCommand(AddBetriebsbuchAuftraggeber, CanAddBetriebsbuchAuftraggeber);
+        EditAuftraggeberCommand = commandCreator.CreateCommand(EditBetriebsbuchAuftraggeber, CanEditBetriebsbuchAuftraggeber);
+        DeleteAuftraggeberCommand = commandCreatorAsync.CreateAsyncDialogCommand(DeleteAuftraggeberAsync, CanDeleteAuftraggeber, WriteTaskStarted, WriteTaskEnded);
+
+        SelectedAuftraggeberItems.CollectionChanged += OnSelectedAuftraggeberItemsChanged;
+    }
 
     public IEnumerable<BetriebsbuchAuftraggeberListDto> SelectedAuftraggeber =>
         SelectedAuftraggeberItems.OfType<BetriebsbuchAuftraggeberListDto>();

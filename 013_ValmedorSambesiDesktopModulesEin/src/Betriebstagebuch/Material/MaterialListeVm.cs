@@ -40,6 +40,25 @@ public class MaterialListeVm : ContainerListViewModel<BetriebsbuchMaterialListDt
 
     public ObservableCollection<object> SelectedMaterialItems { get; }
 
+    public MaterialListeVm(Valmedor.Common.Prism.Core.Commands.CommandCreator commandCreator, Valmedor.Common.Prism.Core.Commands.CommandCreatorAsync commandCreatorAsync, IUiStateManager uiStateManager,
+        ISambesiBackendClient sambesiBackendClient, IValmedorStringLocalizer<LocEinstellungen> stringLocalizer,
+        IMessageBoxController messageBoxController, IBenutzerInfoService benutzerInfoService, INavigator navigator)
+        : base(commandCreator, commandCreatorAsync, uiStateManager)
+    {
+        _sambesiBackendClient = sambesiBackendClient;
+        _stringLocalizer = stringLocalizer;
+        _messageBoxController = messageBoxController;
+        _benutzerInfoService = benutzerInfoService;
+        _navigator = navigator;
+        SelectedMaterialItems = new ObservableCollection<object>();
+
+        AddMaterialCommand = commandCreator.CreateCommand(AddBetriebsbuchMaterial, CanAddBetriebsbuchMaterial);
+        EditMaterialCommand = commandCreator.CreateCommand(EditBetriebsbuchMaterial, CanEditBetriebsbuchMaterial);
+        DeleteMaterialCommand = commandCreatorAsync.CreateAsyncDialogCommand(DeleteMaterialAsync, CanDeleteMaterial, WriteTaskStarted, WriteTaskEnded);
+
+        SelectedMaterialItems.CollectionChanged += SelectedMaterialItems_CollectionChanged;
+    }
+
     public IEnumerable<BetriebsbuchMaterialListDto> SelectedMaterial =>
         SelectedMaterialItems.OfType<BetriebsbuchMaterialListDto>();
 

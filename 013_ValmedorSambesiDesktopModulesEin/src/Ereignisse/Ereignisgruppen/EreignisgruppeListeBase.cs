@@ -5,7 +5,6 @@ using Valmedor.SambesiDesktop.Core.Interfaces;
 using Valmedor.SambesiDesktop.Modules.Einstellungen.strings;
 
 using Prism.Navigation;
-using Syncfusion.UI.Xaml.Grid;
 
 using Valmedor.SambesiBackend.Dto.Ereignisse.Ereignisliste;
 using Valmedor.SambesiDesktop.Services.Interfaces.Lokalisierung;

@@ -2,7 +2,6 @@ using Valmedor.SambesiDesktop.Core.Mvvm.DetailAnsicht;
 using Valmedor.SambesiDesktop.Core.Mvvm.DetailAnsicht.SpeichernDetail;
 using Valmedor.SambesiBackend.Dto.Einstellungen;
 using Valmedor.SambesiDesktop.Services.Interfaces.Lokalisierung;
-using Valmedor.SambesiDesktop.Modules.Einstellungen.Views.Einstellungen.Rollen;
 using Valmedor.SambesiDesktop.Core.Mvvm;
 using Valmedor.SambesiDesktop.Core.Interfaces;
 using Valmedor.SambesiBackend.Dto.Einstellungen.Instandhaltung;

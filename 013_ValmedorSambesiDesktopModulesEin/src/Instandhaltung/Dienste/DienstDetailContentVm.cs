@@ -1,6 +1,5 @@
 using Prism.Commands;
 using Valmedor.Common.Prism.Core.Commands;
-using Valmedor.SambesiBackend.Dto.Einstellungen.Benutzer;
 using Valmedor.SambesiBackend.Dto.Einstellungen.Dienste;
 using Valmedor.SambesiDesktop.Core.Collections;
 using Valmedor.SambesiDesktop.Core.Interfaces;
@@ -10,7 +9,6 @@ using Valmedor.SambesiDesktop.Core.Navigation;
 using Valmedor.SambesiDesktop.Services.Interfaces;
 using Valmedor.SambesiDesktop.Services.Interfaces.Lokalisierung;
 using System.Collections.ObjectModel;
-using Valmedor.SambesiDesktop.Core.Mvvm.Detail;
 using Valmedor.SambesiBackend.Dto.Base;
 
 namespace Valmedor.SambesiDesktop.Modules.Einstellungen.Views.Instandhaltung.Dienste;

@@ -73,7 +73,16 @@ public class DienstDetailVm : AddEditDetailViewModel<DienstDto>
     public bool IsBenutzerTabSichtbar => _benutzerInfoService.IsPolicyAllowed("CanReadEinstellungenBenutzerverwaltung");
 
     // ausgewähltes Navigation-Item für Navigation zwischen Allgemein und Benutzer Tabs
-    public NavigationViewItem? SelectedNavigationViewItem => _selectedNavigationViewItem;
+    public NavigationViewItem? SelectedNavigationViewItem
+    {
+        get => _selectedNavigationViewItem;
+        set
+        {
+            _lastSelectedNavigationViewItem = _selectedNavigationViewItem;
+            SetProperty(ref _selectedNavigationViewItem, value);
+            _commandCreatorAsync.DefaultTryCatchWrapperAsync.TryAsync(LoadDataOnTabChanged, AsyncTaskStarted, AsyncTaskEnded).Invoke();
+        }
+    }
 
     public string TabHeaderBenutzerText
     {

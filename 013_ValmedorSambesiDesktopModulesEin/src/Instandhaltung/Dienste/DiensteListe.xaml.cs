@@ -2,7 +2,6 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Prism.Regions;
 using Valmedor.SambesiBackend.Dto;
-using Valmedor.SambesiDesktop.Core.Regionen;
 
 namespace Valmedor.SambesiDesktop.Modules.Einstellungen.Views.Instandhaltung.Dienste;
 

@@ -1,7 +1,5 @@
 using Valmedor.SambesiDesktop.Core.Mvvm;
 using Valmedor.SambesiDesktop.Services.Interfaces.Lokalisierung;
-using Valmedor.SambesiDesktop.Modules.Einstellungen.Views.Einstellungen.Rollen;
-using Valmedor.SambesiDesktop.Core.Mvvm.Dataform;
 
 namespace Valmedor.SambesiDesktop.Modules.Einstellungen.Views.Instandhaltung.Dienste;
 

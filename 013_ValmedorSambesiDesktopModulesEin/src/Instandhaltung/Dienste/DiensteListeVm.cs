@@ -32,6 +32,25 @@ public class DiensteListeVm : ContainerListViewModel<DienstEinstellungenListDto>
 
     public ObservableCollection<object> SelectedDienstItems { get; }
 
+    public DiensteListeVm(Valmedor.Common.Prism.Core.Commands.CommandCreator commandCreator, Valmedor.Common.Prism.Core.Commands.CommandCreatorAsync commandCreatorAsync, IUiStateManager uiStateManager,
+        ISambesiBackendClient sambesiBackendClient, IMessageBoxController messageBoxController,
+        IValmedorStringLocalizer<LocEinstellungen> stringLocalizer, IBenutzerInfoService benutzerInfoService, INavigator navigator)
+        : base(commandCreator, commandCreatorAsync, uiStateManager)
+    {
+        _sambesiBackendClient = sambesiBackendClient;
+        _messageBoxController = messageBoxController;
+        _stringLocalizer = stringLocalizer;
+        _benutzerInfoService = benutzerInfoService;
+        _navigator = navigator;
+        SelectedDienstItems = new ObservableCollection<object>();
+
+        AddDienstCommand = commandCreator.CreateCommand(AddDienst, CanAddDienst);
+        EditDienstCommand = commandCreator.CreateCommand(EditDienst, CanEditDienst);
+        DeleteDienstCommand = commandCreatorAsync.CreateAsyncDialogCommand(DeleteDiensteAsync, CanDeleteDienste, WriteTaskStarted, WriteTaskEnded);
+
+        SelectedDienstItems.CollectionChanged += OnSelectedDienstItemsChanged;
+    }
+
     /// <summary>
     /// Filters the raw selection to service rows, so items of any other type are skipped rather
     /// than failing a cast.

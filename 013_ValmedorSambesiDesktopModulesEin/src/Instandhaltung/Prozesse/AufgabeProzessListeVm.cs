@@ -59,6 +59,25 @@ public class AufgabeProzessListeVm : ContainerListViewModel<AufgabeProzessEinste
     /// </summary>
     public ObservableCollection<object?> SelectedProzessItems { get; }
 
+    public AufgabeProzessListeVm(Valmedor.Common.Prism.Core.Commands.CommandCreator commandCreator, Valmedor.Common.Prism.Core.Commands.CommandCreatorAsync commandCreatorAsync, IUiStateManager uiStateManager,
+        ISambesiBackendClient sambesiBackendClient, IValmedorStringLocalizer<LocEinstellungen> stringLocalizer,
+        IMessageBoxController messageBoxController, IBenutzerInfoService benutzerInfoService, INavigator navigator)
+        : base(commandCreator, commandCreatorAsync, uiStateManager)
+    {
+        _sambesiBackendClient = sambesiBackendClient;
+        _stringLocalizer = stringLocalizer;
+        _messageBoxController = messageBoxController;
+        _benutzerInfoService = benutzerInfoService;
+        _navigator = navigator;
+        SelectedProzessItems = new ObservableCollection<object?>();
+
+        AddAufgabeProzessCommand = commandCreator.CreateCommand(AddAufgabeProzess, CanAddAufgabeProzess);
+        EditAufgabeProzessCommand = commandCreator.CreateCommand(EditAufgabeProzess, CanEditAufgabeProzess);
+        DeleteAufgabeProzessCommand = commandCreatorAsync.CreateAsyncDialogCommand(DeleteAufgabeProzessAsync, CanDeleteAufgabeProzess, WriteTaskStarted, WriteTaskEnded);
+
+        SelectedProzessItems.CollectionChanged += SelectedProzessItems_CollectionChanged;
+    }
+
     /// <summary>
     /// Gets die ausgewählten Aufgabenprozesse.
     /// </summary>

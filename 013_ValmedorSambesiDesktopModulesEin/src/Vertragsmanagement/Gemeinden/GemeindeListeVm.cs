@@ -15,6 +15,19 @@ public class GemeindeListeVm : AddEditDeleteListViewModelWithReload<GemeindeDto>
 
     public DelegateCommand GemeindeStandardCommand { get; }
 
+    public GemeindeListeVm(Valmedor.Common.Prism.Core.Commands.CommandCreator commandCreator, Valmedor.Common.Prism.Core.Commands.CommandCreatorAsync commandCreatorAsync,
+        Valmedor.SambesiDesktop.Services.Interfaces.IMessageBoxController messageBoxController,
+        Valmedor.SambesiDesktop.Services.Interfaces.Lokalisierung.IValmedorStringLocalizer<Valmedor.SambesiDesktop.Core.strings.LocCore> coreLocalizer,
+        ISambesiBackendClient sambesiBackendClient, IDetailAnsichtService detailAnsichtService)
+        : base(commandCreator, commandCreatorAsync, messageBoxController, coreLocalizer)
+    {
+        _sambesiBackendClient = sambesiBackendClient;
+        _detailAnsichtService = detailAnsichtService;
+
+        GemeindeStandardCommand = commandCreatorAsync.CreateAsyncDialogCommand(GemeindeStandardSetzen, CanGemeindeStandardSetzen, AsyncTaskStarted, AsyncTaskEnded)
+            .ObservesProperty(() => SelectedItem);
+    }
+
     protected override async Task<ObservableCollection<GemeindeDto>> LoadAsync()
     {
         var url = "einstellungen/gemeinde";

@@ -6,9 +6,6 @@ using Prism.Ioc;
 using Valmedor.SambesiBackend.Dto.Einstellungen.Vertragsmanagement;
 using Valmedor.SambesiDesktop.Core;
 using Valmedor.SambesiDesktop.Core.Controls;
-using Valmedor.SambesiDesktop.Modules.Einstellungen.ViewModels.Vertragsmanagement.Indexverwaltung;
-using Valmedor.SambesiDesktop.Services.Interfaces.Dialogs;
-using static Valmedor.SambesiDesktop.Core.Controls.GridCommandBarElements;
 
 namespace Valmedor.SambesiDesktop.Modules.Einstellungen.Views.Vertragsmanagement.Indexverwaltung;
 

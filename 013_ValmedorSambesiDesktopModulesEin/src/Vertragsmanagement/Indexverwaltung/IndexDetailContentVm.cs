@@ -79,7 +79,7 @@ namespace Valmedor.SambesiDesktop.Modules.Einstellungen.Views.Vertragsmanagement
             // parent to reference.
             if (Model.Id < 1) return;
 
-            var parameters = new NavigationParameters { { nameof(IndexWertDetailVm.IndexId), Model.Id }, };
+            var parameters = new NavigationParameters { { nameof(IndexWertDto.IndexId), Model.Id }, };
             _detailAnsichtService.OpenAddNestedDetail<IndexWertDetail>("EinstellungenRegion", parameters,
                 () =>
                 {

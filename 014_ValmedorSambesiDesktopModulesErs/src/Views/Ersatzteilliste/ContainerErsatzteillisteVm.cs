@@ -8,7 +8,6 @@ using Valmedor.Common.Prism.Core.Commands;
 using Valmedor.SambesiBackend.Domain.Enums.Dokumente;
 using Valmedor.SambesiBackend.Domain.Enums.Ersatzteile;
 using Valmedor.SambesiBackend.Dto.Allgemein;
-using Valmedor.SambesiBackend.Dto.BauunterlagenPlanung;
 using Valmedor.SambesiBackend.Dto.Ersatzteile.Ersatzteile;
 using Valmedor.SambesiBackend.Dto.Ersatzteile.Lager;
 using Valmedor.SambesiBackend.Shared.Util;
@@ -19,6 +18,7 @@ using Valmedor.SambesiDesktop.Core.Extensions;
 using Valmedor.SambesiDesktop.Core.Interfaces;
 using Valmedor.SambesiDesktop.Core.Mvvm.ListAnsicht;
 using Valmedor.SambesiDesktop.Core.Navigation;
+using Valmedor.SambesiDesktop.Core.strings;
 using Valmedor.SambesiDesktop.Modules.Ersatzteile.Events;
 using Valmedor.SambesiDesktop.Modules.Ersatzteile.strings;
 using Valmedor.SambesiDesktop.Services.Interfaces;
@@ -49,6 +49,49 @@ public class ContainerErsatzteillisteVm : ContainerIncrementalListViewModel<Ersa
     private readonly ILogger<ContainerErsatzteillisteVm>    _logger;
 
     private ErsatzteillisteFilterChangedEventArgs? _filter;
+
+    public ContainerErsatzteillisteVm(
+        CommandCreator commandCreator,
+        CommandCreatorAsync commandCreatorAsync,
+        IValmedorStringLocalizer<LocCore> coreLocalizer,
+        IValmedorStringLocalizer<LocErsatzteile> stringLocalizer,
+        INavigator navigator,
+        IAnlageBaumInfoService anlageBaumInfoService,
+        IUiStateManager uiStateManager,
+        ISambesiBackendClient sambesiBackendClient,
+        IEventAggregator eventAggregator,
+        IBenutzerInfoService benutzerInfoService,
+        IMessageBoxController messageBoxController,
+        ErsatzteilLagerListeVm ersatzteilLagerListeVm,
+        ILogger<ContainerErsatzteillisteVm> logger)
+        : base(commandCreator, commandCreatorAsync, coreLocalizer, navigator, anlageBaumInfoService, uiStateManager)
+    {
+        _commandCreator = commandCreator;
+        _sambesiBackendClient = sambesiBackendClient;
+        _eventAggregator = eventAggregator;
+        _benutzerInfoService = benutzerInfoService;
+        _messageBoxController = messageBoxController;
+        _stringLocalizer = stringLocalizer;
+        _anlageBaumInfoService = anlageBaumInfoService;
+        _uiStateManager = uiStateManager;
+        _navigator = navigator;
+        _logger = logger;
+        ErsatzteilLagerListeVm = ersatzteilLagerListeVm;
+
+        DeleteCommand = commandCreatorAsync.CreateAsyncCommand(DeleteErsatzteildefinitionAsync, CanDeleteErsatzteildefinition);
+        EditCommand = commandCreator.CreateCommand(EditErsatzteilDefinition, CanEditErsatzteilDefinition);
+        AddCommand = commandCreator.CreateCommand(AddErsatzteilDefinition, CanAddErsatzteilDefinition);
+        CopyErsatzteilDefinitionCommand = commandCreator.CreateCommand(CopyErsatzteilDefinition, CanCopyErsatzteilDefinition);
+        PasteErsatzteilDefinitionCommand = commandCreatorAsync.CreateAsyncCommand(PasteErsatzteilDefinitionAsync, CanPasteErsatzteilDefinition);
+
+        ErsatzteilDefinitionenForCopy = [];
+        ErsatzteilDefinitionenForCopy.CollectionChanged += ErsatzteilDefinitionenForCopyOnCollectionChanged;
+        SelectedItems.CollectionChanged += SelectedErsatzteilOnCollectionChanged;
+
+        eventAggregator.GetEvent<ErsatzteillisteFilterChangedEvent>().Subscribe(ErsatzteillisteFilterChanged);
+        // The list depends on the plant tree's selection, so it follows it.
+        SubscribeForReload<SelectedAnlageKnotenChangedEvent>(eventAggregator);
+    }
     
     public DelegateCommand DeleteCommand                 { get; }
     public DelegateCommand EditCommand                   { get; }
@@ -123,7 +166,7 @@ public class ContainerErsatzteillisteVm : ContainerIncrementalListViewModel<Ersa
         // A load happens only when all parts are requested, when a plant or subnode is selected,
         // or when an area is selected with the selected-parts-only option. In every other case the
         // current Items are kept unchanged.
-        if (ersatzteillisteFilterOption == EErsatzteillisteFilterOption.AlleErsatzteileZeigen
+        if (ersatzteillisteFilterOption == EErsatzteillisteFilterOption.AlleErsatzteile
             || _anlageBaumInfoService.IsAnlageOrUnterknotenSelected
             || _anlageBaumInfoService.IsBereichSelected && ersatzteillisteFilterOption == EErsatzteillisteFilterOption.NurSelektierteErsatzteileZeigen)
         {

@@ -94,7 +94,7 @@ public class ErsatzteilDetailContentVm : DetailContentViewModel<ErsatzteilDefini
 
         var antwort = await _messageBoxController!.AskQuestionWithYesNoCancelAsync(_stringLocalizer![key]);
         // Only Yes removes; No and Cancel leave the assignments untouched.
-        if (antwort == ESambesiMessageBoxDialogResult.Ja)
+        if (antwort == ESambesiMessageBoxDialogResult.Yes)
         {
             foreach (var anlageknoten in selectedAnlageknoten)
             {
@@ -174,7 +174,7 @@ public class ErsatzteilDetailContentVm : DetailContentViewModel<ErsatzteilDefini
             // clearing it.
             if (value is not null)
             {
-                Model!.ErsatzteilTypId = (Valmedor.SambesiBackend.Domain.Enums.Ersatzteile.EErsatzteilTyp?)value.Id;
+                Model!.ErsatzteilTypId = (Valmedor.SambesiBackend.Domain.Enums.Ersatzteile.EErsatzteilTyp)value.Id;
             }
         }
     }
@@ -411,7 +411,7 @@ public class ErsatzteilDetailContentVm : DetailContentViewModel<ErsatzteilDefini
     private async Task DeleteLagerAsync()
     {
         var response = await _messageBoxController!.AskQuestionWithYesNoCancelAsync(_stringLocalizer!["MessageSollLagerzuweisungEntferntWerden"]);
-        if (response == ESambesiMessageBoxDialogResult.Ja)
+        if (response == ESambesiMessageBoxDialogResult.Yes)
         {
             // The handler is detached before the row is removed, so a removed row no longer marks
             // the record as changed.
@@ -446,7 +446,7 @@ public class ErsatzteilDetailContentVm : DetailContentViewModel<ErsatzteilDefini
         }
 
         var response = await _messageBoxController.AskQuestionWithYesNoCancelAsync(_stringLocalizer!["MessageSollEinzelteilGeloeschtWerden"]);
-        if (response == ESambesiMessageBoxDialogResult.Ja)
+        if (response == ESambesiMessageBoxDialogResult.Yes)
         {
             // The handler is detached before removal, as for storage rows.
             Model!.Einzelteile.Single(et => et == SelectedEinzelteil).PropertyChanged -= EinzelteilOnPropertyChanged;

@@ -158,7 +158,7 @@ public class ErsatzteilDetailVm : AddEditDetailViewModel<ErsatzteilDefinitionDto
     /// <summary>
     /// The change remark is shown only in edit mode, in addition to the base condition.
     /// </summary>
-    public override bool IsMutationsbemerkungVisible => base.IsMutationsbemerkungVisible && ViewMode == EDetailViewMode.Edit;
+    public bool IsMutationsbemerkungVisible => HasChanges() && ViewMode == EDetailViewMode.Edit;
 
     public MutationenListeVm MutationenListeViewModel { get; }
 
@@ -166,7 +166,17 @@ public class ErsatzteilDetailVm : AddEditDetailViewModel<ErsatzteilDefinitionDto
 
     public ErsatzteilAufgabenContentVm ErsatzteilAufgabenContentViewModel { get; }
 
-    public NavigationViewItem? SelectedNavigationViewItem => _selectedNavigationViewItem;
+    public NavigationViewItem? SelectedNavigationViewItem
+    {
+        get => _selectedNavigationViewItem;
+        set
+        {
+            // The old tab is kept before it is overwritten, so TabChangedTo tells a real switch from a re-selection.
+            _lastSelectedNavigationViewItem = _selectedNavigationViewItem;
+            SetProperty(ref _selectedNavigationViewItem, value);
+            _commandCreatorAsync.DefaultTryCatchWrapperAsync.TryAsync(LoadDataOnTabChanged, AsyncTaskStarted, AsyncTaskEnded).Invoke();
+        }
+    }
 
     private void AddCollectionChangedEventListenersToModel()
     {
@@ -187,8 +197,7 @@ public class ErsatzteilDetailVm : AddEditDetailViewModel<ErsatzteilDefinitionDto
                 model.Model.Id,
                 EDokumentVerwendungszweck.Ersatzteil,
                 allowEditing,
-                reloadDokumente,
-                GetType()));
+                reloadDokumente));
     }
     /// <summary>
     /// Runs on every tab switch. The sidebar is always re-published first, so the history filter
@@ -216,7 +225,7 @@ public class ErsatzteilDetailVm : AddEditDetailViewModel<ErsatzteilDefinitionDto
         if (TabChangedTo("MutationenListe"))
         {
             MutationenListeViewModel.SetSelectedIdAndMutationsAnzeigeTyp(ContentViewModel.Model.Id,
-                EMutationAnzeigeTyp.Ersatzteil);
+                EMutationAnzeigeTyp.ErsatzteilDefinition);
         }
 
         if (TabChangedTo("ErsatzteilHistorieContent"))
@@ -438,7 +447,7 @@ public class ErsatzteilDetailVm : AddEditDetailViewModel<ErsatzteilDefinitionDto
     /// Publishes the sidebar teardown event after the base cleanup. The history content view model
     /// is destroyed explicitly here.
     /// </summary>
-    protected override void Destroy()
+    public override void Destroy()
     {
         base.Destroy();
         _eventAggregator.GetEvent<DestroySidebarAndResetVmFromTabEvent>().Publish();

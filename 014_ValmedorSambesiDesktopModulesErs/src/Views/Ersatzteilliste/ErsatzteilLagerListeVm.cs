@@ -16,7 +16,7 @@ public class ErsatzteilLagerListeVm : ListViewModel<ErsatzteilLagerListDto>
 	/// Konstruktor
 	/// </summary>
 	/// <param name="sambesiBackendClient">Kommunikation mit Server</param>
-	public ErsatzteilLagerListeVm(CommandCreatorAsync commandCreatorAsync, ISambesiBackendClient sambesiBackendClient, IUiStateManager uiStateManager) : base(commandCreatorAsync, uiStateManager)
+	public ErsatzteilLagerListeVm(CommandCreator commandCreator, CommandCreatorAsync commandCreatorAsync, ISambesiBackendClient sambesiBackendClient, IUiStateManager uiStateManager) : base(commandCreator, commandCreatorAsync)
 	{
 		_sambesiBackendClient = sambesiBackendClient;
 	}

@@ -55,7 +55,7 @@ public class ErsatzteillisteFilterVm
     /// </summary>
     private void InitializeAsync()
     {
-        ErsatzteillisteFilterOption = EErsatzteillisteFilterOption.ZeigeAlleErsatzteile;
+        ErsatzteillisteFilterOption = EErsatzteillisteFilterOption.AlleErsatzteile;
     }
 
     private void PublishErsatzteillisteFilterChangedEvent()

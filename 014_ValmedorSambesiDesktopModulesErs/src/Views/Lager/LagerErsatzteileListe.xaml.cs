@@ -1,5 +1,4 @@
 using Microsoft.UI.Xaml.Controls;
-using Valmedor.SambesiDesktop.Core.Utilities;
 
 namespace Valmedor.SambesiDesktop.Modules.Ersatzteile.Views.Lager;
 

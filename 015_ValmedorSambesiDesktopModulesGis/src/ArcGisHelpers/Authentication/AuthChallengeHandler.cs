@@ -68,8 +68,8 @@ public class AuthChallengeHandler: IAuthChallengeHandler
             // Any authentication type other than BasicAuth or Oauth2 throws.
             return credentialsDto.AuthenticationType switch
             {
-                EGisLayerAuthenticationType.BasicAuth => CreateBasicAuthCredential(requestInfo.ServiceUri, credentialsDto),
-                EGisLayerAuthenticationType.Oauth2 => await CreateTokenCredential(credentialsDto),
+                EGisLayerAuthenticationType.Basic => CreateBasicAuthCredential(requestInfo.ServiceUri, credentialsDto),
+                EGisLayerAuthenticationType.Token => await CreateTokenCredential(credentialsDto),
                 _ => throw new ArgumentOutOfRangeException(nameof(credentialsDto.AuthenticationType), "Invalid Authentication-Type"),
             };
     }

@@ -66,7 +66,7 @@ public class FeatureIdentifier : BindableBase, IFeatureIdentifier
     {
         // Only layers flagged selectable and of the three listed layer types take part; every
         // other layer is ignored.
-        var selectableLayers = kartenlayers.Where(l => l.Key is { IsSelektierbar: true, GisLayerTypId: EGisLayerTyp.KommunaleAnlage or EGisLayerTyp.Bespannungsabschnitt or EGisLayerTyp.Mast });
+        var selectableLayers = kartenlayers.Where(l => l.Key is { IsSelektierbar: true, GisLayerTypId: EGisLayerTyp.FeatureLayer or EGisLayerTyp.WfsLayer or EGisLayerTyp.OgcApiFeaturesLayer });
 
         // The first hit wins, so the walk order decides which layer takes precedence when features
         // overlap.

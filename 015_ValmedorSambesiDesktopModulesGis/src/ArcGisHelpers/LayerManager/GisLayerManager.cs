@@ -200,9 +200,9 @@ public class GisLayerManager : IGisLayerManager
         {
             Layer layer = basislayerDto.GisLayerTypId switch
             {
-                Valmedor.SambesiBackend.Domain.Enums.Gis.EGisLayerTyp.ApiArcgis => LayerCreator.CreateArcGisTiledLayer(
+                Valmedor.SambesiBackend.Domain.Enums.Gis.EGisLayerTyp.ArcGisTiledMapServiceLayer => LayerCreator.CreateArcGisTiledLayer(
                     basislayerDto),
-                Valmedor.SambesiBackend.Domain.Enums.Gis.EGisLayerTyp.Wmts => LayerCreator.CreateWmtsLayer(basislayerDto),
+                Valmedor.SambesiBackend.Domain.Enums.Gis.EGisLayerTyp.WmtsLayer => LayerCreator.CreateWmtsLayer(basislayerDto),
                 _ => throw new NotSupportedException($"Layer of type {basislayerDto.GisLayerTypId} is not supported as a base Layer"),
             };
 
@@ -260,12 +260,12 @@ public class GisLayerManager : IGisLayerManager
         {
             Layer layer = kartenlayerDto.GisLayerTypId switch
             {
-                Valmedor.SambesiBackend.Domain.Enums.Gis.EGisLayerTyp.ServerfeatureSchicht => LayerCreator.CreateFeatureLayer(
+                Valmedor.SambesiBackend.Domain.Enums.Gis.EGisLayerTyp.FeatureLayer => LayerCreator.CreateFeatureLayer(
                     kartenlayerDto),
-                Valmedor.SambesiBackend.Domain.Enums.Gis.EGisLayerTyp.WebFeatureSchicht => CreateWfsLayer(kartenlayerDto),
-                Valmedor.SambesiBackend.Domain.Enums.Gis.EGisLayerTyp.OgcApiMerkmale => CreateOgcApiFeaturesLayer(
+                Valmedor.SambesiBackend.Domain.Enums.Gis.EGisLayerTyp.WfsLayer => CreateWfsLayer(kartenlayerDto),
+                Valmedor.SambesiBackend.Domain.Enums.Gis.EGisLayerTyp.OgcApiFeaturesLayer => CreateOgcApiFeaturesLayer(
                     kartenlayerDto),
-                Valmedor.SambesiBackend.Domain.Enums.Gis.EGisLayerTyp.Wms => LayerCreator.CreateWmsLayer(kartenlayerDto),
+                Valmedor.SambesiBackend.Domain.Enums.Gis.EGisLayerTyp.WmsLayer => LayerCreator.CreateWmsLayer(kartenlayerDto),
                 _ => throw new NotSupportedException($"Layer of type {kartenlayerDto.GisLayerTypId} is not supported"),
             };
 

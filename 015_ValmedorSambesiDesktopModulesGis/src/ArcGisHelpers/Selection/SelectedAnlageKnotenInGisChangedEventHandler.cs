@@ -120,7 +120,7 @@ public class SelectedAnlageKnotenInGisChangedEventHandler : BindableBase, ISelec
 
 		// Checked after the layer lookup so an unknown layer id still reaches the user as an
 		// error, while unsupported layer types are only logged.
-		if (config.GisLayerTypId is SambesiBackend.Domain.Enums.Gis.EGisLayerTyp.Features_API)
+		if (config.GisLayerTypId is SambesiBackend.Domain.Enums.Gis.EGisLayerTyp.OgcApiFeaturesLayer)
 		{
 			_logger.LogWarning("OGC API - Features (Layer {layerId}) is not yet supported for selecting features on the map", gisLayerId);
 			return false;

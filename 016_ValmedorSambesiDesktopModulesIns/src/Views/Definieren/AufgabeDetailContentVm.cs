@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Threading.Tasks;
@@ -168,6 +169,35 @@ public class AufgabeDetailContentVm : DetailContentViewModel<AufgabeDto>
         SelectedProzesse.InitializeViewModelSource(AlleProzesse);
     }
 
+    /// <summary>
+    /// A new task (all properties changed) links the selected services and processes to it; a new task or a
+    /// changed strategy type builds the planning part anew.
+    /// </summary>
+    public override void ModelOnPropertyChanged(PropertyChangedEventArgs propertyChangedEventArgs)
+    {
+        var propertyName = propertyChangedEventArgs.PropertyName;
+        if (string.IsNullOrEmpty(propertyName))
+        {
+            SelectedDienste.InitializeFromModel(Model, m => m.Dienste);
+            SelectedProzesse.InitializeFromModel(Model, m => m.Prozesse);
+            IsVorlageKennungSichtbar = !string.IsNullOrEmpty(Model.AufgabeVorlageKennung);
+        }
+
+        if (string.IsNullOrEmpty(propertyName) || propertyName == nameof(AufgabeDto.AufgabeStrategieTypId))
+        {
+            var planungViewModel = CreatePlanungViewModel(Model.AufgabeStrategieTypId);
+            if (planungViewModel is null)
+            {
+                PlanungViewModel = null;
+                return;
+            }
+
+            _commandCreatorAsync.DefaultTryCatchWrapperAsync
+                .TryAsync(() => InitializePlanungViewModel(planungViewModel), AsyncTaskStarted, AsyncTaskEnded)
+                .Invoke();
+        }
+    }
+
     private async Task InitializePlanungViewModel(IPlanungViewModel planungViewModel)
     {
         // The planning model is initialized against the current task before it is published, so
@@ -188,7 +218,7 @@ public class AufgabeDetailContentVm : DetailContentViewModel<AufgabeDto>
                    EAufgabeStrategieTyp.Referenz => null,
                    EAufgabeStrategieTyp.Zustandsorientiert => new PlanungZustandsorientiertContentVm(_commandCreator, _commandCreatorAsync, _detailAnsichtService, _messageBoxController, _stringLocalizer),
                    EAufgabeStrategieTyp.Alarmgesteuert => new PlanungEinmaligContentVm(),
-                   EAufgabeStrategieTyp.ZeitZustandsorientiert => new PlanungZeitZustandsorientiertContentVm(_commandCreator,
+                   EAufgabeStrategieTyp.ZeitUndZustandsorientiert => new PlanungZeitZustandsorientiertContentVm(_commandCreator,
                                                                                                               _commandCreatorAsync,
                                                                                                               _detailAnsichtService,
                                                                                                               _messageBoxController,

@@ -50,6 +50,6 @@ namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Definieren
         /// </summary>
         public bool IsSambesiApiLizenziert => _benutzerInfoService.Konfiguration.IsSambesiApiLizenziert;
 
-        protected override string GetTitle() => _localizer[nameof(LocInstandhaltungResourceKeys.HeaderAufgabenBearbeiten)];
+        protected override string GetTitle() => _localizer[nameof(LocInstandhaltung.HeaderAufgabenBearbeiten)];
     }
 }

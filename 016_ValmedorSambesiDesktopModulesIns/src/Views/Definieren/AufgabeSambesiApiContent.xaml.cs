@@ -1,6 +1,5 @@
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml;
-using Syncfusion.UI.Xaml.Grid;
 
 namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Definieren
 {

@@ -45,7 +45,7 @@ public abstract class ContainerInstandhaltungDefinierenBase
     private static readonly ImmutableDictionary<ESideBarNavigationAction, Type> SideBarConfiguration =
         new Dictionary<ESideBarNavigationAction, Type>
         {
-            { ESideBarNavigationAction.Documents, typeof(DokumentList) },
+            { ESideBarNavigationAction.Dokumente, typeof(DokumentList) },
             { ESideBarNavigationAction.Filter, typeof(InstandhaltungDefinierenFilter) },
             { ESideBarNavigationAction.Reports, typeof(ReportList) },
         }.ToImmutableDictionary();

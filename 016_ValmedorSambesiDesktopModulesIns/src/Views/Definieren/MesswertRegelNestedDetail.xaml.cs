@@ -25,6 +25,7 @@ public sealed partial class MesswertRegelNestedDetail : MesswertRegelNestedDetai
     }
 }
 
+#if false // Second copy of MesswertRegelNestedDetailBase; the one in MesswertRegelNestedDetailBase's own file is built.
 /// <summary>
 /// Non-generic base class, because XAML cannot name the generic
 /// ContentWithCommandBarView&lt;SelectionCommandBar, MesswertRegelNestedDetailVm&gt; as the root
@@ -33,3 +34,4 @@ public sealed partial class MesswertRegelNestedDetail : MesswertRegelNestedDetai
 public class MesswertRegelNestedDetailBase : ContentWithCommandBarView<SelectionCommandBar, MesswertRegelNestedDetailVm>
 {
 }
+#endif

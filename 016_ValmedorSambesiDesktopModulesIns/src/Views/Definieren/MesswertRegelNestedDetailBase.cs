@@ -1,5 +1,4 @@
 using Prism.Regions;
-using Valmedor.Common.Prism.Core.Constants;
 using Valmedor.SambesiDesktop.Core.AnlageBaum;
 using Valmedor.SambesiDesktop.Core.Constants;
 using Valmedor.SambesiDesktop.Core.Interfaces;

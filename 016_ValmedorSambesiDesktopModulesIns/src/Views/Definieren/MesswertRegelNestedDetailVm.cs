@@ -348,7 +348,20 @@ namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Definieren
                 var messwert = selectedItems.FirstOrDefault();
                 MesswertRegel = new MesswertRegelDto
                 {
-                    Messwert = messwert,
+                    Messwert = messwert == null ? null : new MesswertFromAufgabeDto
+                    {
+                        MesswertId = messwert.MesswertId,
+                        Reihenfolge = messwert.Reihenfolge,
+                        AnlageKnotenId = messwert.AnlageKnotenId,
+                        Aktiv = messwert.Aktiv,
+                        AnlageKnotenBezeichnung = messwert.AnlageKnotenBezeichnung,
+                        Bezeichnung = messwert.Bezeichnung,
+                        CalculatedKnotenNummer = messwert.CalculatedKnotenNummer,
+                        Einheit = messwert.Einheit,
+                        LetzterMesswert = messwert.LetzterMesswert,
+                        LetztesMessdatum = messwert.LetztesMessdatum
+                    },
+                    MesswertId = messwert?.MesswertId ?? 0,
                     AnlageKnotenId = messwert?.AnlageKnotenId
                 };
 
@@ -487,6 +500,17 @@ namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Definieren
         private void CancelAndClose()
         {
             CloseNestedDetail(false);
+        }
+
+        public override void OnNavigatedTo(NavigationContext navigationContext)
+        {
+            base.OnNavigatedTo(navigationContext);
+            // The region and the parameters (with the callback) are kept so the rule can be handed
+            // back and the detail closed in the region it was opened in.
+            _currentRegionName = navigationContext.NavigationService.Region.Name;
+            _navigationParams = navigationContext.Parameters;
+
+            _commandCreatorAsync.DefaultTryCatchWrapperAsync.TryAsync(() => InitializeAsync(navigationContext.Parameters), AsyncTaskStarted, AsyncTaskEnded).Invoke();
         }
 
         private async Task InitializeAsync(NavigationParameters navigationParameters)

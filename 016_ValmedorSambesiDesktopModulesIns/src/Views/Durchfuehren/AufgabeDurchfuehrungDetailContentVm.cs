@@ -1,4 +1,5 @@
 using Valmedor.SambesiDesktop.Core.Controls;
+using Valmedor.SambesiDesktop.Core.Controls.ValmedorSyncfusion;
 using Valmedor.SambesiDesktop.Core.Extensions;
 using Valmedor.SambesiDesktop.Core.Helper;
 using Valmedor.SambesiDesktop.Core.Mvvm.DetailAnsicht.SpeichernDetail;
@@ -178,24 +179,24 @@ public class AufgabeDurchfuehrungDetailContentVm : DetailContentViewModel<Aufgab
         StatusItems.Clear();
         StatusItems.Add(new ValmedorSfSegmentedModel
         {
-            Id = (int)EJobStatus.OK,
+            Id = (int)EJobStatus.Ok,
             Name = _valmedorStringLocalizer["AufgabeDurchfuehrungStatusOK"],
-            Glyph = SambesiIconHelper.GetAufgabeDurchfuehrungStatusIcon(EJobStatus.OK),
-            GlyphColor = SambesiColorHelper.GetAufgabeDurchfuehrungStatusColor(EJobStatus.OK)
+            Glyph = SambesiIconHelper.GetAufgabeDurchfuehrungStatusIcon(EJobStatus.Ok),
+            GlyphColor = SambesiColorHelper.GetAufgabeDurchfuehrungStatusColor(EJobStatus.Ok)
         });
         StatusItems.Add(new ValmedorSfSegmentedModel
         {
-            Id = (int)EJobStatus.NOK,
+            Id = (int)EJobStatus.NichtOk,
             Name = _valmedorStringLocalizer["AufgabeDurchfuehrungStatusNichtOK"],
-            Glyph = SambesiIconHelper.GetAufgabeDurchfuehrungStatusIcon(EJobStatus.NOK),
-            GlyphColor = SambesiColorHelper.GetAufgabeDurchfuehrungStatusColor(EJobStatus.NOK)
+            Glyph = SambesiIconHelper.GetAufgabeDurchfuehrungStatusIcon(EJobStatus.NichtOk),
+            GlyphColor = SambesiColorHelper.GetAufgabeDurchfuehrungStatusColor(EJobStatus.NichtOk)
         });
         StatusItems.Add(new ValmedorSfSegmentedModel
         {
-            Id = (int)EJobStatus.NichtAusgefuehrt,
+            Id = (int)EJobStatus.NichtDurchgefuehrt,
             Name = _valmedorStringLocalizer["AufgabeDurchfuehrungStatusNichtAusgefuehrt"],
-            Glyph = SambesiIconHelper.GetAufgabeDurchfuehrungStatusIcon(EJobStatus.NichtAusgefuehrt),
-            GlyphColor = SambesiColorHelper.GetAufgabeDurchfuehrungStatusColor(EJobStatus.NichtAusgefuehrt)
+            Glyph = SambesiIconHelper.GetAufgabeDurchfuehrungStatusIcon(EJobStatus.NichtDurchgefuehrt),
+            GlyphColor = SambesiColorHelper.GetAufgabeDurchfuehrungStatusColor(EJobStatus.NichtDurchgefuehrt)
         });
         StatusItems.Add(new ValmedorSfSegmentedModel
         {

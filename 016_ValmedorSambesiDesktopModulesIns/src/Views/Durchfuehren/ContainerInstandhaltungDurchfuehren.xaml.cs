@@ -25,10 +25,10 @@ public sealed partial class ContainerInstandhaltungDurchfuehren : ContainerInsta
         InitializeComponent();
         // The region name must match the string passed to the view model's base constructor, or
         // navigation into the content area finds no region.
-        RegionManager.SetRegionName(ContentInstandhaltungDurchfuehrenRegionControl, "ContentInstandhaltungDurchfuehrenRegion");
+        Prism.Regions.RegionManager.SetRegionName(ContentInstandhaltungDurchfuehrenRegionControl, "ContentInstandhaltungDurchfuehrenRegion");
         // Attaching the region manager explicitly lets the region resolve even though the control
         // sits inside the NavigationView's content.
-        RegionManager.SetRegionManager(ContentInstandhaltungDurchfuehrenRegionControl, regionManager);
+        Prism.Regions.RegionManager.SetRegionManager(ContentInstandhaltungDurchfuehrenRegionControl, regionManager);
     }
 
     /// <summary>

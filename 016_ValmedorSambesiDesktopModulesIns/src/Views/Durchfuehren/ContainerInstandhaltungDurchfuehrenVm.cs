@@ -8,7 +8,6 @@ using Valmedor.SambesiDesktop.Core;
 using Valmedor.SambesiDesktop.Core.Events;
 using Valmedor.SambesiDesktop.Core.Interfaces;
 using Valmedor.SambesiDesktop.Core.Mvvm;
-using Valmedor.SambesiDesktop.Core.Mvvm.CommandManagement;
 using Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Durchfuehren.Checklisten;
 using Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Durchfuehren.Pendenzen;
 using Valmedor.SambesiDesktop.Services.Interfaces;

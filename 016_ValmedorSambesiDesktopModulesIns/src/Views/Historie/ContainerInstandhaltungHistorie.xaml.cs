@@ -11,19 +11,21 @@ public sealed partial class ContainerInstandhaltungHistorie : ContainerInstandha
         InitializeComponent();
         // The name must match the region name passed to the view model's base constructor, or
         // navigation finds no region to show the history pages in.
-        RegionManager.SetRegionName(ContentInstandhaltungHistorieRegionControl, "ContentInstandhaltungHistorieRegion");
+        Prism.Regions.RegionManager.SetRegionName(ContentInstandhaltungHistorieRegionControl, "ContentInstandhaltungHistorieRegion");
         // The control is created by XAML, so it gets the region manager attached explicitly here;
         // both steps need InitializeComponent to have run first.
-        RegionManager.SetRegionManager(ContentInstandhaltungHistorieRegionControl, regionManager);
+        Prism.Regions.RegionManager.SetRegionManager(ContentInstandhaltungHistorieRegionControl, regionManager);
     }
 
     public ContainerInstandhaltungHistorieVm ViewModel => (ContainerInstandhaltungHistorieVm)DataContext;
 }
 
+#if false // Second copy of ContainerInstandhaltungHistorieBase (older navigation-view version); the other copy is built.
 public abstract class ContainerInstandhaltungHistorieBase(
     IRegionManager regionManager,
     Core.Interfaces.INavigationService navigationService)
     : ContainerWithNavigationView<ContainerInstandhaltungHistorieVm>(regionManager, navigationService);
+#endif
 
 public class ContainerInstandhaltungHistorieVm : ContentWithNavigationViewModel
 {

@@ -2,7 +2,6 @@ using Prism.Regions;
 using Valmedor.SambesiDesktop.Core.AnlageBaum;
 using Valmedor.SambesiDesktop.Core.Interfaces;
 using Valmedor.SambesiDesktop.Core.Mvvm;
-using Valmedor.SambesiDesktop.Core.Services;
 
 namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Historie
 {
@@ -11,7 +10,7 @@ namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Historie
     /// </summary>
     public abstract class ContainerInstandhaltungHistorieBase : ContentWithoutCommandBarAndNavigationView<NavigationAnlageBaum>
     {
-        protected ContainerInstandhaltungHistorieBase(IRegionManager regionManager, INavigationService navigationService) : base(regionManager, navigationService, useSidebarAsService: true)
+        protected ContainerInstandhaltungHistorieBase(IRegionManager regionManager, INavigationService navigationService) : base(regionManager, navigationService, isNavigationViewEnabled: true)
         {
         }
     }

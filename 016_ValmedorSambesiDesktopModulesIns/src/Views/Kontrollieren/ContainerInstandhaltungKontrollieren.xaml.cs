@@ -29,8 +29,8 @@ public sealed partial class ContainerInstandhaltungKontrollieren : ContainerInst
         InitializeComponent();
         // This name must match the region name passed to the view model's base constructor, or
         // navigation finds no region to show its content in.
-        RegionManager.SetRegionName(ContentInstandhaltungKontrollierenRegionControl, "ContentInstandhaltungKontrollierenRegion");
-        RegionManager.SetRegionManager(ContentInstandhaltungKontrollierenRegionControl, regionManager);
+        Prism.Regions.RegionManager.SetRegionName(ContentInstandhaltungKontrollierenRegionControl, "ContentInstandhaltungKontrollierenRegion");
+        Prism.Regions.RegionManager.SetRegionManager(ContentInstandhaltungKontrollierenRegionControl, regionManager);
     }
 
     public ContainerInstandhaltungKontrollierenVm ViewModel => (ContainerInstandhaltungKontrollierenVm)DataContext;

@@ -31,6 +31,6 @@ public abstract class ContainerInstandhaltungMesswerteBase : ContentWithCommandB
     private static readonly System.Collections.Immutable.ImmutableDictionary<ESideBarNavigationAction, Type>
         SideBarConfiguration = new System.Collections.Generic.Dictionary<ESideBarNavigationAction, Type>
         {
-            { ESideBarNavigationAction.FILTER, typeof(InstandhaltungMesswerteFilter) },
+            { ESideBarNavigationAction.Filter, typeof(InstandhaltungMesswerteFilter) },
         }.ToImmutableDictionary();
 }

@@ -2,6 +2,8 @@ using Flurl;
 using Microsoft.Extensions.Logging;
 using Prism.Commands;
 using Prism.Regions;
+using Valmedor.Common.Prism.Core.Commands;
+using Valmedor.SambesiDesktop.Core.Events;
 using Valmedor.SambesiBackend.Dto;
 using Valmedor.SambesiBackend.Dto.Instandhaltung.Messwerte;
 using Valmedor.SambesiDesktop.Core.Enums;
@@ -38,6 +40,38 @@ namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Messwerte
         private bool _loadAll;
         private bool _writeTaskActive;
         private EIncrementalLoadingVisibility _incrementalLoadingVisibility;
+
+        public ContainerInstandhaltungMesswerteVm(CommandCreator commandCreator, CommandCreatorAsync commandCreatorAsync,
+            ISambesiBackendClient sambesiBackendClient, IValmedorStringLocalizer<LocInstandhaltung> stringLocalizer,
+            IAnlageBaumInfoService anlageBaumInfoService, IBenutzerInfoService benutzerInfoService,
+            IDetailAnsichtService detailAnsichtService, IMessageBoxController messageBoxController,
+            ILogger<ContainerInstandhaltungMesswerteVm> logger, IEventAggregator eventAggregator)
+            : base(commandCreator)
+        {
+            _sambesiBackendClient = sambesiBackendClient;
+            _stringLocalizer = stringLocalizer;
+            _anlageBaumInfoService = anlageBaumInfoService;
+            _benutzerInfoService = benutzerInfoService;
+            _detailAnsichtService = detailAnsichtService;
+            _messageBoxController = messageBoxController;
+            _logger = logger;
+            _messwerte = new ObservableCollection<MesswerteAnlageBaumDto>();
+
+            UpdateGridCommand = commandCreatorAsync.CreateAsyncCommand(UpdateGrid, AsyncTaskStarted, AsyncTaskEnded);
+            AlleDatensaetzeLadenCommand = commandCreatorAsync.CreateAsyncCommand(AlleDatensaetzeLaden, AsyncTaskStarted, AsyncTaskEnded);
+            CancelCommand = commandCreator.CreateCommand(Cancel);
+            AddMesswertCommand = commandCreator.CreateCommand(AddMesswert, CanAddMesswert);
+            EditMesswertCommand = commandCreator.CreateCommand(EditMesswert, CanEditMesswert);
+            MessdatenAnzeigenCommand = commandCreator.CreateCommand(MessdatenAnzeigen, CanMessdatenAnzeigen);
+            CopyMesswerteCommand = commandCreator.CreateCommand(CopyMesswerte, CanCopyMesswerte);
+            PasteMesswerteCommand = commandCreatorAsync.CreateAsyncCommand(PasteMesswerte, CanPasteMesswerte, WriteTaskStarted, WriteTaskEnded);
+            DeleteMesswertCommand = commandCreatorAsync.CreateAsyncCommand(DeleteMesswerteAsync, CanDeleteMesswert, WriteTaskStarted, WriteTaskEnded);
+
+            SelectedItems.CollectionChanged += SelectedItems_OnCollectionChanged;
+            MesswerteForCopy.CollectionChanged += MesswerteForCopy_CollectionChanged;
+            eventAggregator.GetEvent<InstandhaltungMesswerteFilterChangedEvent>().Subscribe(MesswerteFilterChanged);
+            SubscribeForReload<SelectedAnlageKnotenChangedEvent>(eventAggregator);
+        }
 
         public DelegateCommand UpdateGridCommand { get; }
         public DelegateCommand AddMesswertCommand { get; }

@@ -12,5 +12,5 @@ public sealed partial class InstandhaltungMesswerteCommandBar : CommandBarView
     /// <summary>
     /// DataContext is cast directly; a different data context type throws InvalidCastException.
     /// </summary>
-    public ContainerInstandhaltungMesswerte ViewModel => (ContainerInstandhaltungMesswerte)DataContext;
+    public ContainerInstandhaltungMesswerteVm ViewModel => (ContainerInstandhaltungMesswerteVm)DataContext;
 }

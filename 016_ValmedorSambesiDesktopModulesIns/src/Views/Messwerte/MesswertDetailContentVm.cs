@@ -1,6 +1,5 @@
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using Microsoft.Extensions.Localization;
 using Valmedor.SambesiBackend.Dto.Instandhaltung.Messwerte;
 using Valmedor.SambesiBackend.Dto.Instandhaltung.TypenTabellen;
 using Valmedor.SambesiBackend.Dto.Lokalisierung;

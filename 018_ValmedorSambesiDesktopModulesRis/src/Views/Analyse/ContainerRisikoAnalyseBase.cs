@@ -23,7 +23,7 @@ public abstract class ContainerRisikoAnalyseBase :
         INavigationService navigationService,
         IEventAggregator eventAggregator,
         ContainerRisikoAnalyseVm viewModel) :
-    base(regionManager, navigationService, eventAggregator, viewModel, SideBarConfiguration, isPinned: true)
+    base(regionManager, navigationService, eventAggregator, viewModel, SideBarConfiguration, true)
     {
     }
 

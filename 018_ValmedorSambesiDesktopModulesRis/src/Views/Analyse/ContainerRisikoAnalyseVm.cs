@@ -4,7 +4,6 @@ using Valmedor.Common.Prism.Core.Commands;
 using Valmedor.SambesiDesktop.Core.Events;
 using Valmedor.SambesiDesktop.Core.Mvvm;
 using Valmedor.SambesiDesktop.Modules.Risikomanagement.Enums;
-using Valmedor.SambesiDesktop.Modules.Risikomanagement.Views.Risiko.ListePageRisiko;
 
 namespace Valmedor.SambesiDesktop.Modules.Risikomanagement.Views.Analyse;
 

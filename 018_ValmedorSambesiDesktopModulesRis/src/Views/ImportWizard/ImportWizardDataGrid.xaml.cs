@@ -6,7 +6,7 @@ using System.Collections.ObjectModel;
 using Microsoft.UI.Xaml.Media;
 using Valmedor.SambesiBackend.Dto.Instandhaltung;
 using Valmedor.SambesiBackend.Domain.Enums.Instandhaltung;
-using Valmedor.SambesiDesktop.Core.Converter;
+using Valmedor.SambesiDesktop.Core.Converters;
 using Syncfusion.UI.Xaml.Grids;
 
 namespace Valmedor.SambesiDesktop.Modules.Risikomanagement.Views.ImportWizard;

@@ -8,8 +8,6 @@ using Microsoft.UI.Xaml.Navigation;
 using Prism.Regions;
 using Valmedor.SambesiDesktop.Core.Extensions;
 using Valmedor.SambesiDesktop.Core.Interfaces;
-using Valmedor.SambesiDesktop.Modules.Risikomanagement.ViewModels.ImportWizard;
-using Syncfusion.UI.Xaml.Editors.Internal;
 
 namespace Valmedor.SambesiDesktop.Modules.Risikomanagement.Views.ImportWizard;
 

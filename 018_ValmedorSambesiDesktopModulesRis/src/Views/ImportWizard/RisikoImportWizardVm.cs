@@ -10,7 +10,6 @@ using Prism.Regions;
 using Valmedor.Common.Prism.Core.Commands;
 using Valmedor.SambesiBackend.Dto.Instandhaltung;
 using Valmedor.SambesiBackend.Dto.Risikomanagement.Identifikation;
-using Valmedor.SambesiBackend.Dto.Stammdaten;
 using Valmedor.SambesiDesktop.Core;
 using Valmedor.SambesiDesktop.Core.Extensions;
 using Valmedor.SambesiDesktop.Core.Interfaces;
@@ -34,6 +33,66 @@ public class RisikoImportWizardVm : ContentViewModel, IRegionMemberLifetime
     private readonly IBenutzerInfoService _benutzerInfoService;
     private readonly ISambesiBackendClient _sambesiBackendClient;
     private readonly IAnlageBaumInfoService _anlageBaumInfoService;
+
+    public RisikoImportWizardVm(
+        CommandCreator commandCreator,
+        CommandCreatorAsync commandCreatorAsync,
+        IValmedorStringLocalizer<strings.LocRisikomanagement> loc,
+        INavigationService navigationService,
+        IMessageBoxController messageBoxController,
+        IBenutzerInfoService benutzerInfoService,
+        ISambesiBackendClient sambesiBackendClient,
+        IAnlageBaumInfoService anlageBaumInfoService) : base(commandCreator)
+    {
+        _commandCreatorAsync = commandCreatorAsync;
+        _loc = loc;
+        _navigationService = navigationService;
+        _messageBoxController = messageBoxController;
+        _benutzerInfoService = benutzerInfoService;
+        _sambesiBackendClient = sambesiBackendClient;
+        _anlageBaumInfoService = anlageBaumInfoService;
+
+        SelectedPlanungen = new();
+        SelectedJobStatus = new();
+        AlleJobStatus = new();
+        AllePlanungen = new();
+        ValidationErrors = new();
+        _aufgaben = new();
+        _selectedAufgaben = new();
+        AufgabenToAdd = new();
+        AufgabenToRemove = new();
+        _title = _loc["RisikenImportieren"];
+
+        // The page and the saving flag decide which buttons are enabled.
+        AbbrechenCommand = commandCreator.CreateCommand(Abbrechen, CanAbbrechen)
+            .ObservesProperty(() => IsSaving);
+        WeiterCommand = commandCreatorAsync.CreateAsyncCommand(WeiterAsync, CanWeiter)
+            .ObservesProperty(() => IsSaving)
+            .ObservesProperty(() => IsAufgabenFilterVisible);
+        ZurueckCommand = commandCreator.CreateCommand(Zurueck, CanZurueck)
+            .ObservesProperty(() => IsSaving)
+            .ObservesProperty(() => IsAufgabenAuswahlVisible);
+        FertigstellenCommand = commandCreatorAsync.CreateAsyncCommand(FertigstellenAsync, CanFertigstellen, FertigstellenStarted, FertigstellenEnded)
+            .ObservesProperty(() => IsSaving)
+            .ObservesProperty(() => IsAufgabenAuswahlVisible);
+        AddAufgabenCommand = commandCreator.CreateCommand(AddAufgabe, CanAddAufgabe)
+            .ObservesProperty(() => IsSaving);
+        RemoveAufgabenCommand = commandCreator.CreateCommand(RemoveAufgabe, CanRemoveAufgabe)
+            .ObservesProperty(() => IsSaving);
+
+        AufgabenToAdd.CollectionChanged += AufgabenToAddChanged;
+        AufgabenToRemove.CollectionChanged += AufgabenToRemoveChanged;
+        SelectedPlanungen.CollectionChanged += SelectedPlanungenChanged;
+    }
+
+    /// <summary>
+    /// The wizard loads its plannings and task statuses each time it is opened.
+    /// </summary>
+    public override void OnNavigatedTo(NavigationContext navigationContext)
+    {
+        base.OnNavigatedTo(navigationContext);
+        _commandCreatorAsync.DefaultTryCatchWrapperAsync.TryAsync(InitializeAsync, AsyncTaskStarted, AsyncTaskEnded)();
+    }
 
     public DelegateCommand AbbrechenCommand { get; }
     public DelegateCommand WeiterCommand { get; }
@@ -158,7 +217,7 @@ public class RisikoImportWizardVm : ContentViewModel, IRegionMemberLifetime
         AllePlanungen.Initialize(await planungenTask);
         // Preselects only the status with Id 6; if the list has no such entry, the preselection
         // stays empty and the filter check blocks Weiter.
-        SelectedJobStatus.Initialize(AlleJobStatus.Any() ? new(AlleJobStatus.Where(js => js.Id == 6)) : new());
+        SelectedJobStatus.Initialize(AlleJobStatus.Where(js => js.Id == 6));
     }
 
     private void Abbrechen() => CloseWizard();

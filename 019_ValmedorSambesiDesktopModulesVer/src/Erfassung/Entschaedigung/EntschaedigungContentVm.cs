@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
@@ -140,6 +141,53 @@ public abstract class EntschaedigungContentVm<TEntschaedigungDto> : DetailConten
             Enumerable.Range(1, 12)
             .Select(i => new MonatList(i, DateTimeFormatInfo.CurrentInfo.GetMonthName(i)));
         Monate.Initialize(monate);
+    }
+
+    /// <summary>
+    /// Keeps the selections, the parties offered for the perspective, the days of the due month and
+    /// the next due date in step with the model; the subclasses call this first.
+    /// </summary>
+    public override void ModelOnPropertyChanged(PropertyChangedEventArgs propertyChangedEventArgs)
+    {
+        if (propertyChangedEventArgs.HasModelOrPropertyChanged(nameof(Model.EntschaedigungPerspektiveTypId)))
+        {
+            UpdateEntschaedigungPerspektive();
+            RaisePropertyChanged(nameof(SelectedPerspektive));
+        }
+
+        if (propertyChangedEventArgs.HasModelOrPropertyChanged(nameof(Model.EntschaedigungsgeberKontaktId)))
+            RaisePropertyChanged(nameof(SelectedEntschaedigungsgeber));
+
+        if (propertyChangedEventArgs.HasModelOrPropertyChanged(nameof(Model.EntschaedigungsnehmerKontaktId)))
+            RaisePropertyChanged(nameof(SelectedEntschaedigungsnehmer));
+
+        if (propertyChangedEventArgs.HasModelOrPropertyChanged(nameof(Model.EntschaedigungWiederholungTypId)))
+        {
+            RaisePropertyChanged(nameof(SelectedWiederholungsTyp));
+            RaisePropertyChanged(nameof(IsFaelligkeitMonatVisible));
+            RaisePropertyChanged(nameof(IsFaelligkeitTagVisible));
+        }
+
+        if (propertyChangedEventArgs.HasModelChanged())
+        {
+            // A loaded or new model keeps its day and its stored due date.
+            InitializeDaysInMonth(Model!.FaelligMonat ?? 1);
+            RaisePropertyChanged(nameof(SelectedFaelligMonat));
+            return;
+        }
+
+        // A month change that has to move the day raises the day change, which fetches the due date.
+        if (propertyChangedEventArgs.HasPropertyChanged(nameof(Model.FaelligMonat)))
+        {
+            RaisePropertyChanged(nameof(SelectedFaelligMonat));
+            if (UpdateDaysInMonth())
+                return;
+        }
+
+        if (propertyChangedEventArgs.HasPropertiesChanged(nameof(Model.EntschaedigungWiederholungTypId), nameof(Model.FaelligMonat), nameof(Model.FaelligTag)))
+        {
+            _commandCreatorAsync.DefaultTryCatchWrapperAsync.TryAsync(UpdateNaechsteFaelligkeit, AsyncTaskStarted, AsyncTaskEnded)();
+        }
     }
 
     public void UpdateMandantVertragspartner(EntschaedigungsGeberNehmer mandant, IEnumerable<EntschaedigungsGeberNehmer> vertragspartner)

@@ -5,7 +5,6 @@ using Valmedor.SambesiBackend.Dto.Vertragsmanagement.Erfassung;
 using Valmedor.SambesiDesktop.Core.Interfaces;
 using Valmedor.SambesiDesktop.Core.Mvvm.DetailAnsicht.SpeichernDetail;
 using Valmedor.SambesiDesktop.Modules.Vertragsmanagement.Navigation;
-using Syncfusion.UI.Xaml.Grid;
 namespace Valmedor.SambesiDesktop.Modules.Vertragsmanagement.Views.Erfassung.Entschaedigung;
 
 /// <summary>

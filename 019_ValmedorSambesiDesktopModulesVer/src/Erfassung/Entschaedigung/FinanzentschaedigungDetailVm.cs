@@ -4,8 +4,6 @@ using Prism.Events;
 using Prism.Regions;
 using Valmedor.Common.Prism.Core;
 using Valmedor.Common.Prism.Core.Commands;
-using Valmedor.Common.Prism.Core.Mvvm.Interaction.Confirmation;
-using Valmedor.Common.Prism.Core.Utils.Errorhandling;
 using Valmedor.SambesiBackend.Dto.Verwaltung.Kontakte;
 using Valmedor.SambesiBackend.Dto.Vertragsmanagement.Erfassung;
 using Valmedor.SambesiDesktop.Core.Enums;
@@ -19,14 +17,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Valmedor.SambesiDesktop.Core.Extensions;
-using Valmedor.SambesiDesktop.Core.Mvvm.DetailAnsicht.Registration;
-using Valmedor.SambesiDesktop.Core.Mvvm.DetailAnsicht.Views;
-using Valmedor.SambesiDesktop.Core.events;
-using Valmedor.SambesiDesktop.Core.Markt;
-using Valmedor.SambesiDesktop.Core.Markt.Dialoge;
 using Valmedor.SambesiDesktop.Core.strings;
 using Valmedor.SambesiDesktop.Modules.Vertragsmanagement.strings;
-using Valmedor.SambesiDesktop.Services.Interfaces.UserSettings;
 
 namespace Valmedor.SambesiDesktop.Modules.Vertragsmanagement.Views.Erfassung.Entschaedigung;
 

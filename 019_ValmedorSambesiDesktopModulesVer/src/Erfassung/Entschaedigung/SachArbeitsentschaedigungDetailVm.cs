@@ -1,6 +1,6 @@
 using Flurl;
 using Prism.Regions;
-using Valmedor.SambesiBackend.Domain.Enums;
+using Valmedor.SambesiBackend.Domain.Enums.Vertragsmanagement;
 using Valmedor.SambesiBackend.Dto.Einstellungen.Vertragsmanagement;
 using Valmedor.SambesiBackend.Dto.Verwaltung.Kontakte;
 using Valmedor.SambesiBackend.Dto.Vertragsmanagement.Erfassung;
@@ -116,7 +116,7 @@ public class SachArbeitsentschaedigungDetailVm : AddEditDetailViewModel<SachArbe
         // The record stores giver and receiver, while the content view model wants client and
         // contract partners; for the client perspective the giver is the client, otherwise the
         // receiver is.
-        if (entschaedigungDto.EntschaedigungPerspektiveTypId == (int) EEntschaedigungPerspektive.Mandant)
+        if (entschaedigungDto.EntschaedigungPerspektiveTypId == (int) EEntschaedigungPerspektiveTyp.Nehmer)
         {
             sachArbeitsentschaedigungContentVm.UpdateMandantVertragspartner(entschaedigungsGeber, new []{entschaedigungsNehmer});
         }

@@ -24,3 +24,12 @@ public abstract class KontaktDetailBase : DetailContentView<SaveCancelCommandBar
     {
     }
 }
+
+public sealed partial class KontaktDetail : KontaktDetailBase
+{
+    public KontaktDetail(IRegionManager regionManager, INavigationService navigationService, KontaktDetailVm viewModel)
+        : base(regionManager, navigationService, viewModel)
+    {
+        InitializeComponent();
+    }
+}

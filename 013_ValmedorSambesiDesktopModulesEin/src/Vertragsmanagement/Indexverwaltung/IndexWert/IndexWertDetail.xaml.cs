@@ -1,7 +1,6 @@
 using Valmedor.SambesiDesktop.Core.Mvvm;
 using Valmedor.SambesiDesktop.Core.Mvvm.DetailAnsicht;
 using Valmedor.SambesiDesktop.Core.Mvvm.DetailAnsicht.SpeichernDetail;
-using Valmedor.SambesiDesktop.Core.Mvvm.OutlookUi;
 using Prism.Regions;
 
 namespace Valmedor.SambesiDesktop.Modules.Einstellungen.Views.Vertragsmanagement.Indexverwaltung.IndexWert;
@@ -17,6 +16,8 @@ public sealed partial class IndexWertDetail
     }
 }
 
+// Second copy of this base class (no constructor); the one in IndexWertDetailBase.cs is built.
+#if false
 /// <summary>
 /// Non-generic base so the XAML root element can name it; it fixes the save/cancel command bar and
 /// the view model type.
@@ -24,3 +25,4 @@ public sealed partial class IndexWertDetail
 public abstract class IndexWertDetailBase : ContentWithCommandBarView<SaveCancelCommandBar, IndexWertDetailVm>
 {
 }
+#endif

@@ -9,7 +9,7 @@ using Valmedor.SambesiDesktop.Core.Mvvm;
 using Valmedor.SambesiDesktop.Modules.Instandhaltung.Events;
 using Valmedor.SambesiDesktop.Services.Interfaces.SambesiBackendClient;
 
-namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.ViewModels.Durchfuehren.Checklisten
+namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Durchfuehren.Checklisten
 {
   /// <summary>
   /// Holds the sidebar filter state and publishes the whole filter as one event whenever any part

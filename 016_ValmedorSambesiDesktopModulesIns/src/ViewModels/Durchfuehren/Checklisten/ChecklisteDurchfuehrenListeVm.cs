@@ -5,6 +5,7 @@ using Prism.Commands;
 using Prism.Events;
 using Valmedor.Common.Prism.Core.Commands;
 using Valmedor.SambesiDesktop.Core.Enums;
+using Valmedor.SambesiDesktop.Core.Events;
 using Valmedor.SambesiDesktop.Core.Helper;
 using Valmedor.SambesiDesktop.Core.Mvvm;
 using Valmedor.SambesiDesktop.Modules.Instandhaltung.Events;
@@ -18,7 +19,7 @@ using Valmedor.SambesiBackend.Dto.Instandhaltung;
 using Valmedor.SambesiBackend.Dto.Instandhaltung.Durchfuehren;
 using Prism.Regions;
 
-namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.ViewModels.Durchfuehren.Checklisten
+namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Durchfuehren.Checklisten
 {
   /// <summary>
   /// Lists the checklists due for the selected plant and plans, reloading on filter events and
@@ -37,6 +38,29 @@ namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.ViewModels.Durchfuehren
     private bool _loadAll;
     private ImmutableHashSet<EChecklistenTyp> _checklistenTypFilter;
     private bool _zukuenftigeChecklistenAnzeigen;
+
+    public ChecklisteDurchfuehrenListeVm(CommandCreator commandCreator, CommandCreatorAsync commandCreatorAsync,
+      ISambesiBackendClient sambesiBackendClient, IAnlageBaumInfoService anlageBaumInfoService,
+      IValmedorStringLocalizer<LocInstandhaltung> stringLocalizer, IEventAggregator eventAggregator)
+      : base(commandCreator)
+    {
+      _sambesiBackendClient = sambesiBackendClient;
+      _anlageBaumInfoService = anlageBaumInfoService;
+      _stringLocalizer = stringLocalizer;
+      _selectedPlanungen = new ObservableCollection<PlanungsfilterDto>();
+      _checklisten = new ObservableCollection<ChecklisteDurchfuehrenListDto>();
+      _checklistenTypFilter = ImmutableHashSet<EChecklistenTyp>.Empty;
+      AllePlanungen = new ObservableCollection<PlanungsfilterDto>();
+      SelectedChecklisten = new ObservableCollection<object>();
+
+      LoadPlanungsfilterCommand = commandCreatorAsync.CreateAsyncCommand(LoadPlanungsfilter, AsyncTaskStarted, AsyncTaskEnded);
+      UpdateGridCommand = commandCreatorAsync.CreateAsyncCommand(UpdateGrid, AsyncTaskStarted, AsyncTaskEnded);
+      AlleDatensaetzeLadenCommand = commandCreatorAsync.CreateAsyncCommand(AlleDatensaetzeLaden, AsyncTaskStarted, AsyncTaskEnded);
+      CancelCommand = commandCreator.CreateCommand(Cancel);
+
+      eventAggregator.GetEvent<ChecklisteDurchfuehrenFilterChangedEvent>().Subscribe(ChecklisteDurchfuehrenFilterChanged);
+      SubscribeForReload<SelectedAnlageKnotenChangedEvent>(eventAggregator);
+    }
 
     public DelegateCommand LoadPlanungsfilterCommand { get; }
     public DelegateCommand UpdateGridCommand { get; }
@@ -133,7 +157,7 @@ namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.ViewModels.Durchfuehren
       SelectedPlanungen.Clear();
       var planungen = await _sambesiBackendClient.GetAsync<PlanungsfilterDto>("instandhaltung/checklistePlanungen", CancellationToken);
       AllePlanungen.AddRange(planungen);
-      var today = await _sambesiBackendClient.GetAsync<DateDto>("allgemein/date/today");
+      var today = await _sambesiBackendClient.GetSingleAsync<DateDto>("allgemein/datetimecalculation/today", CancellationToken);
       // A plan is reselected only if it was selected before and has already started on the
       // backend's current date; plans starting later stay unselected.
       var selectedPlanungen = AllePlanungen

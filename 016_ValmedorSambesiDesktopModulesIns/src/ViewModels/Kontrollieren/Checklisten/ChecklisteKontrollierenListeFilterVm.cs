@@ -4,7 +4,6 @@ using System.Linq;
 using Prism.Commands;
 using Prism.Events;
 using Prism.Regions;
-using Valmedor.Common.Extensions;
 using Valmedor.Common.Prism.Core.Commands;
 using Valmedor.SambesiDesktop.Core.AnlageBaum;
 using Valmedor.SambesiDesktop.Core.Enums;
@@ -16,12 +15,9 @@ using Valmedor.SambesiDesktop.Modules.Instandhaltung.Events;
 using Valmedor.SambesiDesktop.Modules.Instandhaltung.strings;
 using Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Historie;
 using Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Kontrollieren.Checklisten;
-using Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.RevisionsKalender;
 using Valmedor.SambesiDesktop.Services.Interfaces.SambesiBackendClient;
 using Valmedor.SambesiDesktop.Services.Interfaces;
-using Valmedor.SambesiBackend.Domain.Enums.Common;
 using Valmedor.SambesiBackend.Domain.Enums.Instandhaltung;
-using Valmedor.SambesiBackend.Dto.Common;
 using Valmedor.SambesiBackend.Dto.Instandhaltung;
 using Windows.Storage;
 using Windows.Storage.Pickers;
@@ -31,9 +27,8 @@ using Valmedor.SambesiDesktop.Core.Extensions;
 using Valmedor.SambesiBackend.Dto.Instandhaltung.Kontrollieren;
 using Valmedor.SambesiBackend.Dto.Instandhaltung.Definieren;
 using System.Collections.Immutable;
-using Valmedor.SambesiDesktop.Core.Mvvm.Cache;
 
-namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.ViewModels.Kontrollieren.Checklisten
+namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Kontrollieren.Checklisten
 {
     /// <summary>
     /// Sidebar state for the checklist type filter. The set of selected types is the single source
@@ -107,20 +102,20 @@ namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.ViewModels.Kontrolliere
 
         public bool VorBetriebsChecklisten
         {
-            get => _selectedChecklistenTypFilter.Contains(EChecklistenTyp.VorBetriebs);
+            get => _selectedChecklistenTypFilter.Contains(EChecklistenTyp.VorBetrieb);
             set
             {
-                SetChecklistentypFilter(EChecklistenTyp.VorBetriebs, value);
+                SetChecklistentypFilter(EChecklistenTyp.VorBetrieb, value);
                 PublishChecklisteKontrollierenFilterChangedEvent();
             }
         }
 
         public bool NachBetriebsChecklisten
         {
-            get => _selectedChecklistenTypFilter.Contains(EChecklistenTyp.NachBetriebs);
+            get => _selectedChecklistenTypFilter.Contains(EChecklistenTyp.NachBetrieb);
             set
             {
-                SetChecklistentypFilter(EChecklistenTyp.NachBetriebs, value);
+                SetChecklistentypFilter(EChecklistenTyp.NachBetrieb, value);
                 PublishChecklisteKontrollierenFilterChangedEvent();
             }
         }
@@ -145,8 +140,8 @@ namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.ViewModels.Kontrolliere
             _selectedChecklistenTypFilter.Add(EChecklistenTyp.Woechentlich);
             _selectedChecklistenTypFilter.Add(EChecklistenTyp.Monatlich);
             _selectedChecklistenTypFilter.Add(EChecklistenTyp.Vierteljaehrlich);
-            _selectedChecklistenTypFilter.Add(EChecklistenTyp.VorBetriebs);
-            _selectedChecklistenTypFilter.Add(EChecklistenTyp.NachBetriebs);
+            _selectedChecklistenTypFilter.Add(EChecklistenTyp.VorBetrieb);
+            _selectedChecklistenTypFilter.Add(EChecklistenTyp.NachBetrieb);
             _selectedChecklistenTypFilter.Add(EChecklistenTyp.Revision);
 
             RaisePropertyChangedAllChecklistentypen();

@@ -3,8 +3,8 @@ using Flurl;
 using Prism.Commands;
 using Prism.Events;
 using Prism.Regions;
+using Valmedor.SambesiDesktop.Core.Events;
 
-using Valmedor.Common.Extensions;
 using Valmedor.Common.Prism.Core.Commands;
 using Valmedor.SambesiBackend.Domain.Enums.Instandhaltung;
 using Valmedor.SambesiBackend.Dto.Instandhaltung;
@@ -25,7 +25,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 
-namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.ViewModels.Kontrollieren.Checklisten
+namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Kontrollieren.Checklisten
 {
     /// <summary>
     /// Checklist list for the selected root plant. Loads through the backend in pages unless all
@@ -47,6 +47,28 @@ namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.ViewModels.Kontrolliere
         private ObservableCollection<ChecklisteKontrollierenListDto>? _checklisten;
         private EIncrementalLoadingVisibility _incrementalLoadingVisibility;
         private HashSet<EChecklistenTyp>? _checklistenTypFilter;
+
+        public ChecklisteKontrollierenListeVm(CommandCreator commandCreator, CommandCreatorAsync commandCreatorAsync,
+            ISambesiBackendClient sambesiBackendClient, IAnlageBaumInfoService anlageBaumInfoService,
+            IValmedorStringLocalizer<strings.LocInstandhaltung> stringLocalizer, IEventAggregator eventAggregator)
+            : base(commandCreator)
+        {
+            _sambesiBackendClient = sambesiBackendClient;
+            _anlageBaumInfoService = anlageBaumInfoService;
+            _stringLocalizer = stringLocalizer;
+            _selectedPlanungen = new ObservableCollection<PlanungsfilterDto>();
+            _checklisten = new ObservableCollection<ChecklisteKontrollierenListDto>();
+            AllePlanungen = new ObservableCollection<PlanungsfilterDto>();
+            SelectedChecklisten = new ObservableCollection<object>();
+
+            LoadPlanungsfilterCommand = commandCreatorAsync.CreateAsyncCommand(LoadPlanungsfilter, AsyncTaskStarted, AsyncTaskEnded);
+            UpdateGridCommand = commandCreatorAsync.CreateAsyncCommand(UpdateGrid, AsyncTaskStarted, AsyncTaskEnded);
+            AlleDatensaetzeLadenCommand = commandCreatorAsync.CreateAsyncCommand(AlleDatensaetzeLaden, AsyncTaskStarted, AsyncTaskEnded);
+            CancelCommand = commandCreator.CreateCommand(Cancel);
+
+            eventAggregator.GetEvent<ChecklisteKontrollierenFilterChangedEvent>().Subscribe(ChecklisteKontrollierenFilterChanged);
+            SubscribeForReload<SelectedAnlageKnotenChangedEvent>(eventAggregator);
+        }
 
         public DelegateCommand LoadPlanungsfilterCommand { get; }
         public DelegateCommand UpdateGridCommand { get; }

@@ -6,7 +6,7 @@ using Valmedor.SambesiDesktop.Modules.Instandhaltung.Events;
 using Valmedor.SambesiBackend.Domain.Enums.Instandhaltung;
 using System.Collections.Immutable;
 
-namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.ViewModels.Planen.Checklisten;
+namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Planen.Checklisten;
 
 /// <summary>
 /// Holds the status and checklist-type filters as two sets and publishes a full snapshot of both
@@ -67,10 +67,10 @@ public class ChecklistePlanenListeFilterVm : ContentViewModel
 
     public bool Durchgefuehrt
     {
-        get => _selectedPlanungStatusFilter.Contains(EPlanungStatus.Durchgeführt);
+        get => _selectedPlanungStatusFilter.Contains(EPlanungStatus.Durchgefuehrt);
         set
         {
-            SetPlanungStatusFilter(EPlanungStatus.Durchgeführt, value);
+            SetPlanungStatusFilter(EPlanungStatus.Durchgefuehrt, value);
             PublishChecklistePlanenFilterChangedEvent();
         }
     }
@@ -97,20 +97,20 @@ public class ChecklistePlanenListeFilterVm : ContentViewModel
 
     public bool TaeglicheChecklisten
     {
-        get => _selectedChecklistenTypFilter.Contains(EChecklistenTyp.Täglich);
+        get => _selectedChecklistenTypFilter.Contains(EChecklistenTyp.Taeglich);
         set
         {
-            SetChecklistentypFilter(EChecklistenTyp.Täglich, value);
+            SetChecklistentypFilter(EChecklistenTyp.Taeglich, value);
             PublishChecklistePlanenFilterChangedEvent();
         }
     }
 
     public bool WoechentlicheChecklisten
     {
-        get => _selectedChecklistenTypFilter.Contains(EChecklistenTyp.Wöchentlich);
+        get => _selectedChecklistenTypFilter.Contains(EChecklistenTyp.Woechentlich);
         set
         {
-            SetChecklistentypFilter(EChecklistenTyp.Wöchentlich, value);
+            SetChecklistentypFilter(EChecklistenTyp.Woechentlich, value);
             PublishChecklistePlanenFilterChangedEvent();
         }
     }
@@ -127,10 +127,10 @@ public class ChecklistePlanenListeFilterVm : ContentViewModel
 
     public bool VierteljaehrlicheChecklisten
     {
-        get => _selectedChecklistenTypFilter.Contains(EChecklistenTyp.Vierteljährlich);
+        get => _selectedChecklistenTypFilter.Contains(EChecklistenTyp.Vierteljaehrlich);
         set
         {
-            SetChecklistentypFilter(EChecklistenTyp.Vierteljährlich, value);
+            SetChecklistentypFilter(EChecklistenTyp.Vierteljaehrlich, value);
             PublishChecklistePlanenFilterChangedEvent();
         }
     }
@@ -174,10 +174,10 @@ public class ChecklistePlanenListeFilterVm : ContentViewModel
         _selectedPlanungStatusFilter.Add(EPlanungStatus.InBearbeitung);
         RaisePropertyChangedAllPlanungStatus();
 
-        _selectedChecklistenTypFilter.Add(EChecklistenTyp.Täglich);
-        _selectedChecklistenTypFilter.Add(EChecklistenTyp.Wöchentlich);
+        _selectedChecklistenTypFilter.Add(EChecklistenTyp.Taeglich);
+        _selectedChecklistenTypFilter.Add(EChecklistenTyp.Woechentlich);
         _selectedChecklistenTypFilter.Add(EChecklistenTyp.Monatlich);
-        _selectedChecklistenTypFilter.Add(EChecklistenTyp.Vierteljährlich);
+        _selectedChecklistenTypFilter.Add(EChecklistenTyp.Vierteljaehrlich);
         _selectedChecklistenTypFilter.Add(EChecklistenTyp.VorBetrieb);
         _selectedChecklistenTypFilter.Add(EChecklistenTyp.NachBetrieb);
         _selectedChecklistenTypFilter.Add(EChecklistenTyp.Revision);

@@ -1,6 +1,9 @@
 using Flurl;
 using Prism.Commands;
 using Prism.Regions;
+using Valmedor.SambesiDesktop.Core.Events;
+using Valmedor.Common.Prism.Core.Commands;
+using Prism.Events;
 using Valmedor.SambesiBackend.Domain.Enums.Instandhaltung;
 using Valmedor.SambesiBackend.Dto;
 using Valmedor.SambesiBackend.Dto.Allgemein;
@@ -18,7 +21,7 @@ using Valmedor.SambesiDesktop.Services.Interfaces.SambesiBackendClient;
 using Syncfusion.UI.Xaml.Data;
 using System.Collections.ObjectModel;
 
-namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.ViewModels.Planen.Checklisten;
+namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Planen.Checklisten;
 
 /// <summary>
 /// Lists the checklists for the selected plant, limited by the planning-status and checklist-type
@@ -41,6 +44,28 @@ public class ChecklistePlanenListeVm : ContentViewModel
     private HashSet<EPlanungStatus> _planungStatusFilter;
 
     private bool _isFilterInitialized;
+
+    public ChecklistePlanenListeVm(CommandCreator commandCreator, CommandCreatorAsync commandCreatorAsync,
+        ISambesiBackendClient sambesiBackendClient, IAnlageBaumInfoService anlageBaumInfoService,
+        IValmedorStringLocalizer<LocInstandhaltung> stringLocalizer, IEventAggregator eventAggregator)
+        : base(commandCreator)
+    {
+        _sambesiBackendClient = sambesiBackendClient;
+        _anlageBaumInfoService = anlageBaumInfoService;
+        _stringLocalizer = stringLocalizer;
+        _selectedPlanungen = new ObservableCollection<PlanungsfilterDto>();
+        _checklisten = new ObservableCollection<ChecklistePlanenListDto>();
+        AllePlanungen = new ObservableCollection<PlanungsfilterDto>();
+        SelectedChecklisten = new ObservableCollection<object>();
+
+        LoadPlanungsfilterCommand = commandCreatorAsync.CreateAsyncCommand(LoadPlanungsfilter, AsyncTaskStarted, AsyncTaskEnded);
+        UpdateGridCommand = commandCreatorAsync.CreateAsyncCommand(UpdateGrid, AsyncTaskStarted, AsyncTaskEnded);
+        AlleDatensaetzeLadenCommand = commandCreatorAsync.CreateAsyncCommand(AlleDatensaetzeLaden, AsyncTaskStarted, AsyncTaskEnded);
+        CancelCommand = commandCreator.CreateCommand(Cancel);
+
+        eventAggregator.GetEvent<ChecklistePlanenFilterChangedEvent>().Subscribe(ChecklistePlanenFilterChanged);
+        SubscribeForReload<SelectedAnlageKnotenChangedEvent>(eventAggregator);
+    }
 
     public DelegateCommand LoadPlanungsfilterCommand { get; }
     public DelegateCommand UpdateGridCommand { get; }

@@ -7,7 +7,6 @@ using Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Definieren.Planung.In
 using Valmedor.SambesiDesktop.Services.Interfaces;
 using Valmedor.SambesiDesktop.Services.Interfaces.Lokalisierung;
 using Valmedor.SambesiDesktop.Services.Interfaces.SambesiBackendClient;
-using Valmedor.SambesiDesktop.Core.Helpers;
 using System.Threading.Tasks;
 using Valmedor.SambesiBackend.Dto.Instandhaltung.Definieren;
 using Valmedor.SambesiBackend.Domain.Enums.Instandhaltung;
@@ -45,7 +44,7 @@ public class PlanungZeitZustandsorientiertContentVm : SambesiViewModel, IPlanung
     {
         // ZEIT_ZUSTAND, rather than ZEIT, tells the shared interval panel that it is part of
         // combined planning.
-        await this.PlanungIntervallContentVm.InitializeAsync(EAufgabeStrategieTyp.ZEIT_ZUSTAND);
+        await this.PlanungIntervallContentVm.InitializeAsync(EAufgabeStrategieTyp.ZeitUndZustandsorientiert);
         this.PlanungIntervallContentVm.AufgabeModel = aufgabeModel;
         // Only the condition sub-model receives the task as an initialization argument; the
         // interval sub-model gets it by property after its own initialization.

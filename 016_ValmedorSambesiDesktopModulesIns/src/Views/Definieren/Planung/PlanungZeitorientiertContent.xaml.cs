@@ -1,7 +1,6 @@
 using CommunityToolkit.WinUI.UI.Controls;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media.Imaging;
-using Valmedor.SambesiDesktop.Core.Helpers;
 using Valmedor.SambesiDesktop.Core.Mvvm;
 using Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Definieren.Planung.Intervall;
 using Valmedor.SambesiBackend.Domain.Enums.Instandhaltung;
@@ -40,7 +39,7 @@ public class PlanungZeitorientiertContentVm : SambesiViewModel ,IPlanungViewMode
     {
         // The strategy type is set before the task is assigned, so the interval panel is prepared
         // for time-driven planning before it sees the task data.
-        await this.PlanungIntervallContentVm.InitializeAsync(EAufgabeStrategieTyp.ZEIT);
+        await this.PlanungIntervallContentVm.InitializeAsync(EAufgabeStrategieTyp.Zeitorientiert);
         this.PlanungIntervallContentVm.AufgabeModel = aufgabeModel;
     }
 }

@@ -3,7 +3,6 @@ using Valmedor.SambesiBackend.Dto.Instandhaltung.Durchfuehren;
 using Valmedor.SambesiDesktop.Core.AnlageBaum;
 using Valmedor.SambesiDesktop.Core.Interfaces;
 using Valmedor.SambesiDesktop.Core.Mvvm.DetailAnsicht.SpeichernDetail;
-using Valmedor.SambesiDesktop.Modules.Instandhaltung.ViewModels.Durchfuehren.Pendenzen;
 
 namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Durchfuehren.Pendenzen;
 

@@ -109,7 +109,7 @@ public class PendenzDurchfuehrungDetailVm : EditDetailViewModel<AufgabeDurchfueh
         // Only asked when the task is closed as OK while some value is outside its limit; any
         // status other than no limit or OK counts as outside.
         var isResultMesswertAusserhalbGrenzwertAufgabeTrotzdemOk = ContentViewModel.Model.AufgabeStatusId == EJobStatus.AbgeschlossenOk &&
-                                                                   ContentViewModel.Model.Messwerte.Any(m => m.GrenzwertStatus is not (EGrenzwertStatus.KeinGrenzwert or EGrenzwertStatus.Ok));
+                                                                   ContentViewModel.Model.Messwerte.Any(m => m.GrenzwertStatus is not (EGrenzwertStatus.KeinGrenzwert or EGrenzwertStatus.MessungImGrenzbereich));
         if (isResultMesswertAusserhalbGrenzwertAufgabeTrotzdemOk)
         {
             // Same convention as above: yes keeps the save going, no stops it.

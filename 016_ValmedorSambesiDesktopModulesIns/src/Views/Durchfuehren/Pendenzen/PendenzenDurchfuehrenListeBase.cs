@@ -17,7 +17,7 @@ public abstract class PendenzenDurchfuehrenListeBase : Core.Mvvm.ContentWithComm
     private static readonly ImmutableDictionary<ESideBarNavigationAction, Type> SideBarConfiguration = new Dictionary<ESideBarNavigationAction, Type>
     {
         {ESideBarNavigationAction.Filter, typeof(PendenzenDurchfuehrenListeFilter) },
-        {ESideBarNavigationAction.Dokumentliste, typeof(Core.Controls.Dokumente.DokumentList)},
+        {ESideBarNavigationAction.Dokumente, typeof(Core.Controls.Dokumente.DokumentList)},
     }.ToImmutableDictionary();
 
     /// <summary>
@@ -29,7 +29,7 @@ public abstract class PendenzenDurchfuehrenListeBase : Core.Mvvm.ContentWithComm
         IEventAggregator eventAggregator,
         PendenzenDurchfuehrenListeVm viewModel
     ) 
-        : base(regionManager, navigationService, eventAggregator, viewModel, SideBarConfiguration, showHesCenter: true)
+        : base(regionManager, navigationService, eventAggregator, viewModel, SideBarConfiguration, isNavigationViewEnabled: true)
     {
     }
 }

@@ -1,10 +1,8 @@
 using Microsoft.UI.Xaml;
 using Prism.Ioc;
-using Valmedor.SambesiBackend.Domain.Enums.Rollen;
 using Valmedor.SambesiDesktop.Core.Enums;
 using Valmedor.SambesiDesktop.Core.Extensions;
 using Valmedor.SambesiDesktop.Core.Mvvm;
-using Valmedor.SambesiDesktop.Modules.Instandhaltung.Services;
 using Valmedor.SambesiDesktop.Services.Interfaces;
 
 namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Durchfuehren.Pendenzen

@@ -31,7 +31,7 @@ public abstract class AufgabenHistorieListeBase(
     /// </summary>
     private static readonly ImmutableDictionary<ESideBarNavigationAction, Type> SideBarConfiguration = new Dictionary<ESideBarNavigationAction, Type>
     {
-        { ESideBarNavigationAction.SideBarMenu1, typeof(AufgabenHistorieListeFilter) },
-        { ESideBarNavigationAction.SideBarMenu2, typeof(DokumentList) }
+        { ESideBarNavigationAction.Filter, typeof(AufgabenHistorieListeFilter) },
+        { ESideBarNavigationAction.Dokumente, typeof(DokumentList) }
     }.ToImmutableDictionary();
 }

@@ -4,6 +4,7 @@ using Flurl;
 using Prism.Commands;
 using Prism.Events;
 using Prism.Regions;
+using Valmedor.Common.Prism.Core.Commands;
 using Valmedor.SambesiBackend.Domain.Enums.Dokumente;
 using Valmedor.SambesiBackend.Domain.Enums.Instandhaltung;
 using Valmedor.SambesiBackend.Dto.Instandhaltung.Historie;
@@ -13,7 +14,6 @@ using Valmedor.SambesiDesktop.Core.Helper;
 using Valmedor.SambesiDesktop.Core.Interfaces;
 using Valmedor.SambesiDesktop.Core.Mvvm;
 using Valmedor.SambesiDesktop.Modules.Instandhaltung.Events;
-using Valmedor.SambesiDesktop.Modules.Instandhaltung.Interfaces;
 using Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Definieren;
 using Valmedor.SambesiDesktop.Services.Interfaces;
 using Valmedor.SambesiDesktop.Services.Interfaces.Lokalisierung;
@@ -34,6 +34,28 @@ public class AufgabenHistorieListeVm : ContentViewModel
     private EIncrementalLoadingVisibility _incrementalLoadingVisibility;
     private ObservableCollection<AufgabeHistorieListDto> _aufgaben = new();
     private AufgabeHistorieListDto? _selectedAufgabe;
+
+    public AufgabenHistorieListeVm(CommandCreator commandCreator, CommandCreatorAsync commandCreatorAsync,
+        IAnlageBaumInfoService anlageBaumInfoService, ISambesiBackendClient sambesiBackendClient,
+        IValmedorStringLocalizer<strings.LocInstandhaltung> stringLocalizer, IBenutzerInfoService benutzerInfoService,
+        IEventAggregator eventAggregator, IDetailAnsichtService detailAnsichtService)
+        : base(commandCreator)
+    {
+        _anlageBaumInfoService = anlageBaumInfoService;
+        _sambesiBackendClient = sambesiBackendClient;
+        _stringLocalizer = stringLocalizer;
+        _benutzerInfoService = benutzerInfoService;
+        _eventAggregator = eventAggregator;
+        _detailAnsichtService = detailAnsichtService;
+
+        UpdateGridCommand = commandCreatorAsync.CreateAsyncCommand(UpdateGrid, AsyncTaskStarted, AsyncTaskEnded);
+        AlleDatensaetzeLadenCommand = commandCreatorAsync.CreateAsyncCommand(AlleDatensaetzeLaden, AsyncTaskStarted, AsyncTaskEnded);
+        CancelCommand = commandCreator.CreateCommand(Cancel);
+        AufgabendefinitionAnzeigenCommand = commandCreator.CreateCommand(AufgabendefinitionAnzeigen, CanAufgabendefinitionAnzeigen);
+
+        _eventAggregator.GetEvent<InstandhaltungHistorieAufgabenFilterChangedEvent>().Subscribe(AufgabenHistorieFilterChanged);
+        SubscribeForReload<SelectedAnlageKnotenChangedEvent>(eventAggregator);
+    }
 
     public DelegateCommand UpdateGridCommand { get; }
 

@@ -6,7 +6,6 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Navigation;
 using Valmedor.SambesiDesktop.Core.Mvvm;
-using Valmedor.SambesiDesktop.Modules.Instandhaltung.ViewModels.Kontrollieren.Checklisten;
 using Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Kontrollieren.Checklisten;
 using Windows.Foundation;
 using Windows.Foundation.Collections;

@@ -29,7 +29,16 @@ public abstract class PendenzenKontrollierenListeBase : ContentWithCommandBarNav
     /// </summary>
     private static readonly ImmutableDictionary<ESideBarNavigationAction, Type> SideBarConfiguration = new Dictionary<ESideBarNavigationAction, Type>
         {
-            { ESideBarNavigationAction.Main, typeof(Views.Kontrollieren.Pendenzen.PendenzenKontrollierenListeFilter) },
+            { ESideBarNavigationAction.Filter, typeof(Views.Kontrollieren.Pendenzen.PendenzenKontrollierenListeFilter) },
             { ESideBarNavigationAction.Dokumente, typeof(Core.Controls.Dokumente.DokumentList) },
         }.ToImmutableDictionary();
+}
+
+public sealed partial class PendenzenKontrollierenListe : PendenzenKontrollierenListeBase
+{
+    public PendenzenKontrollierenListe(IRegionManager regionManager, INavigationService navigationService, IEventAggregator eventAggregator, PendenzenKontrollierenListeVm viewModel)
+        : base(regionManager, navigationService, eventAggregator, viewModel)
+    {
+        InitializeComponent();
+    }
 }

@@ -4,6 +4,7 @@ using Flurl;
 using Prism.Commands;
 using Prism.Events;
 using Prism.Regions;
+using Valmedor.Common.Prism.Core.Commands;
 using Valmedor.SambesiBackend.Domain.Enums.Dokumente;
 using Valmedor.SambesiBackend.Dto;
 using Valmedor.SambesiBackend.Dto.Instandhaltung.Kontrollieren;
@@ -52,6 +53,33 @@ public class PendenzenKontrollierenListeVm : ContentViewModel
     /// further rows publishes nothing more.
     /// </summary>
     private bool _lastEventWasMultiSelection;
+
+	public PendenzenKontrollierenListeVm(CommandCreator commandCreator, CommandCreatorAsync commandCreatorAsync,
+		ISambesiBackendClient sambesiBackendClient, IAnlageBaumInfoService anlageBaumInfoService,
+		IValmedorStringLocalizer<LocInstandhaltung> stringLocalizer, IEventAggregator eventAggregator,
+		IBenutzerInfoService benutzerInfoService, IDetailAnsichtService detailAnsichtService,
+		IMessageBoxController messageBoxController)
+		: base(commandCreator)
+	{
+		_sambesiBackendClient = sambesiBackendClient;
+		_anlageBaumInfoService = anlageBaumInfoService;
+		_stringLocalizer = stringLocalizer;
+		_eventAggregator = eventAggregator;
+		_benutzerInfoService = benutzerInfoService;
+		_detailAnsichtService = detailAnsichtService;
+		_messageBoxController = messageBoxController;
+		_aufgaben = new ObservableCollection<PendenzKontrollierenListDto>();
+		SelectedItems = new ObservableCollection<object>();
+
+		UpdateGridCommand = commandCreatorAsync.CreateAsyncCommand(UpdateGrid, AsyncTaskStarted, AsyncTaskEnded);
+		AlleDatensaetzeLadenCommand = commandCreatorAsync.CreateAsyncCommand(AlleDatensaetzeLaden, AsyncTaskStarted, AsyncTaskEnded);
+		CancelCommand = commandCreator.CreateCommand(Cancel);
+		AufgabenVisierenCommand = commandCreatorAsync.CreateAsyncCommand(AufgabenVisieren, CanAufgabenVisieren);
+
+		SelectedItems.CollectionChanged += SelectedAufgabenOnCollectionChanged;
+		_eventAggregator.GetEvent<PendenzenKontrollierenFilterChangedEvent>().Subscribe(PendenzenKontrollierenFilterChanged);
+		SubscribeForReload<SelectedAnlageKnotenChangedEvent>(eventAggregator);
+	}
 
 	public DelegateCommand UpdateGridCommand { get; }
 	public DelegateCommand AlleDatensaetzeLadenCommand { get; }
@@ -226,7 +254,7 @@ public class PendenzenKontrollierenListeVm : ContentViewModel
 	/// Needs both the write policy and at least one selected row; the selection handler raises
 	/// CanExecuteChanged so this is checked again.
 	/// </summary>
-	private bool CanAufgabenVisieren() => _benutzerInfoService.IsPolicyAllowed(nameof(IPolicyRoleWriter.CanWriteInstandhaltungKontrollieren)) && SelectedPendenzen.Any();
+	private bool CanAufgabenVisieren() => _benutzerInfoService.IsPolicyAllowed("CanWriteInstandhaltungKontrollieren") && SelectedPendenzen.Any();
 
 	private async Task AufgabenVisieren()
 	{
@@ -235,7 +263,7 @@ public class PendenzenKontrollierenListeVm : ContentViewModel
 		if (SelectedPendenzen.Any(x => x.IsVierAugenPrinzip && x.AusgefuehrtDurch == _benutzerInfoService.LoggedOnKuerzelWithName))
 		{
 			var createResult = await _messageBoxController.AskQuestionWithYesNoCancelAsync(_stringLocalizer["MsgBoxWarningVerletzungVierAugenPrinzipAufgaben"]);
-			if (!createResult)
+			if (createResult != ESambesiMessageBoxDialogResult.Yes)
 			{
 				return;
 			}

@@ -3,6 +3,7 @@ using System.Collections.Specialized;
 using Microsoft.Extensions.Logging;
 using Prism.Commands;
 using Prism.Regions;
+using Valmedor.Common.Prism.Core.Commands;
 using Valmedor.SambesiBackend.Dto.Instandhaltung.Messwerte;
 using Valmedor.SambesiBackend.Shared.Util;
 using Valmedor.SambesiDesktop.Core.Enums;
@@ -39,6 +40,36 @@ public class ContainerInstandhaltungMessdatenVm:ContentViewModel
     private bool _loadAll;
     private bool _isFilterInitialized;
     private EIncrementalLoadingVisibility _incrementalLoadingVisibility;
+
+    public ContainerInstandhaltungMessdatenVm(CommandCreator commandCreator, CommandCreatorAsync commandCreatorAsync,
+        ISambesiBackendClient sambesiBackendClient, IValmedorStringLocalizer<strings.LocInstandhaltung> stringLocalizer,
+        IBenutzerInfoService benutzerInfoService, INavigationService navigationService,
+        IMessageBoxController messageBoxController, IDetailAnsichtService detailAnsichtService,
+        ILogger<ContainerInstandhaltungMessdatenVm> logger, IEventAggregator eventAggregator)
+        : base(commandCreator)
+    {
+        _sambesiBackendClient = sambesiBackendClient;
+        _stringLocalizer = stringLocalizer;
+        _benutzerInfoService = benutzerInfoService;
+        _navigationService = navigationService;
+        _messageBoxController = messageBoxController;
+        _detailAnsichtService = detailAnsichtService;
+        _logger = logger;
+        _messdaten = new ObservableCollection<MessdatenListDto>();
+        _messwertIds = new List<int>();
+        SelectedItems = new ObservableCollection<object>();
+
+        UpdateGridCommand = commandCreatorAsync.CreateAsyncCommand(UpdateGrid, AsyncTaskStarted, AsyncTaskEnded);
+        AlleDatensaetzeLadenCommand = commandCreatorAsync.CreateAsyncCommand(AlleDatensaetzeLaden, AsyncTaskStarted, AsyncTaskEnded);
+        CancelCommand = commandCreator.CreateCommand(Cancel);
+        GoBackCommand = commandCreator.CreateCommand(GoBack);
+        DeleteMessdatenCommand = commandCreatorAsync.CreateAsyncCommand(DeleteMessdaten, CanDeleteMessdaten, AsyncTaskStarted, AsyncTaskEnded);
+        AddMessdatenCommand = commandCreator.CreateCommand(AddMessdaten, CanAddMessdaten);
+        EditMessdatenCommand = commandCreatorAsync.CreateAsyncCommand(EditMessdaten, CanEditMessdaten);
+
+        SelectedItems.CollectionChanged += SelectedItems_CollectionChanged;
+        eventAggregator.GetEvent<InstandhaltungMessdatenFilterChangedEvent>().Subscribe(MessdatenFilterChanged);
+    }
 
     public DelegateCommand UpdateGridCommand { get; }
     public DelegateCommand AlleDatensaetzeLadenCommand { get; }

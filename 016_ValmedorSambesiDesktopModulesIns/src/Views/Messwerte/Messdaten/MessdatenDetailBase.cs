@@ -3,7 +3,6 @@ using Valmedor.SambesiBackend.Dto.Instandhaltung.Messwerte;
 using Valmedor.SambesiDesktop.Core.AnlageBaum;
 using Valmedor.SambesiDesktop.Core.Interfaces;
 using Valmedor.SambesiDesktop.Core.Mvvm.DetailAnsicht.SpeichernDetail;
-using Valmedor.SambesiDesktop.Core.Regions;
 
 namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Messwerte.Messdaten;
 

@@ -1,6 +1,5 @@
 using Prism.Regions;
 using Valmedor.SambesiDesktop.Core.Mvvm;
-using Valmedor.SambesiDesktop.Modules.Instandhaltung.ViewModels.Planen.BetriebsPlanungWizard;
 
 namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Planen.BetriebsPlanungWizard;
 

@@ -19,12 +19,10 @@ using Valmedor.SambesiDesktop.Core.Helper;
 using Valmedor.SambesiDesktop.Core.Interfaces;
 using Valmedor.SambesiDesktop.Core.Mvvm;
 using Valmedor.SambesiDesktop.Modules.Instandhaltung.Converters;
-using Valmedor.SambesiDesktop.Modules.Instandhaltung.Services;
 using Valmedor.SambesiDesktop.Modules.Instandhaltung.strings;
 using Valmedor.SambesiDesktop.Services.Interfaces;
 using Valmedor.SambesiDesktop.Services.Interfaces.Lokalisierung;
 using Valmedor.SambesiDesktop.Services.Interfaces.SambesiBackendClient;
-using Syncfusion.UI.Xaml.Grid;
 
 namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Planen.BetriebsPlanungWizard;
 
@@ -55,12 +53,13 @@ public class BetriebsPlanungWizardVm : ContentViewModel, IRegionMemberLifetime
     private readonly IIconProvider _iconProvider;
 
     public BetriebsPlanungWizardVm(IValmedorStringLocalizer<LocInstandhaltung> stringLocalizer,
+        CommandCreator commandCreator,
         CommandCreatorAsync commandCreatorAsync,
         INavigationService navigationService,
         ISambesiBackendClient sambesiBackendClient,
         IMessageBoxController messageBoxController,
         IIconProvider iconProvider,
-        IAnlageBaumInfoService anlageBaumInfoService) : base(stringLocalizer)
+        IAnlageBaumInfoService anlageBaumInfoService) : base(commandCreator)
     {
         _stringLocalizer = stringLocalizer;
         _commandCreatorAsync = commandCreatorAsync;
@@ -93,9 +92,9 @@ public class BetriebsPlanungWizardVm : ContentViewModel, IRegionMemberLifetime
         AufgabenFromPlanung.CollectionChanged += RaiseFertigstellenCanExecuteChanged;
 
         AbbrechenCommand = new DelegateCommand(Abbrechen, CanAbbrechen);
-        WeiterCommand = new DelegateCommand(async () => await WeiterAsync(), CanWeiter);
+        WeiterCommand = commandCreatorAsync.CreateAsyncCommand(WeiterAsync, CanWeiter, AsyncTaskStarted, AsyncTaskEnded);
         ZurueckCommand = new DelegateCommand(Zurueck, CanZurueck);
-        FertigstellenCommand = new DelegateCommand(async () => await FertigstellenAsync(), CanFertigstellen);
+        FertigstellenCommand = commandCreatorAsync.CreateAsyncCommand(FertigstellenAsync, CanFertigstellen, FertigstellenStarted, FertigstellenEnded);
         AddAufgabenCommand = new DelegateCommand(AddAufgabe, CanAddAufgabe);
         RemoveAufgabenCommand = new DelegateCommand(RemoveAufgabe, CanRemoveAufgabe);
     }
@@ -246,6 +245,16 @@ public class BetriebsPlanungWizardVm : ContentViewModel, IRegionMemberLifetime
     public ObservableCollection<object> AufgabenToAdd { get; }
 
     public ObservableCollection<object> AufgabenToRemove { get; }
+
+    public override void OnNavigatedTo(NavigationContext navigationContext)
+    {
+        base.OnNavigatedTo(navigationContext);
+        _commandCreatorAsync.DefaultTryCatchWrapperAsync.TryAsync(async () =>
+        {
+            await InitializeAsync(navigationContext.Parameters);
+            await CheckAufgabenDefinitionenVorhandenAsync();
+        }, AsyncTaskStarted, AsyncTaskEnded).Invoke();
+    }
 
     private async Task CheckAufgabenDefinitionenVorhandenAsync()
     {

@@ -10,9 +10,6 @@ using Valmedor.SambesiDesktop.Core.Controls;
 using Valmedor.SambesiDesktop.Core.Enums;
 using Valmedor.SambesiDesktop.Core.Interfaces;
 using Valmedor.SambesiDesktop.Core.Mvvm;
-using Valmedor.SambesiDesktop.Core.Resources;
-using Valmedor.SambesiDesktop.Core.Services;
-using Valmedor.SambesiDesktop.Modules.Instandhaltung.Constants;
 
 namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Planen.Checklisten;
 

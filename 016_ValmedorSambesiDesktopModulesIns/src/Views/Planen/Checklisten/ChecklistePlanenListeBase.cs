@@ -21,7 +21,7 @@ public abstract class ChecklistePlanenListeBase : ContentWithCommandBarNavigatio
     private static readonly ImmutableDictionary<ESideBarNavigationAction, Type> SideBarConfiguration = (
         new Dictionary<ESideBarNavigationAction, Type>
         {
-            { ESideBarNavigationAction.Default, typeof(ChecklistePlanenListeFilter) }
+            { ESideBarNavigationAction.Filter, typeof(ChecklistePlanenListeFilter) }
         }).ToImmutableDictionary();
 
     protected ChecklistePlanenListeBase(IRegionManager regionManager, INavigationService navigationService, IEventAggregator eventAggregator,

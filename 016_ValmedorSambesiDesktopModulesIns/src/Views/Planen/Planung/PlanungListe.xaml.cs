@@ -2,7 +2,6 @@ using Prism.Events;
 using Prism.Regions;
 using Valmedor.SambesiBackend.Dto.Instandhaltung.Planen;
 using Valmedor.SambesiDesktop.Core.Interfaces;
-using Syncfusion.UI.Xaml.Grid;
 
 namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Planen.Planung;
 

@@ -30,7 +30,7 @@ public abstract class PlanungListeBase : ContentWithCommandBarNavigationViewAndS
     private static readonly ImmutableDictionary<ESideBarNavigationAction, Type> SideBarConfiguration = new Dictionary<ESideBarNavigationAction, Type>
     {
         {
-            ESideBarNavigationAction.NavigateToFilter, typeof(PlanungListeFilter)
+            ESideBarNavigationAction.Filter, typeof(PlanungListeFilter)
         }
     }.ToImmutableDictionary();
 

@@ -4,13 +4,13 @@ using Prism.Events;
 using Valmedor.Common.Prism.Core.Commands;
 using Valmedor.SambesiBackend.Domain.Enums.Instandhaltung;
 using Valmedor.SambesiBackend.Dto.Instandhaltung.Planen;
-using Valmedor.SambesiDesktop.Core.ActionProviders;
+using Valmedor.SambesiDesktop.Core.Constants;
 using Valmedor.SambesiDesktop.Core.Enums;
+using Valmedor.SambesiDesktop.Core.Events;
 using Valmedor.SambesiDesktop.Core.Extensions;
 using Valmedor.SambesiDesktop.Core.Helper;
 using Valmedor.SambesiDesktop.Core.Interfaces;
 using Valmedor.SambesiDesktop.Core.Mvvm;
-using Valmedor.SambesiDesktop.Modules.Instandhaltung.Banner.Translations;
 using Valmedor.SambesiDesktop.Modules.Instandhaltung.Events;
 using Valmedor.SambesiDesktop.Modules.Instandhaltung.strings;
 using Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Planen.BetriebsPlanungWizard;
@@ -20,7 +20,6 @@ using Valmedor.SambesiDesktop.Services.Interfaces.Lokalisierung;
 using Valmedor.SambesiDesktop.Services.Interfaces.SambesiBackendClient;
 using Syncfusion.Data.Extensions;
 using Flurl;
-using Syncfusion.UI.Xaml.Grid;
 
 namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Planen.Planung;
 
@@ -42,6 +41,33 @@ public class PlanungListeVm : ContentViewModel
     private readonly IAnlageBaumInfoService _anlageBaumInfoService;
     private readonly ISambesiBackendClient _sambesiBackendClient;
     private bool _isFilterInitialized = false;
+
+    public PlanungListeVm(CommandCreator commandCreator, CommandCreatorAsync commandCreatorAsync,
+        IValmedorStringLocalizer<LocInstandhaltung> stringLocalizer, IAnlageBaumInfoService anlageBaumInfoService,
+        ISambesiBackendClient sambesiBackendClient, IBenutzerInfoService benutzerInfoService,
+        IDetailAnsichtService detailAnsichtService, IEventAggregator eventAggregator)
+        : base(commandCreator)
+    {
+        _stringLocalizer = stringLocalizer;
+        _anlageBaumInfoService = anlageBaumInfoService;
+        _sambesiBackendClient = sambesiBackendClient;
+        _benutzerInfoService = benutzerInfoService;
+        _detailAnsichtService = detailAnsichtService;
+        _planungStatusFilter = new HashSet<EPlanungStatus>();
+        _planungen = new ObservableCollection<PlanungenAnlageBaumDto>();
+        SelectedItems = new ObservableCollection<object>();
+
+        UpdateGridCommand = commandCreatorAsync.CreateAsyncCommand(UpdateGrid, AsyncTaskStarted, AsyncTaskEnded);
+        AlleDatensaetzeLadenCommand = commandCreatorAsync.CreateAsyncCommand(AlleDatensaetzeLaden, AsyncTaskStarted, AsyncTaskEnded);
+        CancelCommand = commandCreator.CreateCommand(Cancel);
+        AddBetriebsPlanungCommand = commandCreator.CreateCommand(() => AddPlanung(EPlanungTyp.Betrieb), CanAddPlanung);
+        AddRevisionsPlanungCommand = commandCreator.CreateCommand(() => AddPlanung(EPlanungTyp.Revision), CanAddPlanung);
+        EditPlanungCommand = commandCreator.CreateCommand(EditPlanung, CanEditPlanung);
+
+        SelectedItems.CollectionChanged += (_, _) => EditPlanungCommand.RaiseCanExecuteChanged();
+        eventAggregator.GetEvent<InstandhaltungPlanungFilterChangedEvent>().Subscribe(PlanungFilterChanged);
+        SubscribeForReload<SelectedAnlageKnotenChangedEvent>(eventAggregator);
+    }
 
     public DelegateCommand UpdateGridCommand { get; }
 
@@ -120,11 +146,11 @@ public class PlanungListeVm : ContentViewModel
         switch (selectedPlanung.PlanungTypId)
         {
             case EPlanungTyp.Betrieb:
-                _detailAnsichtService.OpenEditDetail<BetriebsPlanungWizard>(RegionNamen.MainRegion, selectedPlanung.PlanungId);
+                _detailAnsichtService.OpenEditDetail<BetriebsPlanungWizard.BetriebsPlanungWizard>(RegionNamen.MainRegion, selectedPlanung.PlanungId);
                 break;
 
             case EPlanungTyp.Revision:
-                _detailAnsichtService.OpenEditDetail<RevisionsPlanungWizard>(RegionNamen.MainRegion, selectedPlanung.PlanungId);
+                _detailAnsichtService.OpenEditDetail<RevisionsPlanungWizard.RevisionsPlanungWizard>(RegionNamen.MainRegion, selectedPlanung.PlanungId);
                 break;
             default:
                 throw new ArgumentOutOfRangeException("EPlanungTyp");
@@ -243,11 +269,11 @@ public class PlanungListeVm : ContentViewModel
         switch (planungTyp)
         {
             case EPlanungTyp.Betrieb:
-                _detailAnsichtService.OpenAddDetail<BetriebsPlanungWizard>(RegionNamen.MainRegion);
+                _detailAnsichtService.OpenAddDetail<BetriebsPlanungWizard.BetriebsPlanungWizard>(RegionNamen.MainRegion);
                 break;
 
             case EPlanungTyp.Revision:
-                _detailAnsichtService.OpenAddDetail<RevisionsPlanungWizard>(RegionNamen.MainRegion);
+                _detailAnsichtService.OpenAddDetail<RevisionsPlanungWizard.RevisionsPlanungWizard>(RegionNamen.MainRegion);
                 break;
             default:
                 throw new ArgumentOutOfRangeException(nameof(planungTyp), planungTyp, null);

@@ -3,7 +3,6 @@ using Flurl;
 using Prism.Events;
 using Prism.Regions;
 using Valmedor.Common.Prism.Core.Commands;
-using Valmedor.Common.Prism.Core.Mvvm;
 using Valmedor.SambesiDesktop.Core.Events;
 using Valmedor.SambesiDesktop.Core.Interfaces;
 using Valmedor.SambesiDesktop.Core.Mvvm.ListAnsicht;

@@ -3,7 +3,6 @@ using Valmedor.SambesiBackend.Dto.PistenRettungsdienst;
 using Valmedor.SambesiDesktop.Core.Mvvm.DetailAnsicht.SpeichernDetail;
 using Valmedor.SambesiDesktop.Modules.PistenRettungsdienst.strings;
 using Valmedor.SambesiDesktop.Services.Interfaces.Lokalisierung;
-using Valmedor.SambesiDesktop.Services.Interfaces.StatusEvents;
 
 namespace Valmedor.SambesiDesktop.Modules.PistenRettungsdienst.Views.PistenUndAnlagen.Status;
 

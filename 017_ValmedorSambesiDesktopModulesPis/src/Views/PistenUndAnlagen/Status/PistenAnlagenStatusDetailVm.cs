@@ -2,13 +2,12 @@ using Prism.Regions;
 using Valmedor.Common.Prism.Core.Commands;
 using Valmedor.SambesiBackend.Dto.PistenRettungsdienst;
 using Valmedor.SambesiDesktop.Core.Interfaces;
-using Valmedor.SambesiDesktop.Core.Models;
 using Valmedor.SambesiDesktop.Core.Mvvm.DetailAnsicht.SpeichernDetail;
+using Valmedor.SambesiDesktop.Core.strings;
 using Valmedor.SambesiDesktop.Modules.PistenRettungsdienst.strings;
 using Valmedor.SambesiDesktop.Services.Interfaces;
 using Valmedor.SambesiDesktop.Services.Interfaces.Lokalisierung;
 using Valmedor.SambesiDesktop.Services.Interfaces.SambesiBackendClient;
-using Valmedor.SambesiDesktop.Services.Interfaces.StatusEvents;
 using Valmedor.SambesiBackend.Domain.Enums.PistenRettungsdienst;
 
 namespace Valmedor.SambesiDesktop.Modules.PistenRettungsdienst.Views.PistenUndAnlagen.Status;
@@ -28,8 +27,9 @@ public class PistenAnlagenStatusDetailVm
         CommandCreatorAsync commandCreatorAsync,
         PistenAnlagenStatusDetailContentVm contentViewModel,
         IMessageBoxController messageBoxController,
+        IValmedorStringLocalizer<LocCore> coreLocalizer,
         INavigator navigator)
-        : base(commandCreatorAsync, commandCreator, contentViewModel, messageBoxController, navigator)
+        : base(commandCreatorAsync, commandCreator, contentViewModel, messageBoxController, coreLocalizer, navigator)
     {
         _stringLocalizer = stringLocalizer;
         _sambesiBackendClient = sambesiBackendClient;

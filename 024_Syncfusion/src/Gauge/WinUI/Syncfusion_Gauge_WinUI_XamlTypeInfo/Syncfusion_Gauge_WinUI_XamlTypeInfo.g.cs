@@ -207,7 +207,6 @@ namespace Syncfusion.Gauge.WinUI.Syncfusion_Gauge_WinUI_XamlTypeInfo
             _typeNameTable[73] = "Syncfusion.UI.Xaml.Core.DoubleToVisibilityConverter";
 
             _typeTable = new global::System.Type[74];
-            _typeTable[0] = typeof(global::Syncfusion.UI.Xaml.Core.SfShadow);
             _typeTable[1] = typeof(global::Microsoft.UI.Xaml.Controls.Control);
             _typeTable[2] = typeof(global::Microsoft.UI.Xaml.FrameworkElement);
             _typeTable[3] = typeof(bool);
@@ -215,7 +214,6 @@ namespace Syncfusion.Gauge.WinUI.Syncfusion_Gauge_WinUI_XamlTypeInfo
             _typeTable[5] = typeof(global::Windows.UI.Color);
             _typeTable[6] = typeof(global::System.ValueType);
             _typeTable[7] = typeof(object);
-            _typeTable[8] = typeof(global::Syncfusion.UI.Xaml.Core.BoolToVisibilityConverter);
             _typeTable[9] = typeof(global::Syncfusion.UI.Xaml.Core.BoolToObjectConverter);
             _typeTable[10] = typeof(global::Microsoft.UI.Xaml.DependencyObject);
             _typeTable[11] = typeof(global::Syncfusion.UI.Xaml.Gauges.SfLinearGauge);
@@ -273,14 +271,11 @@ namespace Syncfusion.Gauge.WinUI.Syncfusion_Gauge_WinUI_XamlTypeInfo
             _typeTable[63] = typeof(global::Syncfusion.UI.Xaml.Gauges.NeedlePointer);
             _typeTable[64] = typeof(global::Syncfusion.UI.Xaml.Gauges.ShapePointer);
             _typeTable[65] = typeof(global::Syncfusion.UI.Xaml.Gauges.MarkerPointer);
-            _typeTable[66] = typeof(global::Syncfusion.UI.Xaml.Gauges.ContentPointer);
             _typeTable[67] = typeof(global::Syncfusion.UI.Xaml.Gauges.AxisTicksPanel);
             _typeTable[68] = typeof(global::Syncfusion.UI.Xaml.Gauges.AxisLabelsPanel);
             _typeTable[69] = typeof(byte);
             _typeTable[70] = typeof(global::Microsoft.UI.Xaml.Controls.TreeViewNode);
             _typeTable[71] = typeof(global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.Controls.TreeViewNode>);
-            _typeTable[72] = typeof(global::Syncfusion.UI.Xaml.Core.DoubleToObjectConverter);
-            _typeTable[73] = typeof(global::Syncfusion.UI.Xaml.Core.DoubleToVisibilityConverter);
         }
 
         private int LookupTypeIndexByName(string typeName)
@@ -320,8 +315,6 @@ namespace Syncfusion.Gauge.WinUI.Syncfusion_Gauge_WinUI_XamlTypeInfo
 
         // Activator methods
 
-        private object Activate_0_SfShadow() { return new global::Syncfusion.UI.Xaml.Core.SfShadow(); }
-        private object Activate_8_BoolToVisibilityConverter() { return new global::Syncfusion.UI.Xaml.Core.BoolToVisibilityConverter(); }
         private object Activate_9_BoolToObjectConverter() { return new global::Syncfusion.UI.Xaml.Core.BoolToObjectConverter(); }
         private object Activate_11_SfLinearGauge() { return new global::Syncfusion.UI.Xaml.Gauges.SfLinearGauge(); }
         private object Activate_12_LinearAxis() { return new global::Syncfusion.UI.Xaml.Gauges.LinearAxis(); }
@@ -354,23 +347,16 @@ namespace Syncfusion.Gauge.WinUI.Syncfusion_Gauge_WinUI_XamlTypeInfo
         private object Activate_62_RangePointer() { return new global::Syncfusion.UI.Xaml.Gauges.RangePointer(); }
         private object Activate_63_NeedlePointer() { return new global::Syncfusion.UI.Xaml.Gauges.NeedlePointer(); }
         private object Activate_64_ShapePointer() { return new global::Syncfusion.UI.Xaml.Gauges.ShapePointer(); }
-        private object Activate_66_ContentPointer() { return new global::Syncfusion.UI.Xaml.Gauges.ContentPointer(); }
         private object Activate_67_AxisTicksPanel() { return new global::Syncfusion.UI.Xaml.Gauges.AxisTicksPanel(); }
         private object Activate_68_AxisLabelsPanel() { return new global::Syncfusion.UI.Xaml.Gauges.AxisLabelsPanel(); }
         private object Activate_70_TreeViewNode() { return new global::Microsoft.UI.Xaml.Controls.TreeViewNode(); }
-        private object Activate_72_DoubleToObjectConverter() { return new global::Syncfusion.UI.Xaml.Core.DoubleToObjectConverter(); }
-        private object Activate_73_DoubleToVisibilityConverter() { return new global::Syncfusion.UI.Xaml.Core.DoubleToVisibilityConverter(); }
 
         // Static Initializer methods
 
-        private void StaticInitializer_0_SfShadow()
-            => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Syncfusion.UI.Xaml.Core.SfShadow).TypeHandle);
         private void StaticInitializer_5_Color()
             => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Windows.UI.Color).TypeHandle);
         private void StaticInitializer_6_ValueType()
             => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::System.ValueType).TypeHandle);
-        private void StaticInitializer_8_BoolToVisibilityConverter()
-            => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Syncfusion.UI.Xaml.Core.BoolToVisibilityConverter).TypeHandle);
         private void StaticInitializer_9_BoolToObjectConverter()
             => global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Syncfusion.UI.Xaml.Core.BoolToObjectConverter).TypeHandle);
         private void StaticInitializer_11_SfLinearGauge()

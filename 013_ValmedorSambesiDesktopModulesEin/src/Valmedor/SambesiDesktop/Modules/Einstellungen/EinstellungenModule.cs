@@ -1,6 +1,6 @@
 using Prism.Ioc;
 using Prism.Modularity;
-using Valmedor.SambesiDesktop.Modules.Einstellungen.Einstellungen.Views;
+using Valmedor.SambesiDesktop.Modules.Einstellungen.Views;
 
 namespace Valmedor.SambesiDesktop.Modules.Einstellungen
 {

@@ -1,6 +1,5 @@
 using Microsoft.UI.Xaml.Controls;
 
-using Valmedor.SambesiDesktop.Modules.Instandhaltung.ViewModels.Definieren.Planung.Intervall;
 
 namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Definieren.Planung.Intervall;
 public sealed partial class IntervallMonatlichContent : UserControl

@@ -5,7 +5,6 @@ using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Navigation;
-using Valmedor.SambesiDesktop.Modules.Instandhaltung.Contracts.Views.Definieren.Planung.Intervall;
 using Syncfusion.UI.Xaml.Navigation;
 using System.Runtime.InteropServices.WindowsRuntime;
 using Windows.Foundation;

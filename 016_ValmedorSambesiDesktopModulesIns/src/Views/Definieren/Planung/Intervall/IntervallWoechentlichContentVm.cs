@@ -7,7 +7,6 @@ using System.Linq;
 using Valmedor.SambesiBackend.Domain.Enums.Instandhaltung;
 using Valmedor.SambesiBackend.Dto.Instandhaltung.Definieren;
 using Valmedor.SambesiDesktop.Core.Extensions;
-using Valmedor.SambesiDesktop.Services.Interfaces.Instandhaltung.Definieren;
 
 namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Definieren.Planung.Intervall;
 

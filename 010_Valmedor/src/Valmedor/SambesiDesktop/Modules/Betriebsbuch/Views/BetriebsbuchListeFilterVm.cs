@@ -6,7 +6,6 @@ using Valmedor.Common.Prism.Core.Commands;
 using Valmedor.SambesiBackend.Dto.Allgemein;
 using Valmedor.SambesiBackend.Shared.Util;
 using Valmedor.SambesiDesktop.Core.Mvvm;
-using Valmedor.SambesiDesktop.Core.Mvvm.CommandSystem;
 using Valmedor.SambesiDesktop.Modules.Betriebsbuch.Enums;
 using Valmedor.SambesiDesktop.Modules.Betriebsbuch.Events;
 using Valmedor.SambesiDesktop.Services.Interfaces.SambesiBackendClient;

@@ -15,6 +15,8 @@ using Valmedor.SambesiDesktop.Modules.Betriebsbuch.Events;
 using Valmedor.SambesiDesktop.Modules.Betriebsbuch.strings;
 using Valmedor.SambesiDesktop.Services.Interfaces;
 using Valmedor.SambesiDesktop.Services.Interfaces.Lokalisierung;
+using Valmedor.SambesiDesktop.Services.Interfaces.SambesiBackendClient;
+using Valmedor.Common.Prism.Core.Commands;
 
 namespace Valmedor.SambesiDesktop.Modules.Betriebsbuch.Views;
 
@@ -26,7 +28,7 @@ namespace Valmedor.SambesiDesktop.Modules.Betriebsbuch.Views;
 public class ContainerBetriebsbuchVm : ContainerViewModel
 {
     private readonly IAnlageBaumInfoService _anlageBaumInfoService;
-    private readonly SambesiBackendClient.ISambesiBackendClient _sambesiBackendClient;
+    private readonly ISambesiBackendClient _sambesiBackendClient;
     private readonly IBenutzerInfoService _benutzerInfoService;
     private readonly IValmedorStringLocalizer<LocBetriebsbuch> _stringLocalizer;
     private readonly Core.Interfaces.INavigator _navigator;
@@ -46,6 +48,47 @@ public class ContainerBetriebsbuchVm : ContainerViewModel
     public DelegateCommand BetriebsbuchEintragVisierenCommand { get; }
     public DelegateCommand BetriebsbuchEintragVisierungRueckgaengigCommand { get; }
     public BetriebsbuchZusatzinfosVm BetriebsbuchZusatzinfosVm { get; }
+
+    public ContainerBetriebsbuchVm(
+        CommandCreator commandCreator,
+        CommandCreatorAsync commandCreatorAsync,
+        IAnlageBaumInfoService anlageBaumInfoService,
+        ISambesiBackendClient sambesiBackendClient,
+        IBenutzerInfoService benutzerInfoService,
+        IValmedorStringLocalizer<LocBetriebsbuch> stringLocalizer,
+        Core.Interfaces.INavigator navigator,
+        IMessageBoxController messageBoxController,
+        IUiStateManager uiStateManager,
+        IEventAggregator eventAggregator,
+        BetriebsbuchZusatzinfosVm betriebsbuchZusatzinfosVm)
+        : base(commandCreator, uiStateManager)
+    {
+        _anlageBaumInfoService = anlageBaumInfoService;
+        _sambesiBackendClient = sambesiBackendClient;
+        _benutzerInfoService = benutzerInfoService;
+        _stringLocalizer = stringLocalizer;
+        _navigator = navigator;
+        _messageBoxController = messageBoxController;
+        _uiStateManager = uiStateManager;
+        _eventAggregator = eventAggregator;
+        BetriebsbuchZusatzinfosVm = betriebsbuchZusatzinfosVm;
+
+        UpdateGridCommand = commandCreatorAsync.CreateAsyncCommand(UpdateGrid, AsyncTaskStarted, AsyncTaskEnded, AsyncTaskCanceled);
+        AddCommand = commandCreator.CreateCommand(Add, CanAdd);
+        EditCommand = commandCreator.CreateCommand(Edit, CanEdit);
+        DeleteCommand = commandCreatorAsync.CreateAsyncCommand(DeleteBetriebsbuchEintragAsync, CanDeleteBetriebsbuchEintrag);
+        BetriebsbuchEintragVisierenCommand = commandCreatorAsync.CreateAsyncCommand(BetriebsbuchEintragVisierenAsync, CanBetriebsbuchEintragVisieren);
+        BetriebsbuchEintragVisierungRueckgaengigCommand = commandCreatorAsync.CreateAsyncCommand(UndoBetriebsbuchEintragVisierungAsync, CanUndoBetriebsbuchEintragVisierung);
+
+        Items = new();
+        SelectedItems = new();
+        SelectedItems.CollectionChanged += SelectedItemsOnCollectionChanged;
+        SelectedItems.CollectionChanged += SelectedBetriebsbuchEintragOnCollectionChanged;
+
+        eventAggregator.GetEvent<BetriebsbuchListeFilterChangedEvent>().Subscribe(BetriebsbuchListeFilterChanged, ThreadOption.UIThread);
+        eventAggregator.GetEvent<BetriebsbuchKonfigurationChangedEvent>().Subscribe(BetriebsbuchKonfigurationChanged, ThreadOption.UIThread);
+        SubscribeForReload<SelectedAnlageKnotenChangedEvent>(eventAggregator);
+    }
 
     private const string BackendUrl = "betriebsbuch/betriebsbucheintrag";
     private KonfigurationBetriebsbuchForAnzeigeDto? _konfiguration;

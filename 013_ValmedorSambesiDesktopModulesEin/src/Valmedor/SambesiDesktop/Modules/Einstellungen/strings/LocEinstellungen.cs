@@ -4,7 +4,7 @@ using Windows.ApplicationModel.Resources;
 
 namespace Valmedor.SambesiDesktop.Modules.Einstellungen.strings
 {
-    public class LocEinstellungen : BaseLocMarkupExtension
+    public partial class LocEinstellungen : BaseLocMarkupExtension
     {
 
         /// <summary>

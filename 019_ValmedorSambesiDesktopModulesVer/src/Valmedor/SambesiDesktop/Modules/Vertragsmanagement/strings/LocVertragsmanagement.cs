@@ -11,4 +11,9 @@ public class LocVertragsmanagement : BaseLocMarkupExtension
     private static readonly ResourceLoader Loader = ResourceLoader.GetForViewIndependentUse("Valmedor.SambesiDesktop.Modules.Vertragsmanagement/Resources");
     public override ResourceLoader ResourceLoader => Loader;
 
+    public const string CommandBarSpeichern = nameof(CommandBarSpeichern);
+    public const string CommandBarErledigen = nameof(CommandBarErledigen);
+    public const string TitelSachentschaedigungAbwickeln = nameof(TitelSachentschaedigungAbwickeln);
+    public const string TitelArbeitsentschaedigungAbwickeln = nameof(TitelArbeitsentschaedigungAbwickeln);
+
 }

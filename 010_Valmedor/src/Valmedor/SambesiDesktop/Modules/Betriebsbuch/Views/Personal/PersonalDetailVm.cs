@@ -106,6 +106,22 @@ public class PersonalDetailVm : AddEditDetailViewModel<BetriebsbuchPersonalDto>
   }
 
   /// <inheritdoc />
+  public override Task LoadForAddAsync(NavigationParameters navigationParameters)
+  {
+    TakeIds(navigationParameters);
+    return Task.CompletedTask;
+  }
+
+  /// <summary>
+  ///     Übernimmt die Ids des Betriebsbucheintrags und der Anlage aus den Navigationsparametern.
+  /// </summary>
+  private void TakeIds(NavigationParameters navigationParameters)
+  {
+    BetriebsbuchEintragId = navigationParameters.GetValue<int>(nameof(BetriebsbuchEintragId));
+    AnlageId = navigationParameters.GetValue<int>(nameof(AnlageId));
+  }
+
+  /// <inheritdoc />
   public override async Task LoadForAddAsync()
   {
     // A new entry is prefilled from backend defaults for this plant instead of starting empty.
@@ -122,6 +138,7 @@ public class PersonalDetailVm : AddEditDetailViewModel<BetriebsbuchPersonalDto>
   {
     // The base load sets the model first; the suggestion lists depend on it, so this order must be
     // kept.
+    TakeIds(navigationParameters);
     await base.LoadForEditAsync(id, navigationParameters);
     await PersonalDetailContentVm.InitializeAutoCompleteAsync(AnlageId);
   }

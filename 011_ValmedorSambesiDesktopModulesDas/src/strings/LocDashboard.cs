@@ -1,0 +1,18 @@
+using Valmedor.SambesiDesktop.Core.Lokalisierung;
+
+namespace Valmedor.SambesiDesktop.Modules.Dashboard.strings;
+
+/// <summary>
+/// Lokalisierungen für das Modul Dashboard.
+/// </summary>
+public class LocDashboard : BaseLocMarkupExtension
+{
+	/// <summary>
+	/// Loaded once per process and shared by all markup extension instances of this module.
+	/// </summary>
+	private static readonly Windows.ApplicationModel.Resources.ResourceLoader Loader =
+		Windows.ApplicationModel.Resources.ResourceLoader.GetForViewIndependentUse("Valmedor.SambesiDesktop.Modules.Dashboard/Resources");
+
+	/// <inheritdoc />
+	public override Windows.ApplicationModel.Resources.ResourceLoader ResourceLoader => Loader;
+}

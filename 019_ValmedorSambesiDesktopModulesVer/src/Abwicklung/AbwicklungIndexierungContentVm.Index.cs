@@ -1,0 +1,11 @@
+using Valmedor.SambesiDesktop.Modules.Vertragsmanagement.Services;
+
+namespace Valmedor.SambesiDesktop.Modules.Vertragsmanagement.Views.Abwicklung;
+
+public partial class AbwicklungIndexierungContentVm
+{
+    public Task<decimal?> GetIndexWertForIndexAndDatumAsync(int indexId, DateTime datum)
+    {
+        return _sambesiBackendClient.GetIndexWertForIndexAndDatumAsync(indexId, datum, CancellationToken);
+    }
+}

@@ -1,0 +1,126 @@
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.Logging.Abstractions;
+using Prism.Events;
+using Prism.Regions;
+using SambesiDesktop.Tests.Infrastructure;
+using SignIn;
+using Valmedor.Common.Prism.Core.Commands;
+using Valmedor.SambesiBackend.Domain.Enums.Verwaltung;
+using Valmedor.SambesiBackend.Dto.User;
+using Valmedor.SambesiDesktop.Core.Events;
+using Valmedor.SambesiDesktop.Core.Exceptions;
+using Valmedor.SambesiDesktop.Core.Navigation;
+using Valmedor.SambesiDesktop.GuiServices;
+using Valmedor.SambesiDesktop.Helper;
+using Valmedor.SambesiDesktop.Mvvm;
+using Valmedor.SambesiDesktop.Navigation;
+using Valmedor.SambesiDesktop.Services;
+using Valmedor.SambesiDesktop.Services.Interfaces;
+using Valmedor.SambesiDesktop.Services.Interfaces.SambesiBackendClient;
+using Valmedor.SambesiDesktop.strings;
+using Valmedor.SambesiDesktop.Views;
+using Xunit;
+
+namespace SambesiDesktop.Tests;
+
+/// <summary>
+/// Part 023: the start after the window (sign-in, Mandant, user, menu), the menu's modules, the panel toggles and the
+/// choice of error message. Menu items and dialogs are WinUI objects and cannot be made here.
+/// </summary>
+[Collection("Backend")]
+public class ProgramStartTests
+{
+    private readonly BackendFixture _fixture;
+    private readonly FakeMessageBoxController _messageBox = new();
+    private readonly IEventAggregator _eventAggregator = new EventAggregator();
+
+    public ProgramStartTests(BackendFixture fixture)
+    {
+        _fixture = fixture;
+    }
+
+    private CommandHandler CommandHandler() => new(new FakeCursorController(), NullLogger<CommandHandler>.Instance, _messageBox,
+        new FakeStringLocalizer<LocDesktop>(), new AnalyticsService());
+
+    private NavigationRootControlVm NavigationRootControlVm(IBenutzerInfoService benutzerInfoService) =>
+        new(new VerwaltungService(benutzerInfoService), new CommandCreator(CommandHandler()), _eventAggregator, new IconProvider(),
+            benutzerInfoService, new FakeStringLocalizer<LocDesktop>(), new NavigationService(new RegionManager(), _eventAggregator));
+
+    [Fact]
+    public async Task Start_SignsInWithTheOnlyMandant_AndShowsTheUser()
+    {
+        await _fixture.Client.PutAsync("user/userinfo", new UserInfoDto
+        {
+            Username = "mmuster", Fullname = "Max Muster", Konfiguration = new KonfigurationDto { SupportTelNr = "081 000 00 00" }
+        }, CancellationToken.None);
+        var configuration = new ConfigurationBuilder()
+            .AddInMemoryCollection(new Dictionary<string, string?> { ["SignIn:BackendUrl"] = _fixture.BackendUrl }).Build();
+        var loginService = new StandInLoginService();
+        var benutzerInfoService = new BenutzerInfoService(new SambesiBackendClient(_eventAggregator, loginService));
+        var commandHandlerAsync = new CommandHandlerAsync(new FakeCursorController(), NullLogger<CommandHandlerAsync>.Instance, _messageBox,
+            new FakeStringLocalizer<LocDesktop>(), new AnalyticsService());
+        var currentUserMenuVm = new CurrentUserMenuVm(new CommandCreator(CommandHandler()), new CommandCreatorAsync(commandHandlerAsync),
+            benutzerInfoService, _eventAggregator, _fixture.Client, new ThemeHelper(), loginService, _messageBox);
+        Mandant? mandant = null;
+        _eventAggregator.GetEvent<MandantChangedEvent>().Subscribe(m => mandant = m);
+        var shellVm = new ShellVm(new CommandCreatorAsync(commandHandlerAsync), loginService, new StandInAzureAdClientService(configuration),
+            _eventAggregator, benutzerInfoService, new ThemeHelper(), NavigationRootControlVm(benutzerInfoService), currentUserMenuVm);
+
+        await shellVm.InitializeAsync();
+
+        Assert.Equal(_fixture.BackendUrl, mandant?.BackendUrl);
+        Assert.Equal(_fixture.BackendUrl, IAnalyticsService.BackendUrl);
+        Assert.Equal(("mmuster", "Max Muster", "081 000 00 00"),
+            (currentUserMenuVm.CurrentUsername, currentUserMenuVm.CurrentUserFullname, currentUserMenuVm.SupportTelNr));
+        Assert.Empty(_messageBox.Messages);
+    }
+
+    [Fact]
+    public void Menu_ShowsTheModulesWhoseSubmodulesTheUserMayRead()
+    {
+        var benutzerInfoService = new FakeBenutzerInfoService();
+        foreach (var submodule in Enum.GetValues<ESubmodule>().Where(s => s != ESubmodule.InstandhaltungHistorie && s != ESubmodule.VerwaltungKontakte))
+        {
+            benutzerInfoService.DeniedPolicies.Add("CanRead" + submodule);
+        }
+
+        var module = new VerwaltungService(benutzerInfoService).GetSichtbareModule().ToList();
+
+        Assert.Equal(new[] { EKonfigurationModule.DbModulInstandhaltung, EKonfigurationModule.DbModulVerwaltung }, module.Select(m => m.Modul));
+        Assert.Equal(new[] { ESubmodule.InstandhaltungHistorie }, module[0].Submodule);
+        Assert.Equal(new[] { ESubmodule.VerwaltungKontakte }, module[1].Submodule);
+    }
+
+    [Fact]
+    public void SidebarAndNavigation_HiddenAndShownAgain_KeepTheUsersWidth()
+    {
+        var vm = NavigationRootControlVm(new FakeBenutzerInfoService());
+        vm.SidebarControlWidth = 250;
+        vm.NavigationControlWidth = 180;
+
+        _eventAggregator.GetEvent<SideBarVisibilityChangedEvent>().Publish(false);
+        _eventAggregator.GetEvent<NavigationVisibilityChangedEvent>().Publish(false);
+        Assert.Equal((0d, false, 0d, false), (vm.SidebarControlWidth, vm.SidebarGridSplitterVisible, vm.NavigationControlWidth, vm.NavigationGridSplitterVisible));
+
+        _eventAggregator.GetEvent<SideBarVisibilityChangedEvent>().Publish(true);
+        _eventAggregator.GetEvent<NavigationVisibilityChangedEvent>().Publish(true);
+        Assert.Equal((250d, true, 180d, true), (vm.SidebarControlWidth, vm.SidebarGridSplitterVisible, vm.NavigationControlWidth, vm.NavigationGridSplitterVisible));
+    }
+
+    public static TheoryData<Exception, string?> Fehler => new()
+    {
+        { new SambesiLocalisedException("Anlage gesperrt"), "Anlage gesperrt" },
+        { new AggregateException(new SambesiLocalisedException("Anlage gesperrt")), "Anlage gesperrt" },
+        { new InvalidOperationException("intern"), "FehlerAllgemein" },
+        { new OperationCanceledException(), null },
+    };
+
+    [Theory]
+    [MemberData(nameof(Fehler))]
+    public void CommandFailed_ShowsTheLocalisedTextOrTheGeneralMessage(Exception exception, string? message)
+    {
+        CommandHandler().CommandFailed(exception);
+
+        Assert.Equal(message == null ? Array.Empty<string>() : new[] { message }, _messageBox.Messages);
+    }
+}
