@@ -57,6 +57,7 @@ public partial class InstandhaltungModule
 
         // Details
         containerRegistry.RegisterForNavigation<AufgabeDetail>();
+        Core.Navigation.GlobalDetailViews.AufgabeDetail = typeof(AufgabeDetail);
         containerRegistry.RegisterForNavigation<AufgabeDetailMultiEdit>();
         containerRegistry.RegisterForNavigation<MesswertAuswahlNestedDetail>();
         containerRegistry.RegisterForNavigation<MesswertRegelNestedDetail>();

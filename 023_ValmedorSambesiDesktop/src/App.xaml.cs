@@ -204,6 +204,7 @@ namespace Valmedor.SambesiDesktop
 
                 SyncfusionLicenseHelper.Instance.RegisterSyncfusionLicense();
 
+                Container.Resolve<IReportService>().Initialize();
                 _shellVm.Initialize();
 
             }

@@ -44,7 +44,8 @@ public class ProgramStartTests
 
     private NavigationRootControlVm NavigationRootControlVm(IBenutzerInfoService benutzerInfoService) =>
         new(new VerwaltungService(benutzerInfoService), new CommandCreator(CommandHandler()), _eventAggregator, new IconProvider(),
-            benutzerInfoService, new FakeStringLocalizer<LocDesktop>(), new NavigationService(new RegionManager(), _eventAggregator));
+            benutzerInfoService, new FakeStringLocalizer<LocDesktop>(), new NavigationService(new RegionManager(), _eventAggregator),
+            new Prism.Unity.UnityContainerExtension());
 
     [Fact]
     public async Task Start_SignsInWithTheOnlyMandant_AndShowsTheUser()

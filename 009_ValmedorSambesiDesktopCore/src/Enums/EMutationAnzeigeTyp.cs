@@ -12,8 +12,7 @@ namespace Valmedor.SambesiDesktop.Core.Enums
         Ereignis,
         SubmodulMutationen,
         ErsatzteilDefinition,
-        Kontakt,
-        Ersatzteil = ErsatzteilDefinition
+        Kontakt
 
     }
 }

@@ -2,6 +2,7 @@ using Microsoft.UI;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Media;
 using Valmedor.SambesiBackend.Domain.Enums.Instandhaltung;
+using Valmedor.SambesiBackend.Domain.Enums.PistenRettungsdienst;
 using Windows.UI;
 
 namespace Valmedor.SambesiDesktop.Core.Helper;
@@ -37,6 +38,21 @@ public static class SambesiColorHelper
                 // Unknown statuses are drawn transparent rather than throwing.
                 return new SolidColorBrush(Microsoft.UI.Colors.Transparent);
 
+        }
+    }
+
+    public static SolidColorBrush GetPistenStatusColor(EPistenStatus pistenStatus)
+    {
+        switch (pistenStatus)
+        {
+            case EPistenStatus.Offen:
+                return GetAufgabeDurchfuehrungStatusColor(EJobStatus.Ok);
+            case EPistenStatus.Geschlossen:
+                return GetAufgabeDurchfuehrungStatusColor(EJobStatus.NichtOk);
+            case EPistenStatus.InVorbereitung:
+                return GetAufgabeDurchfuehrungStatusColor(EJobStatus.NichtDurchgefuehrt);
+            default:
+                return new SolidColorBrush(Microsoft.UI.Colors.Transparent);
         }
     }
 }

@@ -1,6 +1,7 @@
 using Microsoft.UI.Xaml;
 using Valmedor.SambesiBackend.Domain.Enums.Ereignisse;
 using Valmedor.SambesiBackend.Domain.Enums.Instandhaltung;
+using Valmedor.SambesiBackend.Domain.Enums.PistenRettungsdienst;
 using Valmedor.SambesiBackend.Domain.Enums.Verwaltung;
 
 namespace Valmedor.SambesiDesktop.Core.Helper;
@@ -24,6 +25,21 @@ public static class SambesiIconHelper
     /// Maps each job status to a glyph string; unknown statuses return an empty string, so no icon
     /// is shown.
     /// </summary>
+    public static string GetPistenStatusIcon(EPistenStatus pistenStatus)
+    {
+        switch (pistenStatus)
+        {
+            case EPistenStatus.Offen:
+                return IconOk;
+            case EPistenStatus.Geschlossen:
+                return IconNok;
+            case EPistenStatus.InVorbereitung:
+                return IconUnerledigt;
+            default:
+                return string.Empty;
+        }
+    }
+
     public static string GetAufgabeDurchfuehrungStatusIcon(EJobStatus jobStatus)
     {
         switch (jobStatus)

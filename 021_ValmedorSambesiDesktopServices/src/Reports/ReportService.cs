@@ -17,8 +17,7 @@ public class ReportService : IReportService
     private readonly ILogger<ReportService> _logger;
     private readonly IEventAggregator _eventAggregator;
     private readonly IAnlageBaumInfoService _anlageBaumInfoService;
-    // The Mandant is chosen at the start, before this service is first resolved: its URL is the current one.
-    private string BackendUrl { get; set; } = IAnalyticsService.BackendUrl ?? string.Empty;
+    private string BackendUrl { get; set; } = string.Empty;
 
     public ReportService(ILogger<ReportService> logger, IEventAggregator eventAggregator, IAnlageBaumInfoService anlageBaumInfoService)
     {

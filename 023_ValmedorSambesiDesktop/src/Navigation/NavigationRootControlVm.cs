@@ -1,12 +1,19 @@
 using Microsoft.UI.Xaml.Controls;
 using Prism.Commands;
+using Prism;
 using Prism.Events;
+using Prism.Ioc;
 using Prism.Mvvm;
+using Prism.Navigation;
+using Prism.Regions;
 using Valmedor.Common.Prism.Core.Commands;
 using Valmedor.SambesiBackend.Domain.Enums.Verwaltung;
 using Valmedor.SambesiDesktop.Core;
+using Valmedor.SambesiDesktop.Core.Controls.Sidebar;
+using Valmedor.SambesiDesktop.Core.Enums;
 using Valmedor.SambesiDesktop.Core.Events;
 using Valmedor.SambesiDesktop.Core.Interfaces;
+using Valmedor.SambesiDesktop.Core.Mvvm;
 using Valmedor.SambesiDesktop.Modules.Einstellungen.Views;
 using Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Definieren;
 using Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Durchfuehren;
@@ -61,6 +68,13 @@ namespace Valmedor.SambesiDesktop.Navigation
         private readonly IBenutzerInfoService _benutzerInfoService;
         private readonly IValmedorStringLocalizer<LocDesktop> _stringLocalizer;
         private readonly INavigationService _navigationService;
+        private readonly IContainerProvider _containerProvider;
+        /// <summary>
+        /// The sidebar view models by view type. Like views in a Prism region they are reused while they keep
+        /// themselves alive (IRegionMemberLifetime), so a filter keeps its state when its screen is shown again.
+        /// </summary>
+        private readonly Dictionary<System.Type, object> _sidebarViewModels = new();
+        private IReadOnlyList<SidebarTab> _sidebarTabs = new List<SidebarTab>();
         /// <summary>
         /// Holds the last accepted selection. When navigation is vetoed, the binding is raised
         /// again so the view falls back to this value.
@@ -151,6 +165,18 @@ namespace Valmedor.SambesiDesktop.Navigation
         }
         public bool NavigationGridSplitterVisible => !(NavigationControlWidth == 0);
         public bool SidebarGridSplitterVisible => !(SidebarControlWidth == 0);
+        /// <summary>
+        /// The sidebar of the shown screen: one tab per entry of its sidebar configuration.
+        /// </summary>
+        public IReadOnlyList<SidebarTab> SidebarTabs
+        {
+            get => _sidebarTabs;
+            private set => SetProperty(ref _sidebarTabs, value);
+        }
+        /// <summary>
+        /// The tab the configuration names active (its first entry), else the first.
+        /// </summary>
+        public SidebarTab SelectedSidebarTab { get; private set; }
         public NavigationRootControlVm(
             IVerwaltungService verwaltungService,
             CommandCreator commandCreator,
@@ -158,7 +184,8 @@ namespace Valmedor.SambesiDesktop.Navigation
             IIconProvider iconProvider,
             IBenutzerInfoService benutzerInfoService,
             IValmedorStringLocalizer<LocDesktop> stringLocalizer,
-            INavigationService navigationService)
+            INavigationService navigationService,
+            IContainerProvider containerProvider)
         {
             _verwaltungService = verwaltungService;
             _commandCreator = commandCreator;
@@ -166,6 +193,7 @@ namespace Valmedor.SambesiDesktop.Navigation
             _benutzerInfoService = benutzerInfoService;
             _stringLocalizer = stringLocalizer;
             _navigationService = navigationService;
+            _containerProvider = containerProvider;
             NavigationItems = new ObservableCollection<NavigationViewItem>();
             NavigationItemsFooter = new ObservableCollection<NavigationViewItem>();
 
@@ -176,6 +204,49 @@ namespace Valmedor.SambesiDesktop.Navigation
 
             eventAggregator.GetEvent<SideBarVisibilityChangedEvent>().Subscribe(ToggleSidebar, ThreadOption.UIThread);
             eventAggregator.GetEvent<NavigationVisibilityChangedEvent>().Subscribe(ToggleNavigation, ThreadOption.UIThread);
+            eventAggregator.GetEvent<SideBarNavigationChangedEvent>().Subscribe(ShowSidebar, ThreadOption.UIThread);
+        }
+
+        /// <summary>
+        /// Shows the sidebar a screen announces; EmptyView (or an empty configuration) empties it. Each tab gets the
+        /// view model the view type's convention names, active while it is shown, as a region's active view is.
+        /// </summary>
+        private void ShowSidebar(SideBarNavigationChangedEventArgs args)
+        {
+            foreach (var activeAware in SidebarTabs.Select(tab => tab.ViewModel).OfType<IActiveAware>())
+            {
+                activeAware.IsActive = false;
+            }
+            foreach (var (view, viewModel) in _sidebarViewModels.Where(entry => entry.Value is IRegionMemberLifetime { KeepAlive: false }).ToList())
+            {
+                _sidebarViewModels.Remove(view);
+                (viewModel as IDestructible)?.Destroy();
+            }
+
+            var tabs = new List<SidebarTab>();
+            foreach (var (action, view) in args.View == typeof(EmptyView) ? [] : args.Configuration)
+            {
+                if (!_sidebarViewModels.TryGetValue(view, out var viewModel))
+                {
+                    var viewModelType = ViewModelLocationProvider.GetViewModelType(view);
+                    viewModel = _sidebarViewModels[view] = viewModelType == null ? null : _containerProvider.Resolve(viewModelType);
+                }
+                if (viewModel is IActiveAware activeAware)
+                {
+                    activeAware.IsActive = true;
+                }
+                if (args.DoReloadOnSidebar && viewModel is IReloadableSidebarViewModel reloadable)
+                {
+                    reloadable.Reload();
+                }
+                if (args.View != null && viewModel is IViewDependentSidebarViewModel viewDependent)
+                {
+                    viewDependent.ActivateSidebarForView(args.View);
+                }
+                tabs.Add(new SidebarTab(action, view, viewModel));
+            }
+            SelectedSidebarTab = tabs.FirstOrDefault(tab => tab.Action == args.SidebarConfiguration?.ActiveTab?.Key) ?? tabs.FirstOrDefault();
+            SidebarTabs = tabs;
         }
 
         private void ToggleSidebar(bool isVisible)
@@ -305,6 +376,10 @@ namespace Valmedor.SambesiDesktop.Navigation
 
             return navItem;
         }
+        /// <summary>
+        /// A sidebar tab: its key in the screen's configuration, the view type to show and that view's view model.
+        /// </summary>
+        public record SidebarTab(ESideBarNavigationAction Action, System.Type View, object ViewModel);
         private record NavigationItem(System.Type ContainerView, string IconGlyph, IconFont IconFont);
         private NavigationViewItem CreateNavigationViewItem(string moduleName)
         {

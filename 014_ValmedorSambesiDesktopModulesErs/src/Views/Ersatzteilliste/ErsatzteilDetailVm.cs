@@ -156,7 +156,7 @@ public class ErsatzteilDetailVm : AddEditDetailViewModel<ErsatzteilDefinitionDto
     }
 
     /// <summary>
-    /// The change remark is shown only in edit mode, in addition to the base condition.
+    /// The change remark is shown only in edit mode, and only once something has changed.
     /// </summary>
     public bool IsMutationsbemerkungVisible => HasChanges() && ViewMode == EDetailViewMode.Edit;
 

@@ -1,0 +1,16 @@
+using Microsoft.UI.Xaml.Controls;
+
+namespace Valmedor.SambesiDesktop.Modules.Ersatzteile.Views.Ersatzteilliste;
+
+/// <summary>
+/// History tab of the spare-part detail; it sits in the detail without a DataContext of its own, so it takes its list from the detail's view model.
+/// </summary>
+public sealed partial class ErsatzteilHistorieContent : UserControl
+{
+    public ErsatzteilHistorieContent()
+    {
+        InitializeComponent();
+    }
+
+    public ErsatzteilHistorieContentVm ViewModel => ((ErsatzteilDetailVm)DataContext).ErsatzteilHistorieContentViewModel;
+}
