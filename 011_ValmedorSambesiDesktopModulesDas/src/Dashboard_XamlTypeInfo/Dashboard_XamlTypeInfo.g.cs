@@ -478,9 +478,9 @@ namespace Valmedor.SambesiDesktop.Modules.Dashboard.Dashboard_XamlTypeInfo
                 // [090]=> Valmedor.SambesiDesktop.Modules.Dashboard.Converters.WhatsUpAenderungTypToFontFamilyConverter
                 , typeof(global::Valmedor.SambesiDesktop.Modules.Dashboard.Converters.WhatsUpAenderungTypToFontFamilyConverter)
                 // [091]=> Valmedor.SambesiDesktop.Modules.Dashboard.Converters.WhatsUpAenderungTypToForegroundConverter
-                , typeof(global::Valmedor.SambesiDesktop.Modules.Dashboard.Converters.WhatsUpAenderungTypToForegroundConverter)
+                , null
                 // [092]=> Valmedor.SambesiDesktop.Modules.Dashboard.Converters.WhatsUpIsGelesenToForegroundConverter
-                , typeof(global::Valmedor.SambesiDesktop.Modules.Dashboard.Converters.WhatsUpIsGelesenToForegroundConverter)
+                , null
                 // [093]=> Valmedor.SambesiDesktop.Modules.Dashboard.Views.Anlagezustand.WhatsUp
                 , typeof(global::Valmedor.SambesiDesktop.Modules.Dashboard.Views.Anlagezustand.WhatsUp)
                 // [094]=> Valmedor.SambesiDesktop.Modules.Dashboard.Views.Anlagezustand.WhatsUpVm
@@ -490,9 +490,9 @@ namespace Valmedor.SambesiDesktop.Modules.Dashboard.Dashboard_XamlTypeInfo
                 // [096]=> System.Collections.Generic.IList`1<Microsoft.UI.Xaml.Controls.TreeViewNode>
                 , typeof(global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.Controls.TreeViewNode>)
                 // [097]=> Syncfusion.UI.Xaml.Core.DoubleToObjectConverter
-                , typeof(global::Syncfusion.UI.Xaml.Core.DoubleToObjectConverter)
+                , null
                 // [098]=> Syncfusion.UI.Xaml.Core.DoubleToVisibilityConverter
-                , typeof(global::Syncfusion.UI.Xaml.Core.DoubleToVisibilityConverter)
+                , null
                 };
 
         }
