@@ -155,6 +155,10 @@ public class GridTextColumn : GridTextColumnBase
 {
 }
 
+public class GridDateColumn : GridTextColumnBase
+{
+}
+
 public class GridNumericColumn : GridTextColumnBase
 {
     public GridNumericColumn()
