@@ -235,12 +235,12 @@ namespace Valmedor.SambesiDesktop
                 .Build();
             containerRegistry.RegisterInstance<IConfiguration>(_configuration);
             AddLog4Net(containerRegistry);
-            ConfigureAzureAdConnection(containerRegistry);
 
             // The setting SignIn:BackendUrl points the backend at this machine: then the sign-in stand-in
-            // gives the token and the Mandant instead of Azure AD.
+            // gives the token and the Mandant instead of Azure AD (and its MSAL client is not made).
             if (string.IsNullOrEmpty(_configuration["SignIn:BackendUrl"]))
             {
+                ConfigureAzureAdConnection(containerRegistry);
                 containerRegistry.RegisterSingleton<ILoginService, LoginService>();
                 containerRegistry.RegisterSingleton<IAzureAdClientService, AzureAdClientService>();
             }

@@ -1,21 +1,32 @@
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging.Abstractions;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using Prism.Events;
+using Prism.Ioc;
+using Prism.Modularity;
+using Prism.Mvvm;
 using Prism.Regions;
 using SambesiDesktop.Tests.Infrastructure;
 using SignIn;
 using Valmedor.Common.Prism.Core.Commands;
 using Valmedor.SambesiBackend.Domain.Enums.Verwaltung;
 using Valmedor.SambesiBackend.Dto.User;
+using Valmedor.SambesiDesktop;
+using Valmedor.SambesiDesktop.Core.Controls.Dokumente;
+using Valmedor.SambesiDesktop.Core.Controls.Reports;
+using Valmedor.SambesiDesktop.Core.Controls.Window;
 using Valmedor.SambesiDesktop.Core.Events;
 using Valmedor.SambesiDesktop.Core.Exceptions;
 using Valmedor.SambesiDesktop.Core.Navigation;
 using Valmedor.SambesiDesktop.GuiServices;
 using Valmedor.SambesiDesktop.Helper;
+using Valmedor.SambesiDesktop.Modules.Risikomanagement.Views;
 using Valmedor.SambesiDesktop.Mvvm;
 using Valmedor.SambesiDesktop.Navigation;
 using Valmedor.SambesiDesktop.Services;
 using Valmedor.SambesiDesktop.Services.Interfaces;
+using Valmedor.SambesiDesktop.Services.Interfaces.Lokalisierung;
 using Valmedor.SambesiDesktop.Services.Interfaces.SambesiBackendClient;
 using Valmedor.SambesiDesktop.strings;
 using Valmedor.SambesiDesktop.Views;
@@ -46,6 +57,53 @@ public class ProgramStartTests
         new(new VerwaltungService(benutzerInfoService), new CommandCreator(CommandHandler()), _eventAggregator, new IconProvider(),
             benutzerInfoService, new FakeStringLocalizer<LocDesktop>(), new NavigationService(new RegionManager(), _eventAggregator),
             new Prism.Unity.UnityContainerExtension());
+
+    /// <summary>
+    /// App's and the listed modules' registrations as the start runs them (App is a WinUI object: its methods run on an
+    /// instance whose constructor never ran). Every constructor parameter of each navigable view and its view model (the
+    /// registered pair, else "{View}Vm"), and of the views built outside navigation (shell, footer, sidebar tabs), resolves.
+    /// </summary>
+    [Fact]
+    public void Registrations_BuildEveryParameterOfTheViewsAndTheirViewModels()
+    {
+        var container = new Prism.Unity.UnityContainerExtension();
+        var app = RuntimeHelpers.GetUninitializedObject(typeof(App));
+        GC.SuppressFinalize(app);
+        foreach (var name in new[] { "RegisterRequiredTypes", "RegisterTypes" })
+        {
+            typeof(App).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(app, [container]);
+        }
+        foreach (var module in (IEnumerable<Type>)typeof(App).GetField("Modules", BindingFlags.Static | BindingFlags.NonPublic)!.GetValue(null)!)
+        {
+            ((IModule)container.Resolve(module)).RegisterTypes(container);
+        }
+        // Made, these read the app's brushes and the Windows resource loader: checked registered, then replaced.
+        Assert.True(container.IsRegistered(typeof(IMessageBoxController)) && container.IsRegistered(typeof(IValmedorStringLocalizer<>)));
+        container.RegisterInstance<IMessageBoxController>(_messageBox).Register(typeof(IValmedorStringLocalizer<>), typeof(FakeStringLocalizer<>));
+
+        var types = container.Instance.Registrations.Where(r => r.RegisteredType == typeof(object)).Select(r => r.MappedToType)
+            .Concat([typeof(Shell), typeof(Statuszeile), typeof(DokumentList), typeof(ReportList), typeof(RisikoFilter)])
+            .SelectMany(view => new[] { view, ViewModelLocationProvider.GetViewModelType(view) ?? Type.GetType($"{view.FullName}Vm, {view.Assembly.FullName}") })
+            .OfType<Type>().ToHashSet();
+        // A view model a view takes is checked by its own parameters (made, some make WinUI objects).
+        var failures = types.SelectMany(type => type.GetConstructors().MaxBy(c => c.GetParameters().Length)!.GetParameters()
+                .Where(p => !types.Contains(p.ParameterType)).Select(p => (type, p.ParameterType)))
+            .Where(x => !Resolves(container, x.ParameterType)).Select(x => $"{x.type.Name}({x.ParameterType.Name})").Distinct().ToList();
+
+        Assert.True(failures.Count == 0, string.Join(", ", failures));
+    }
+
+    private static bool Resolves(IContainerProvider container, Type type)
+    {
+        try
+        {
+            return container.Resolve(type) != null;
+        }
+        catch (Exception)
+        {
+            return false;
+        }
+    }
 
     [Fact]
     public async Task Start_SignsInWithTheOnlyMandant_AndShowsTheUser()
