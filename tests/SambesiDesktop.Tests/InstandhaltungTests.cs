@@ -231,6 +231,26 @@ public class InstandhaltungTests(BackendFixture fixture)
         Assert.Empty(_handler.Failures);
     }
 
+    [Fact]
+    public async Task Messwerte_MehrereGemeinsamBearbeitenAendertJedenGewaehlten()
+    {
+        List<int> ids =
+        [
+            await fixture.SeedAsync("instandhaltung/messwert", new MesswertDto { Bezeichnung = "Seilzug", Einheit = "kN", AnlageKnotenId = 7 }),
+            await fixture.SeedAsync("instandhaltung/messwert", new MesswertDto { Bezeichnung = "Bremsdruck", Einheit = "kN", AnlageKnotenId = 7 }),
+        ];
+        var vm = new MesswertDetailMultiEditVm(CommandsAsync, Commands, new MesswertDetailContentVm(fixture.Client, Loc), _messageBox, _navigator, fixture.Client, Loc);
+
+        await vm.InitializeAsync(new NavigationParameters { { "IdsForMultiEdit", ids } });
+        vm.ContentViewModel.Model.Einheit = "bar";
+        vm.SaveCommand.Execute();
+        await Until(() => !vm.ContentViewModel.Model.HasChanges);
+
+        var gespeichert = await Task.WhenAll(ids.Select(id => fixture.Client.GetSingleAsync<MesswertDto>($"instandhaltung/messwert/{id}", CancellationToken.None)));
+        Assert.Equal([("Seilzug", "bar"), ("Bremsdruck", "bar")], gespeichert.Select(m => (m.Bezeichnung, m.Einheit)));
+        Assert.Empty(_handler.Failures);
+    }
+
     // --- rules ---
 
     [Theory]
