@@ -10,4 +10,10 @@ public enum EErsatzteillisteFilterOption
     AktuellerAnlageknotenMitUnterknoten = 3,
     AktuellerAnlageknoten = 4,
     NurSelektierteErsatzteileZeigen = 5,
+    ZeigeAlleErsatzteileImSambesiLagerMitFilterung = 6,
+    ZeigeAlleErsatzteileImSubunternehmerlagerMitFilterung = 7,
+    ZeigeErsatzteileImSambesiLagerDieBereitsVerbautWurden = 8,
+    ZeigeErsatzteileImSambesiLagerDieNochNieVerbautWurden = 9,
+    NurAusgeblendeteErsatzteile = 10,
+    NurErsatzteileImSambesiLagerDieZurückgeführtWurden = 11,
 }

@@ -50,6 +50,11 @@ public class ErsatzteillisteFilterVm
     }
 
     /// <summary>
+    /// The FilterOptionKonverter in the XAML reads it through x:Bind to parse the options' ConverterParameter names.
+    /// </summary>
+    public Type ErsatzteillisteFilterOptionType { get; } = typeof(EErsatzteillisteFilterOption);
+
+    /// <summary>
     /// Despite the name this is synchronous; it sets the default filter, which also publishes the
     /// change event.
     /// </summary>
