@@ -1,6 +1,7 @@
-// Stand-in for Prism (Prism.Regions): region navigation (confirm, find or create the target, notify) and its journal.
+// Stand-in for Prism (Prism.Regions): region navigation (confirm, find or create the target and wire its view model, notify) and its journal.
 using Microsoft.UI.Xaml;
 using Prism.Ioc;
+using Prism.Mvvm;
 
 namespace Prism.Regions
 {
@@ -189,6 +190,12 @@ namespace Prism.Regions
             if (view == null)
             {
                 view = CreateView(viewName);
+                // As Prism does: a created view without DataContext gets its view model unless it turned auto-wiring off.
+                if (view is FrameworkElement { DataContext: null } element && ViewModelLocator.GetAutoWireViewModel(element) == null)
+                {
+                    ViewModelLocator.SetAutoWireViewModel(element, true);
+                }
+
                 Region.Add(view);
             }
 

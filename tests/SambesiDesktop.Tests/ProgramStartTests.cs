@@ -21,6 +21,11 @@ using Valmedor.SambesiDesktop.Core.Exceptions;
 using Valmedor.SambesiDesktop.Core.Navigation;
 using Valmedor.SambesiDesktop.GuiServices;
 using Valmedor.SambesiDesktop.Helper;
+using Valmedor.SambesiDesktop.Modules.Einstellungen.Views.Betriebstagebuch;
+using Valmedor.SambesiDesktop.Modules.Einstellungen.Views.Betriebstagebuch.Anlagen;
+using Valmedor.SambesiDesktop.Modules.Einstellungen.Views.Ereignisse;
+using Valmedor.SambesiDesktop.Modules.Einstellungen.Views.Instandhaltung;
+using Valmedor.SambesiDesktop.Modules.Einstellungen.Views.Vertragsmanagement;
 using Valmedor.SambesiDesktop.Modules.Risikomanagement.Views;
 using Valmedor.SambesiDesktop.Mvvm;
 using Valmedor.SambesiDesktop.Navigation;
@@ -66,8 +71,45 @@ public class ProgramStartTests
     [Fact]
     public void Registrations_BuildEveryParameterOfTheViewsAndTheirViewModels()
     {
+        var container = ProgramContainer(out _);
+
+        var types = container.Instance.Registrations.Where(r => r.RegisteredType == typeof(object)).Select(r => r.MappedToType)
+            .Concat([typeof(Shell), typeof(Statuszeile), typeof(DokumentList), typeof(ReportList), typeof(RisikoFilter)])
+            .SelectMany(view => new[] { view, ViewModelLocationProvider.GetViewModelType(view) ?? Type.GetType($"{view.FullName}Vm, {view.Assembly.FullName}") })
+            .OfType<Type>().ToHashSet();
+        // A view model a view takes is checked by its own parameters (made, some make WinUI objects).
+        var failures = types.SelectMany(type => type.GetConstructors().MaxBy(c => c.GetParameters().Length)!.GetParameters()
+                .Where(p => !types.Contains(p.ParameterType)).Select(p => (type, p.ParameterType)))
+            .Where(x => !Resolves(container, x.ParameterType)).Select(x => $"{x.type.Name}({x.ParameterType.Name})").Distinct().ToList();
+
+        Assert.True(failures.Count == 0, string.Join(", ", failures));
+    }
+
+    /// <summary>
+    /// The views that get their view model by auto-wiring (the Einstellungen containers through navigation, ReportViewer
+    /// through its XAML): App's convention and the registrations name, and the container (the factory) makes, the view
+    /// model their ViewModel property reads. The views themselves are WinUI objects.
+    /// </summary>
+    [Fact]
+    public void AutoWiredViews_GetTheViewModelTheyRead()
+    {
+        var container = ProgramContainer(out var app);
+        typeof(App).GetMethod("ConfigureViewModelLocator", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(app, null);
+
+        foreach (var view in new[] { typeof(ContainerBetriebsbuchEinstellungen), typeof(ContainerEreignisseEinstellungen), typeof(ContainerInstandhaltungEinstellungen),
+                     typeof(ContainerVertragsmanagementEinstellungen), typeof(EinstellungenMesswertAuswahlFilter), typeof(ReportViewer) })
+        {
+            Assert.IsAssignableFrom(view.GetProperty("ViewModel")!.PropertyType, container.Resolve(ViewModelLocationProvider.GetViewModelType(view)));
+        }
+    }
+
+    /// <summary>
+    /// App's and the listed modules' registrations, run on the App instance given back.
+    /// </summary>
+    private Prism.Unity.UnityContainerExtension ProgramContainer(out object app)
+    {
         var container = new Prism.Unity.UnityContainerExtension();
-        var app = RuntimeHelpers.GetUninitializedObject(typeof(App));
+        app = RuntimeHelpers.GetUninitializedObject(typeof(App));
         GC.SuppressFinalize(app);
         foreach (var name in new[] { "RegisterRequiredTypes", "RegisterTypes" })
         {
@@ -80,17 +122,7 @@ public class ProgramStartTests
         // Made, these read the app's brushes and the Windows resource loader: checked registered, then replaced.
         Assert.True(container.IsRegistered(typeof(IMessageBoxController)) && container.IsRegistered(typeof(IValmedorStringLocalizer<>)));
         container.RegisterInstance<IMessageBoxController>(_messageBox).Register(typeof(IValmedorStringLocalizer<>), typeof(FakeStringLocalizer<>));
-
-        var types = container.Instance.Registrations.Where(r => r.RegisteredType == typeof(object)).Select(r => r.MappedToType)
-            .Concat([typeof(Shell), typeof(Statuszeile), typeof(DokumentList), typeof(ReportList), typeof(RisikoFilter)])
-            .SelectMany(view => new[] { view, ViewModelLocationProvider.GetViewModelType(view) ?? Type.GetType($"{view.FullName}Vm, {view.Assembly.FullName}") })
-            .OfType<Type>().ToHashSet();
-        // A view model a view takes is checked by its own parameters (made, some make WinUI objects).
-        var failures = types.SelectMany(type => type.GetConstructors().MaxBy(c => c.GetParameters().Length)!.GetParameters()
-                .Where(p => !types.Contains(p.ParameterType)).Select(p => (type, p.ParameterType)))
-            .Where(x => !Resolves(container, x.ParameterType)).Select(x => $"{x.type.Name}({x.ParameterType.Name})").Distinct().ToList();
-
-        Assert.True(failures.Count == 0, string.Join(", ", failures));
+        return container;
     }
 
     private static bool Resolves(IContainerProvider container, Type type)

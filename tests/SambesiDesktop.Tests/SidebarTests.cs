@@ -106,6 +106,19 @@ public class SidebarTests
     }
 
     [Fact]
+    public async Task ReportsTab_Shown_LoadsTheReports()
+    {
+        await _fixture.SeedAsync("reports", new Valmedor.SambesiBackend.Dto.Report.ReportListDto { Bezeichnung = "Pendenzen" });
+
+        _events.GetEvent<SideBarNavigationChangedEvent>().Publish(new SideBarNavigationChangedEventArgs(
+            new Dictionary<ESideBarNavigationAction, Type> { { ESideBarNavigationAction.Reports, typeof(ReportList) } }.ToImmutableDictionary()));
+
+        var reports = (ReportListVm)_sidebar.SidebarTabs.Single().ViewModel;
+        await Until(() => reports.Items.Any(r => r.Bezeichnung == "Pendenzen"));
+        Assert.Empty(_handler.Failures);
+    }
+
+    [Fact]
     public async Task FilterOfTheSidebar_ReachesItsList()
     {
         await _fixture.Client.PutAsync("allgemein/datetimecalculation/today", new Valmedor.SambesiBackend.Dto.Allgemein.DateDto { Date = new DateTime(2026, 6, 1) }, CancellationToken.None);

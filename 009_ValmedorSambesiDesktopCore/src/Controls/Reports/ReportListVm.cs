@@ -1,4 +1,5 @@
 using System.Collections.ObjectModel;
+using Prism;
 using Prism.Commands;
 using Prism.Events;
 using Valmedor.Common.Prism.Core.Commands;
@@ -13,9 +14,9 @@ namespace Valmedor.SambesiDesktop.Core.Controls.Reports;
 
 /// <summary>
 /// The reports sidebar: lists the reports and shows the chosen one with the parameters the current screen set
-/// (UpdateCustomReportParameterEvent).
+/// (UpdateCustomReportParameterEvent). It loads whenever the sidebar shows it (the sidebar sets IsActive).
 /// </summary>
-public class ReportListVm : ContainerListViewModel<ReportListDto>
+public class ReportListVm : ContainerListViewModel<ReportListDto>, IActiveAware
 {
     private const string ReportsUrl = "reports";
 
@@ -36,6 +37,13 @@ public class ReportListVm : ContainerListViewModel<ReportListDto>
         _reportService = reportService;
         ShowReportCommand = commandCreator.CreateCommand(ShowReport, CanShowReport).ObservesProperty(() => SelectedItem);
         eventAggregator.GetEvent<UpdateCustomReportParameterEvent>().Subscribe(UpdateCustomParameters, ThreadOption.UIThread, true);
+        IsActiveChanged += (_, _) =>
+        {
+            if (IsActive)
+            {
+                Reload();
+            }
+        };
     }
 
     public DelegateCommand ShowReportCommand { get; }

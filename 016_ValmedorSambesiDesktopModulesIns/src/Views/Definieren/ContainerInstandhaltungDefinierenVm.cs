@@ -5,6 +5,7 @@ using Prism.Commands;
 using Prism.Events;
 using Prism.Regions;
 using Valmedor.Common.Prism.Core.Commands;
+using Valmedor.SambesiBackend.Domain.Enums.Dokumente;
 using Valmedor.SambesiBackend.Dto.Instandhaltung.Definieren;
 using Valmedor.SambesiDesktop.Core.Enums;
 using Valmedor.SambesiDesktop.Core.Events;
@@ -33,6 +34,7 @@ public class ContainerInstandhaltungDefinierenVm : ContentViewModel
     private readonly IBenutzerInfoService _benutzerInfoService;
     private readonly IDetailAnsichtService _detailAnsichtService;
     private readonly IValmedorStringLocalizer<LocInstandhaltung> _stringLocalizer;
+    private readonly IEventAggregator _eventAggregator;
 
     private ObservableCollection<AufgabenDefinitionAnlageBaumDto> _aufgaben = new();
     private EIncrementalLoadingVisibility _incrementalLoadingVisibility;
@@ -51,6 +53,7 @@ public class ContainerInstandhaltungDefinierenVm : ContentViewModel
         _benutzerInfoService = benutzerInfoService;
         _detailAnsichtService = detailAnsichtService;
         _stringLocalizer = stringLocalizer;
+        _eventAggregator = eventAggregator;
 
         UpdateGridCommand = commandCreatorAsync.CreateAsyncCommand(UpdateGrid, AsyncTaskStarted, AsyncTaskEnded);
         AlleDatensaetzeLadenCommand = commandCreatorAsync.CreateAsyncCommand(AlleDatensaetzeLaden, AsyncTaskStarted, AsyncTaskEnded);
@@ -201,5 +204,8 @@ public class ContainerInstandhaltungDefinierenVm : ContentViewModel
     private void SelectedItems_OnCollectionChanged(object? sender, NotifyCollectionChangedEventArgs e)
     {
         EditAufgabeCommand.RaiseCanExecuteChanged();
+        // The documents of the one selected task, as the Durchfuehren list shows them; none for no or several tasks.
+        _eventAggregator.GetEvent<UpdateDokumenteSidebarEvent>().Publish(new UpdateDokumenteSidebarEventArgs(
+            SelectedAufgaben.Count() == 1 ? SelectedAufgaben.Single().JobId : null, EDokumentVerwendungszweck.InstandhaltungAufgabe));
     }
 }

@@ -1,6 +1,6 @@
-// Stand-in for Syncfusion's HierarchyPropertyDescriptor(s) (Syncfusion.UI.Xaml.TreeView.Engine), as the first-commit
+// Stand-in for Syncfusion's HierarchyPropertyDescriptor(s) (Syncfusion.UI.Xaml.TreeView), as the first-commit
 // SfTreeView sources (026) read them: per item type, the child, expand and select property names.
-namespace Syncfusion.UI.Xaml.TreeView.Engine
+namespace Syncfusion.UI.Xaml.TreeView
 {
     using System;
     using System.Collections.ObjectModel;
