@@ -47,6 +47,15 @@ public partial class NumberBoxBetrag : UserControl
         set => SetValue(HeaderTextProperty, value);
     }
 
+    /// <summary>
+    /// The header under the name the other input controls use (HeaderText).
+    /// </summary>
+    public string Header
+    {
+        get => HeaderText;
+        set => HeaderText = value;
+    }
+
     public string EinheitText
     {
         get => (string)GetValue(EinheitTextProperty);
@@ -63,6 +72,15 @@ public partial class NumberBoxBetrag : UserControl
     {
         get => (bool)GetValue(MitZweiNachkommastellenProperty);
         set => SetValue(MitZweiNachkommastellenProperty, value);
+    }
+
+    /// <summary>
+    /// The decimal places as a number (MitZweiNachkommastellen): above 0 shows two (N2), 0 shows none (N0).
+    /// </summary>
+    public int Decimals
+    {
+        get => MitZweiNachkommastellen ? 2 : 0;
+        set => MitZweiNachkommastellen = value > 0;
     }
 
     /// <summary>

@@ -68,6 +68,15 @@ public partial class NumberBoxMesswert : UserControl
         set => SetValue(HeaderTextProperty, value);
     }
 
+    /// <summary>
+    /// The header under the name the other input controls use (HeaderText).
+    /// </summary>
+    public string Header
+    {
+        get => HeaderText;
+        set => HeaderText = value;
+    }
+
     public string EinheitText
     {
         get => (string)GetValue(EinheitTextProperty);

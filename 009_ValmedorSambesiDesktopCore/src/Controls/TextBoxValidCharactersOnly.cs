@@ -13,6 +13,9 @@ public class TextBoxValidCharactersOnly : TextBox
     public static readonly DependencyProperty AllowedCharactersProperty =
         DependencyProperty.Register(nameof(AllowedCharacters), typeof(string), typeof(TextBoxValidCharactersOnly), new PropertyMetadata(null));
 
+    public static readonly DependencyProperty AllowPasswordRevealProperty =
+        DependencyProperty.Register(nameof(AllowPasswordReveal), typeof(bool), typeof(TextBoxValidCharactersOnly), new PropertyMetadata(false));
+
     public TextBoxValidCharactersOnly()
     {
         TextChanging += OnTextChanging;
@@ -22,6 +25,15 @@ public class TextBoxValidCharactersOnly : TextBox
     {
         get => (string?)GetValue(AllowedCharactersProperty);
         set => SetValue(AllowedCharactersProperty, value);
+    }
+
+    /// <summary>
+    /// The box always shows its text as typed, so there is nothing to reveal; false is what the views set.
+    /// </summary>
+    public bool AllowPasswordReveal
+    {
+        get => (bool)GetValue(AllowPasswordRevealProperty);
+        set => SetValue(AllowPasswordRevealProperty, value);
     }
 
     private void OnTextChanging(TextBox sender, TextBoxTextChangingEventArgs args)

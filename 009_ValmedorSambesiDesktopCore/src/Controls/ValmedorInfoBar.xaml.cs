@@ -66,7 +66,33 @@ namespace Valmedor.SambesiDesktop.Core.Controls
             }
         }
 
+        /// <summary>
+        /// Defaults to true, so a bar is shown unless its view closes it.
+        /// </summary>
+        public bool IsOpen
+        {
+            get => (bool)GetValue(IsOpenProperty);
+            set => SetValue(IsOpenProperty, value);
+        }
+
+        /// <summary>
+        /// Shows a close button that closes the bar (sets IsOpen to false).
+        /// </summary>
+        public bool IsClosable
+        {
+            get => (bool)GetValue(IsClosableProperty);
+            set => SetValue(IsClosableProperty, value);
+        }
+
+        public bool IsIconVisible
+        {
+            get => (bool)GetValue(IsIconVisibleProperty);
+            set => SetValue(IsIconVisibleProperty, value);
+        }
+
         #endregion
+
+        private void CloseButtonOnClick(object sender, RoutedEventArgs e) => IsOpen = false;
 
         #region Dependency properties
 
@@ -90,6 +116,24 @@ namespace Valmedor.SambesiDesktop.Core.Controls
             typeof(object),
             typeof(ValmedorInfoBar),
             new PropertyMetadata(default(object)));
+
+        public static readonly DependencyProperty IsOpenProperty = DependencyProperty.Register(
+            nameof(IsOpen),
+            typeof(bool),
+            typeof(ValmedorInfoBar),
+            new PropertyMetadata(true));
+
+        public static readonly DependencyProperty IsClosableProperty = DependencyProperty.Register(
+            nameof(IsClosable),
+            typeof(bool),
+            typeof(ValmedorInfoBar),
+            new PropertyMetadata(false));
+
+        public static readonly DependencyProperty IsIconVisibleProperty = DependencyProperty.Register(
+            nameof(IsIconVisible),
+            typeof(bool),
+            typeof(ValmedorInfoBar),
+            new PropertyMetadata(true));
 
         #endregion
     }

@@ -21,6 +21,18 @@ public sealed partial class ValmedorLoadingControl : UserControl
     public static readonly DependencyProperty BusyModeProperty =
         DependencyProperty.Register(nameof(BusyMode), typeof(EBusyMode), typeof(ValmedorLoadingControl), new PropertyMetadata(EBusyMode.None, OnStateChanged));
 
+    public static readonly DependencyProperty ShowLoadingRectProperty =
+        DependencyProperty.Register(nameof(ShowLoadingRect), typeof(bool), typeof(ValmedorLoadingControl), new PropertyMetadata(false, OnStateChanged));
+
+    public static readonly DependencyProperty ShowErrorRectProperty =
+        DependencyProperty.Register(nameof(ShowErrorRect), typeof(bool), typeof(ValmedorLoadingControl), new PropertyMetadata(false));
+
+    public static readonly DependencyProperty ShowCancelButtonProperty =
+        DependencyProperty.Register(nameof(ShowCancelButton), typeof(bool), typeof(ValmedorLoadingControl), new PropertyMetadata(false));
+
+    public static readonly DependencyProperty ShowRetryButtonProperty =
+        DependencyProperty.Register(nameof(ShowRetryButton), typeof(bool), typeof(ValmedorLoadingControl), new PropertyMetadata(false));
+
     public ValmedorLoadingControl()
     {
         InitializeComponent();
@@ -44,6 +56,37 @@ public sealed partial class ValmedorLoadingControl : UserControl
         set => SetValue(BusyModeProperty, value);
     }
 
+    /// <summary>
+    /// Shows the progress ring while busy even when no busy mode is set.
+    /// </summary>
+    public bool ShowLoadingRect
+    {
+        get => (bool)GetValue(ShowLoadingRectProperty);
+        set => SetValue(ShowLoadingRectProperty, value);
+    }
+
+    /// <summary>
+    /// The control has no error state, cancel or retry of its own; this flag and the two below keep what a view
+    /// asks for.
+    /// </summary>
+    public bool ShowErrorRect
+    {
+        get => (bool)GetValue(ShowErrorRectProperty);
+        set => SetValue(ShowErrorRectProperty, value);
+    }
+
+    public bool ShowCancelButton
+    {
+        get => (bool)GetValue(ShowCancelButtonProperty);
+        set => SetValue(ShowCancelButtonProperty, value);
+    }
+
+    public bool ShowRetryButton
+    {
+        get => (bool)GetValue(ShowRetryButtonProperty);
+        set => SetValue(ShowRetryButtonProperty, value);
+    }
+
     private static void OnStateChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => ((ValmedorLoadingControl)d).UpdateState();
 
     private void UpdateState()
@@ -54,7 +97,7 @@ public sealed partial class ValmedorLoadingControl : UserControl
         }
 
         BlockingContentPresenter.Content = BlockingContent;
-        var showBusy = IsBusy && BusyMode is not (EBusyMode.None or EBusyMode.NoBusyControl);
+        var showBusy = IsBusy && (ShowLoadingRect || BusyMode is not (EBusyMode.None or EBusyMode.NoBusyControl));
         BusyOverlay.Visibility = showBusy ? Visibility.Visible : Visibility.Collapsed;
         BusyProgressRing.IsActive = showBusy;
         BlockingContentPresenter.IsHitTestVisible = !showBusy;

@@ -27,6 +27,43 @@ public partial class ValmedorSfDataGrid
     }
 
     /// <summary>
+    /// The elements of the grid's command bar (the primary command bar elements).
+    /// </summary>
+    public ObservableCollection<ICommandBarElement> GridCommandBarElements => PrimaryCommandBarElements;
+
+    /// <summary>
+    /// The grid's columns.
+    /// </summary>
+    public Columns GridColumns => Columns;
+
+    /// <summary>
+    /// The context menu of the grid's records (the grid's context flyout).
+    /// </summary>
+    public FlyoutBase RecordContextMenu
+    {
+        get => ContextFlyout;
+        set => ContextFlyout = value;
+    }
+
+    /// <summary>
+    /// The context menu of the grid's records (the grid's context flyout).
+    /// </summary>
+    public FlyoutBase GridContextFlyout
+    {
+        get => ContextFlyout;
+        set => ContextFlyout = value;
+    }
+
+    /// <summary>
+    /// The context menu of the grid's records (the grid's context flyout).
+    /// </summary>
+    public FlyoutBase FlyoutBase
+    {
+        get => ContextFlyout;
+        set => ContextFlyout = value;
+    }
+
+    /// <summary>
     /// True while the sum rows are shown.
     /// </summary>
     public bool IsSummeActive => _hiddenTableSummaryRows is null;

@@ -18,6 +18,7 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Documents;
 using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Media.Animation;
 using Prism.Commands;
 using Prism.Ioc;
 using Services.Interfaces;
@@ -94,6 +95,14 @@ public partial class ValmedorSfDataGrid
         GridDependencyProperty.Register(nameof(AutoExpandGroups), typeof(bool), typeof(ValmedorSfDataGrid), new GridPropertyMetadata(true));
     public static readonly DependencyProperty LiveDataUpdateModeProperty =
         GridDependencyProperty.Register(nameof(LiveDataUpdateMode), typeof(LiveDataUpdateMode), typeof(ValmedorSfDataGrid), new GridPropertyMetadata(LiveDataUpdateMode.AllowDataShaping));
+    public static readonly DependencyProperty GridNameSuffixProperty =
+        GridDependencyProperty.Register(nameof(GridNameSuffix), typeof(string), typeof(ValmedorSfDataGrid), new GridPropertyMetadata(default(string)));
+    public static readonly DependencyProperty EditCommandButtonTextProperty =
+        GridDependencyProperty.Register(nameof(EditCommandButtonText), typeof(string), typeof(ValmedorSfDataGrid), new GridPropertyMetadata(default(string)));
+    public static readonly DependencyProperty CommandBarContentProperty =
+        GridDependencyProperty.Register(nameof(CommandBarContent), typeof(object), typeof(ValmedorSfDataGrid), new GridPropertyMetadata(default(object)));
+    public static readonly DependencyProperty ItemContainerTransitionsProperty =
+        GridDependencyProperty.Register(nameof(ItemContainerTransitions), typeof(TransitionCollection), typeof(ValmedorSfDataGrid), new GridPropertyMetadata(default(TransitionCollection)));
 
     private double? _columnWidthWhenResizingStarted;
 
@@ -429,7 +438,7 @@ public partial class ValmedorSfDataGrid
     /// <summary>
     /// Gets a value indicating whether a command bar is visible
     /// </summary>
-    public bool CommandBarSichtbar => this.PrimaryCommandBarElements.Count >= 1 || this.SecondaryCommandBarElements.Count >= 1;
+    public bool CommandBarSichtbar => this.PrimaryCommandBarElements.Count >= 1 || this.SecondaryCommandBarElements.Count >= 1 || this.CommandBarContent is not null;
 
     /// <summary>
     /// Gets or sets the sort column descriptions
@@ -506,6 +515,70 @@ public partial class ValmedorSfDataGrid
     {
         get => (LiveDataUpdateMode)this.GetValue(LiveDataUpdateModeProperty);
         set => this.SetValue(LiveDataUpdateModeProperty, value);
+    }
+
+    /// <summary>
+    /// Gets or sets the selection mode of the grid inside
+    /// </summary>
+    public GridSelectionMode SelectionMode
+    {
+        get => this.SfDataGrid.SelectionMode;
+        set => this.SfDataGrid.SelectionMode = value;
+    }
+
+    /// <summary>
+    /// Gets or sets a value indicating whether the grid inside makes its columns from the items' properties
+    /// </summary>
+    public bool AutoGenerateColumns
+    {
+        get => this.SfDataGrid.AutoGenerateColumns;
+        set => this.SfDataGrid.AutoGenerateColumns = value;
+    }
+
+    /// <summary>
+    /// Gets or sets the details view definition of the grid inside
+    /// </summary>
+    public DetailsViewDefinition DetailsViewDefinition
+    {
+        get => this.SfDataGrid.DetailsViewDefinition;
+        set => this.SfDataGrid.DetailsViewDefinition = value;
+    }
+
+    /// <summary>
+    /// Gets or sets the suffix of the name under which the grid's layout is kept (GridName_suffix, see
+    /// ValmedorSfDataGridVm), e.g. one per selection mode
+    /// </summary>
+    public string GridNameSuffix
+    {
+        get => (string)this.GetValue(GridNameSuffixProperty);
+        set => this.SetValue(GridNameSuffixProperty, value);
+    }
+
+    /// <summary>
+    /// Gets or sets the caption a view gives the grid's edit action
+    /// </summary>
+    public string EditCommandButtonText
+    {
+        get => (string)this.GetValue(EditCommandButtonTextProperty);
+        set => this.SetValue(EditCommandButtonTextProperty, value);
+    }
+
+    /// <summary>
+    /// Gets or sets the content shown at the left of the grid's command bar
+    /// </summary>
+    public object CommandBarContent
+    {
+        get => this.GetValue(CommandBarContentProperty);
+        set => this.SetValue(CommandBarContentProperty, value);
+    }
+
+    /// <summary>
+    /// Gets or sets the transitions of the grid's rows (handed on to the grid's visual container when it loads)
+    /// </summary>
+    public TransitionCollection ItemContainerTransitions
+    {
+        get => (TransitionCollection)this.GetValue(ItemContainerTransitionsProperty);
+        set => this.SetValue(ItemContainerTransitionsProperty, value);
     }
 
     /// <summary>
@@ -853,6 +926,13 @@ public partial class ValmedorSfDataGrid
     private void SfDataGridOnLoaded(object sender, RoutedEventArgs e)
     {
         this.UpdateItemCount();
+
+        // The rows are the children of the grid's visual container, so they take the item container
+        // transitions.
+        if (this.SfDataGrid.GetVisualContainer() is { } visualContainer)
+        {
+            visualContainer.ChildrenTransitions = this.ItemContainerTransitions;
+        }
     }
 
     private void SfDataGridOnCellDoubleTapped(object sender, GridCellDoubleTappedEventArgs e)

@@ -37,5 +37,14 @@ namespace Valmedor.SambesiDesktop.Core.Controls.GridCommandBarElements
         /// Gets or sets the custom Syncfusion data grid control.
         /// </summary>
         public ValmedorSfDataGrid ValmedorSfDataGrid { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether the button shows its label (else the label is collapsed).
+        /// </summary>
+        public bool WithLabel
+        {
+            get => this.LabelPosition != CommandBarLabelPosition.Collapsed;
+            set => this.LabelPosition = value ? CommandBarLabelPosition.Default : CommandBarLabelPosition.Collapsed;
+        }
     }
 }

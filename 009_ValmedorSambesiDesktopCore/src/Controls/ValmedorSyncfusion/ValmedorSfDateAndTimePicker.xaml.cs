@@ -39,6 +39,15 @@ public sealed partial class ValmedorSfDateAndTimePicker : UserControl, INotifyPr
         set => SetValue(HeaderTextProperty, value);
     }
 
+    /// <summary>
+    /// The header under the name the other input controls use (HeaderText).
+    /// </summary>
+    public string Header
+    {
+        get => HeaderText;
+        set => HeaderText = value;
+    }
+
     public static readonly DependencyProperty SelectedDateTimeProperty =
         DependencyProperty.Register(
             nameof(SelectedDateTime),

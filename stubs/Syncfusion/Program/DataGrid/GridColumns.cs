@@ -32,6 +32,7 @@ public abstract class GridColumn : DependencyObject
     public static readonly DependencyProperty HorizontalHeaderContentAlignmentProperty = Register(nameof(HorizontalHeaderContentAlignment), typeof(HorizontalAlignment), HorizontalAlignment.Left);
     public static readonly DependencyProperty FilterRowConditionProperty = Register(nameof(FilterRowCondition), typeof(FilterRowCondition), FilterRowCondition.Equals);
     public static readonly DependencyProperty HeaderToolTipTemplateProperty = Register(nameof(HeaderToolTipTemplate), typeof(DataTemplate), null);
+    public static readonly DependencyProperty AllowEditingProperty = Register(nameof(AllowEditing), typeof(bool), false);
 
     public string MappingName
     {
@@ -80,6 +81,13 @@ public abstract class GridColumn : DependencyObject
     {
         get => (DataTemplate)GetValue(HeaderToolTipTemplateProperty);
         set => SetValue(HeaderToolTipTemplateProperty, value);
+    }
+
+    /// <summary>Whether the column's cells can be edited; the stand-in grid edits no cells.</summary>
+    public bool AllowEditing
+    {
+        get => (bool)GetValue(AllowEditingProperty);
+        set => SetValue(AllowEditingProperty, value);
     }
 
     /// <summary>Whether the grid re-filters as soon as the filter text changes.</summary>

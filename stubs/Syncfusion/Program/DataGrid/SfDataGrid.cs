@@ -197,6 +197,12 @@ public class SfDataGrid : Control
         set => SetValue(LiveDataUpdateModeProperty, value);
     }
 
+    /// <summary>Whether the grid makes a column for each property of its items; the stand-in shows only the columns it is given.</summary>
+    public bool AutoGenerateColumns { get; set; } = true;
+
+    /// <summary>The nested details views of the rows; the stand-in grid shows none.</summary>
+    public DetailsViewDefinition DetailsViewDefinition { get; set; }
+
     public ICollectionViewAdv View => _view;
 
     public ICollectionViewAdv BindableView => _view;
