@@ -251,6 +251,19 @@ public class EinstellungenTests(BackendFixture fixture)
     }
 
     [Fact]
+    public async Task Vertragsmanagement_Indexverwaltung_BearbeitenZeigtDieWerteDesIndex()
+    {
+        var id = await fixture.SeedAsync("einstellungen/index", new IndexDto { Bezeichnung = "LIK" });
+        await fixture.SeedAsync($"einstellungen/index/{id}/indexWert", new IndexWertDto { IndexId = id, Wert = 101.5m });
+        var content = new IndexDetailContentVm(fixture.Client, Commands, CommandsAsync, DetailAnsicht, _messageBox, CoreLoc);
+        var vm = new IndexDetailVm(CommandsAsync, Commands, content, _messageBox, CoreLoc, fixture.Client, _navigator, Loc);
+
+        await vm.InitializeAsync(new NavigationParameters { { "IdForEdit", id } });
+
+        Assert.Equal([101.5m], content.IndexWertList.Select(w => w.Wert));
+    }
+
+    [Fact]
     public async Task Kontakttypen_LoeschtDenAusgewaehltenTyp()
     {
         var id = await fixture.SeedAsync("einstellungen/kontaktart", new KontaktArtDto { Bezeichnung = "Lieferant" });
@@ -264,6 +277,20 @@ public class EinstellungenTests(BackendFixture fixture)
     }
 
     // --- rules ---
+
+    [Fact]
+    public async Task Benutzerverwaltung_OeffnetEinenBenutzerMitEinerRolleDieserVersion()
+    {
+        var id = await fixture.SeedAsync("einstellungen/benutzer", new BenutzerDto { Benutzername = "tl", Rolle = EBenutzerRollenTyp.TechnischerLeiter });
+        var content = new BenutzerDetailContentVm(CommandsAsync, Commands, fixture.Client, Loc, _benutzerInfo, _messageBox, _navigator);
+        var vm = new BenutzerDetailVm(CommandsAsync, Commands, content, _messageBox, CoreLoc, _navigator, fixture.Client, Loc,
+            fixture.EventAggregator, _benutzerInfo, new MutationenListeVm(Commands, CommandsAsync, UiState, fixture.Client));
+
+        await vm.LoadForEditAsync(id, new NavigationParameters());
+
+        Assert.Equal(EBenutzerRollenTyp.TechnischerLeiter, content.Model.Rolle);
+        Assert.Empty(content.Model.GetErrors(nameof(BenutzerDto.Rolle)));
+    }
 
     [Theory]
     [InlineData(ESambesiMessageBoxDialogResult.Yes, true)]

@@ -13,6 +13,7 @@ using Valmedor.SambesiBackend.Dto.Instandhaltung.Kontrollieren;
 using Valmedor.SambesiBackend.Dto.Instandhaltung.Messwerte;
 using Valmedor.SambesiBackend.Dto.Instandhaltung.Planen;
 using Valmedor.SambesiDesktop.Core.Enums;
+using Valmedor.SambesiDesktop.Core.Events;
 using Valmedor.SambesiDesktop.Core.Mvvm.DetailAnsicht;
 using Valmedor.SambesiDesktop.Core.strings;
 using Valmedor.SambesiDesktop.Services.Interfaces;
@@ -31,6 +32,7 @@ using Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Kontrollieren.Pendenz
 using Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Messwerte;
 using Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Messwerte.Messdaten;
 using Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Planen.BetriebsPlanungWizard;
+using Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Planen.Checklisten;
 using Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Planen.Planung;
 using Xunit;
 using static SambesiDesktop.Tests.RisikoTests;
@@ -126,6 +128,33 @@ public class InstandhaltungTests(BackendFixture fixture)
         wizard.WeiterCommand.Execute();
         await Until(() => wizard.ValidationErrors.Any());
         Assert.Contains(nameof(LocInstandhaltung.ValidationBezeichnungPflichtfeld), wizard.ValidationErrors);
+        Assert.Empty(_handler.Failures);
+    }
+
+    [Fact]
+    public async Task Planen_ChecklistenLadenMitDemVoreingestelltenFilter()
+    {
+        await HeuteIstAsync(new DateTime(2026, 6, 1));
+        await fixture.SeedAsync("instandhaltung/planungsfilter", new PlanungsfilterDto { Bezeichnung = "Sommer", Startdatum = new DateTime(2026, 5, 1) });
+        await fixture.SeedAsync("instandhaltung/checklistePlanen", new ChecklistePlanenListDto { ChecklisteId = 35 });
+        var vm = new ChecklistePlanenListeVm(Commands, CommandsAsync, fixture.Client, _anlageBaum, Loc, _events);
+
+        _ = new ChecklistePlanenListeFilterVm(Commands, _events);
+        await Until(() => vm.Checklisten.Any(c => c.ChecklisteId == 35));
+        Assert.Empty(_handler.Failures);
+    }
+
+    [Fact]
+    public async Task Durchfuehren_PendenzenLadenBeimOeffnenUndBeimWechselDesAnlageknotens()
+    {
+        await fixture.SeedAsync("instandhaltung/pendenzdurchfuehren", new PendenzDurchfuehrenListDto { AufgabeId = 45 });
+        var vm = new PendenzenDurchfuehrenListeVm(_events, Commands, CommandsAsync, fixture.Client, _anlageBaum, _benutzerInfo, DetailAnsicht, Loc) { IsActive = true };
+
+        _ = new PendenzenDurchfuehrenListeFilterVm(fixture.Client, _events, Commands, CommandsAsync);
+        await Until(() => vm.Aufgaben.Any(a => a.AufgabeId == 45));
+        await fixture.SeedAsync("instandhaltung/pendenzdurchfuehren", new PendenzDurchfuehrenListDto { AufgabeId = 46 });
+        _events.GetEvent<SelectedAnlageKnotenChangedEvent>().Publish();
+        await Until(() => vm.Aufgaben.Any(a => a.AufgabeId == 46));
         Assert.Empty(_handler.Failures);
     }
 

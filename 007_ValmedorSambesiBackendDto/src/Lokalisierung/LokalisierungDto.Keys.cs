@@ -56,6 +56,12 @@ namespace Valmedor.SambesiBackend.Dto.Lokalisierung {
             }
         }
         
+        public static string BenutzerRolleNichtGueltig {
+            get {
+                return ResourceManager.GetString("BenutzerRolleNichtGueltig", resourceCulture);
+            }
+        }
+        
         public static string BenutzerSpracheIdErforderlich {
             get {
                 return ResourceManager.GetString("BenutzerSpracheIdErforderlich", resourceCulture);

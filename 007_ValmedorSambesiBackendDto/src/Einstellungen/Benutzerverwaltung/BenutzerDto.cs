@@ -144,10 +144,10 @@ public class BenutzerDto : AddEditBaseDto
     /// </summary>
     [ValidEnum("BenutzerRolleNichtGueltig",
         EBenutzerRollenTyp.Administrator,
-        EBenutzerRollenTyp.Tecdok_User,
-        EBenutzerRollenTyp.Normal,
-        EBenutzerRollenTyp.User,
-        EBenutzerRollenTyp.Programmierer)]
+        EBenutzerRollenTyp.Benutzer,
+        EBenutzerRollenTyp.TechnischerLeiter,
+        EBenutzerRollenTyp.SachbearbeiterTechnischerLeiter,
+        EBenutzerRollenTyp.Webservice)]
     public EBenutzerRollenTyp Rolle
     {
         get => _rolle;

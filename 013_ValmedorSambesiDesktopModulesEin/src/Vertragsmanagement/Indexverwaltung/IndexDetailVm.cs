@@ -39,14 +39,14 @@ namespace Valmedor.SambesiDesktop.Modules.Einstellungen.Views.Vertragsmanagement
         }
 
         /// <summary>
-        /// Loads the value list when entering Add mode so no values from a previously shown index
-        /// remain visible.
+        /// Loads the value list when entering Edit mode. An index being added has no Id yet, so it
+        /// has no values to load.
         /// </summary>
         public override async Task OnModeChangedAsync(EDetailViewMode viewMode)
         {
             if (ContentViewModel is not IndexDetailContentVm vm) return;
 
-            if (viewMode == EDetailViewMode.Add)
+            if (viewMode == EDetailViewMode.Edit)
             {
                 await vm.UpdateGridAsync();
             }

@@ -55,6 +55,8 @@ public class ChecklistePlanenListeVm : ContentViewModel
         _stringLocalizer = stringLocalizer;
         _selectedPlanungen = new ObservableCollection<PlanungsfilterDto>();
         _checklisten = new ObservableCollection<ChecklistePlanenListDto>();
+        _checklistenTypFilter = new HashSet<EChecklistenTyp>();
+        _planungStatusFilter = new HashSet<EPlanungStatus>();
         AllePlanungen = new ObservableCollection<PlanungsfilterDto>();
         SelectedChecklisten = new ObservableCollection<object>();
 
@@ -117,7 +119,7 @@ public class ChecklistePlanenListeVm : ContentViewModel
     public override void Reload()
     {
         // Reload does nothing until the first filter event arrives, because the filter sets stay
-        // unset until then.
+        // empty until then.
         if (_isFilterInitialized)
         {
             LoadPlanungsfilterCommand.Execute();

@@ -133,8 +133,8 @@ public class PendenzenDurchfuehrenListeFilterVm : ContentViewModel
     {
         DienstFilterList = await _sambesiBackendClient.GetAsync<DienstfilterDto>(
             "einstellungen/dienst/dienstfilter", CancellationToken);
-        // Assigns the backing field directly so that loading defaults does not publish a filter
-        // event; the same holds for the type set and the due-only flag below.
+        // Assigns the backing field directly so that loading defaults does not publish once per
+        // step; the same holds for the type set and the due-only flag below.
         _selectedDienst = DienstFilterList.FirstOrDefault();
         RaisePropertyChanged(nameof(SelectedDienst));
 
@@ -149,6 +149,8 @@ public class PendenzenDurchfuehrenListeFilterVm : ContentViewModel
 
         _nurFaelligeAnzeigen = false;
         RaisePropertyChanged(nameof(NurFaelligeAnzeigen));
+        // Sole publish of initialization, so the list loads with the default filter.
+        PublishPendenzenDurchfuehrenFilterChangedEvent();
     }
 
     private void RaisePropertyChangedAllAufgabenStrategieTypen()

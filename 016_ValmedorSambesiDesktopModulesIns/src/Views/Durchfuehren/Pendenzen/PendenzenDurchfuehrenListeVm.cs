@@ -86,6 +86,7 @@ public class PendenzenDurchfuehrenListeVm : ContentViewModel
         // first loaded by that event or by Reload.
         _eventAggregator.GetEvent<PendenzenDurchfuehrenFilterChangedEvent>()
             .Subscribe(PendenzenDurchfuehrenFilterChanged);
+        SubscribeForReload<SelectedAnlageKnotenChangedEvent>(eventAggregator);
     }
 
     public Prism.Commands.DelegateCommand UpdateGridCommand { get; }
