@@ -639,7 +639,7 @@ namespace Syncfusion.UI.Xaml.Editors
                                 var j = i;
                                 if (j != 0 && this.DateTimeProperties[j - 1].DateTimeField != DateTimeField.Others && this.DateTimeProperties[j - 1].DateTimeField != DateTimeField.None)
                                 {
-                                    property = this.DateTimeProperties[j - 1];
+                                    property = this.DateTimeProperties[--j];
                                 }
                                 else
                                 {
@@ -797,10 +797,9 @@ namespace Syncfusion.UI.Xaml.Editors
                     }
                     else
                     {
-                        // Two-digit year patterns show the last two digits, so 2025 becomes "25".
-                        // Years below 1000 have fewer than four digits for Substring(2) to work
-                        // on.
-                        this.SelectedText = resultValue.ToString(CultureInfo.CurrentUICulture.DateTimeFormat).Substring(2);
+                        // Two-digit year patterns show the last two digits, padded to two, so
+                        // 25 steps up to "26" and 99 wraps to "00".
+                        this.SelectedText = (resultValue % 100).ToString("00", CultureInfo.CurrentUICulture.DateTimeFormat);
                     }
                 }
                 else if (property.DateTimeField == DateTimeField.Meridiem)
