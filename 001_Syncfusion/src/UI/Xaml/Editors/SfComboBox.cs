@@ -1258,12 +1258,18 @@ namespace Syncfusion.UI.Xaml.Editors
 
 			// Detaches the handler that ItemsSourceChanged attached, so changes to the bound
 			// collection no longer write into this control.
-			if (this.ItemsSource != null && this.ItemsSource is INotifyCollectionChanged)
+			var currentSource = this.ItemsSource is CollectionViewSource currentViewSource ? currentViewSource.View : this.ItemsSource;
+			if (currentSource != null && currentSource is INotifyCollectionChanged)
 			{
-				(this.ItemsSource as INotifyCollectionChanged)!.CollectionChanged -= OnItemsSourceCollectionChanged;
+				(currentSource as INotifyCollectionChanged)!.CollectionChanged -= OnItemsSourceCollectionChanged;
 			}
 
 			this.SelectionChanged = null;
+			if (this.searchTimer != null)
+			{
+				this.searchTimer.Stop();
+				this.searchTimer.Tick -= OnTimeTickCompleted;
+			}
 			this.searchTimer = null;
 			this.enteredText = null;
 			this.keyHandler = null;
@@ -1993,9 +1999,10 @@ namespace Syncfusion.UI.Xaml.Editors
 			base.ItemsSourceChanged(sender, args);
 
 			// The old collection is detached first, so later changes to it cannot rewrite Items.
-			if (args.OldValue != null && args.OldValue is INotifyCollectionChanged)
+			var oldSource = args.OldValue is CollectionViewSource oldViewSource ? oldViewSource.View : args.OldValue;
+			if (oldSource != null && oldSource is INotifyCollectionChanged)
 			{
-				(args.OldValue as INotifyCollectionChanged)!.CollectionChanged -= OnItemsSourceCollectionChanged;
+				(oldSource as INotifyCollectionChanged)!.CollectionChanged -= OnItemsSourceCollectionChanged;
 			}
 
 			if (this.ItemsSource != null)
@@ -2932,7 +2939,7 @@ namespace Syncfusion.UI.Xaml.Editors
 			}
 
 			// WPF-51408 - Combo box control can be focusable on non-editable also to open the drop down using keyboard.
-			IsTabStop = (IsEditable || SelectionMode != ComboBoxSelectionMode.Single || MultiSelectionDisplayMode == ComboBoxMultiSelectionDisplayMode.Token) ? false : true;
+			IsTabStop = IsEditable ? false : true;
 
 			var containsSelection = this.SelectedItem != null || this.SelectedItems.Any();
 			UpdateNonEditablePresenterVisibility(containsSelection);
