@@ -205,8 +205,8 @@ namespace Syncfusion.UI.Xaml.Editors
         {
             base.OnPointerExited(e);
 
-            // Items before this one return to Rated and the rest to Normal. The hovered item
-            // itself goes to Normal.
+            // Items whose index is below the value return to Rated and the rest to Normal. The
+            // hovered item follows the same rule.
             if (!Rating.IsReadOnly && Rating.ItemTemplateSelector == null)
             {
                 var currentItemIndex = Rating.Items.IndexOf(this);
@@ -214,7 +214,7 @@ namespace Syncfusion.UI.Xaml.Editors
                 for (int i = 0; i < Rating.Items.Count; i++)
                 {
                     var ratingItem = Rating.Items[i];
-                    if (i < currentItemIndex)
+                    if (i < Rating.Value)
                         VisualStateManager.GoToState(ratingItem, "Rated", true);
                     else
                         VisualStateManager.GoToState(ratingItem, "Normal", true);
@@ -457,8 +457,8 @@ namespace Syncfusion.UI.Xaml.Editors
         internal void UpdatePointerExit()
         {
             var currentItemIndex = Rating.Items.IndexOf(this);
-            // Uses <=, so the item at index equal to the value also shows as Rated.
-            if (currentItemIndex <= Rating.Value)
+            // Only items whose index is below the value show as Rated.
+            if (currentItemIndex < Rating.Value)
                 VisualStateManager.GoToState(this, "Rated", true);
             else
                 VisualStateManager.GoToState(this, "Normal", true);
