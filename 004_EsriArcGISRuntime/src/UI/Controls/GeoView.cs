@@ -360,6 +360,7 @@ namespace Esri.ArcGISRuntime.UI.Controls
                     // Unloaded event is unhooked just above and will not reach this class.
                     OnSwapChainPanelUnloaded(_swapChainPanel);
                     _swapChainPanel = null;
+                    _surfaceLoadCount = 0;
                 }
 
                 // Drops the background brush too, so nothing from the old template keeps a
