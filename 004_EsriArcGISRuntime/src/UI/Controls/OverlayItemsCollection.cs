@@ -77,10 +77,10 @@ namespace Esri.ArcGISRuntime.UI.Controls
         internal void MoveInternal(int oldIndex, int newIndex) { IsInternalCall = true; base.MoveItem(oldIndex, newIndex); IsInternalCall = false; }
         internal void RemoveAtInternal(int index) { IsInternalCall = true; base.RemoveItem(index); IsInternalCall = false; }
         /// <summary>
-        /// The base method is handed whatever IndexOf returns, including -1 for an item not in the
-        /// list.
+        /// The base method is handed the index IndexOf returns; an item not in the list is
+        /// ignored.
         /// </summary>
-        internal void RemoveInternal(object item) { var index = this.IndexOf(item); IsInternalCall = true; base.RemoveItem(index); IsInternalCall = false; }
+        internal void RemoveInternal(object item) { var index = this.IndexOf(item); if (index < 0) { return; } IsInternalCall = true; base.RemoveItem(index); IsInternalCall = false; }
         internal void ClearInternal() { IsInternalCall = true; base.ClearItems(); IsInternalCall = false; }
         #endregion Internal features
 
