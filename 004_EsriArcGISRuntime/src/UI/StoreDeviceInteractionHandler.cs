@@ -142,7 +142,7 @@ namespace Esri.ArcGISRuntime.UI
                 _eventElement?.CapturePointer(e.Pointer);
             // Clears the tracked device once its recorded button is no longer held, so the next
             // press records a new one.
-            if (_device != null && e.Pointer.PointerDeviceType == PointerDeviceType.Mouse && _device.Type == DeviceType.Pen && _device.PointingDeviceButton != DeviceIndependentPointingDevice.Button.None)
+            if (_device != null && e.Pointer.PointerDeviceType == PointerDeviceType.Mouse && _device.Type == DeviceType.Mouse && _device.PointingDeviceButton != DeviceIndependentPointingDevice.Button.None)
             {
                 var ppp = e.GetCurrentPoint(Element).Properties;
                 if (_device.PointingDeviceButton == DeviceIndependentPointingDevice.Button.Left && !ppp.IsLeftButtonPressed)
