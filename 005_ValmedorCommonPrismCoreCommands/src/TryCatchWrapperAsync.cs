@@ -109,13 +109,15 @@ namespace Valmedor.Common.Prism.Core.Commands
         {
             return async () =>
             {
+                var started = false;
                 try
                 {
                     _commandStart();
-                    // The extra start action runs only when canExecute passes, but the extra end
-                    // action always runs, so the two can be unbalanced.
+                    // The extra start action runs only when canExecute passes, and the extra end
+                    // action runs only in that case too, so the two stay balanced.
                     if (canExecute())
                     {
+                        started = true;
                         additionalActionStart();
                         await asyncAction();
                     }
@@ -127,7 +129,10 @@ namespace Valmedor.Common.Prism.Core.Commands
                 finally
                 {
                     _commandEnd();
-                    additionalActionEnd();
+                    if (started)
+                    {
+                        additionalActionEnd();
+                    }
                 }
             };
         }
@@ -165,11 +170,13 @@ namespace Valmedor.Common.Prism.Core.Commands
         {
             return async value =>
             {
+                var started = false;
                 try
                 {
                     _commandStart();
                     if (canExecute(value))
                     {
+                        started = true;
                         additionalActionStart();
                         await asyncAction(value);
                     }
@@ -181,7 +188,10 @@ namespace Valmedor.Common.Prism.Core.Commands
                 finally
                 {
                     _commandEnd();
-                    additionalActionEnd();
+                    if (started)
+                    {
+                        additionalActionEnd();
+                    }
                 }
             };
         }
