@@ -14,10 +14,12 @@ public class RevisionsChecklisteMinDto : AddEditBaseDto
 
     [KindUnspecified]
     [Required]
+    [Range(typeof(DateTime), "0001-01-01T00:00:00.0000001", "9999-12-31T23:59:59.9999999", ParseLimitsInInvariantCulture = true)]
     public DateTime BeginntAm { get; set; }
 
     [KindUnspecified]
     [Required]
+    [Range(typeof(DateTime), "0001-01-01T00:00:00.0000001", "9999-12-31T23:59:59.9999999", ParseLimitsInInvariantCulture = true)]
     public DateTime FaelligAm { get; set; }
 
     /// <summary>
