@@ -135,11 +135,11 @@ public class ValidEnumAttribute : ValidationAttribute
         => Nullable.GetUnderlyingType(type) ?? type;
 
     /// <summary>
-    /// Looks only at implemented interfaces, so a type that is exactly IEnumerable&lt;T&gt; itself
-    /// is not matched.
+    /// Looks at the type itself and its implemented interfaces, so a type that is exactly
+    /// IEnumerable&lt;T&gt; itself is matched too.
     /// </summary>
     private static bool IsIEnumerableOfT(Type type) =>
-        type.GetInterfaces().Any(x =>
+        type.GetInterfaces().Append(type).Any(x =>
             x.IsGenericType &&
             x.GetGenericTypeDefinition() == typeof(IEnumerable<>));
 }
