@@ -73,12 +73,10 @@ namespace Valmedor.SambesiDesktop.Core.AnlageBaum
         {
             while(anlageKnoten is not null)
             {
-                // Stopping at the first expanded ancestor assumes its own ancestors are already
-                // expanded, which saves walking to the root every time.
-                if (anlageKnoten.IsExpanded)
-                    return;
-
-                anlageKnoten.IsExpanded = true;
+                // An expanded ancestor may still sit below a collapsed one, so the walk
+                // always continues up to the root.
+                if (!anlageKnoten.IsExpanded)
+                    anlageKnoten.IsExpanded = true;
 
                 anlageKnoten = anlageKnoten.Parent;
             }
