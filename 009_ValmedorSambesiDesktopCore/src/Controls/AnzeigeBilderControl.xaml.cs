@@ -13,7 +13,15 @@ public sealed partial class AnzeigeBilderControl
     /// Abhängigkeitseigenschaft der angezeigten Bilder
     /// </summary>
     public static readonly DependencyProperty AnzeigeBilderProperty =
-        DependencyProperty.Register(nameof(AnzeigeBilder), typeof(IList<IdDto>), typeof(AnzeigeBilderControl), new PropertyMetadata(new List<IdDto>()));
+        DependencyProperty.Register(nameof(AnzeigeBilder), typeof(IList<IdDto>), typeof(AnzeigeBilderControl), new PropertyMetadata(new List<IdDto>(), OnAnzeigeBilderChanged));
+
+    private static void OnAnzeigeBilderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+    {
+        // ViewModel.Initialize runs whenever the dependency property changes, whether through the
+        // property, a binding or a style. DataContext must already be an AnzeigeBilderControlVm,
+        // otherwise the cast throws or ViewModel is null.
+        ((AnzeigeBilderControl)d).ViewModel.Initialize((IList<IdDto>)e.NewValue);
+    }
 
     /// <summary>
     /// Initialisiert eine neue Instanz
@@ -37,11 +45,6 @@ public sealed partial class AnzeigeBilderControl
         set
         {
             SetValue(AnzeigeBilderProperty, value);
-            // ViewModel.Initialize runs only when the value is assigned through this property; a
-            // binding or style sets the dependency property directly and skips it. DataContext
-            // must already be an AnzeigeBilderControlVm, otherwise the cast throws or ViewModel is
-            // null.
-            ViewModel.Initialize(value);
         }
     }
 }
