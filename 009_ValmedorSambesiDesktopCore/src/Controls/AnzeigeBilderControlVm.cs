@@ -79,11 +79,12 @@ namespace Valmedor.SambesiDesktop.Core.Controls
         private async Task LoadAnzeigeBildContentAsync()
         {
             // The request reads SelectedAnzeigeBild when the command runs. Its result is then
-            // written to whatever is selected after the await.
+            // written to that same image, even if the selection changes during the await.
+            AnzeigeBildModel anzeigeBild = SelectedAnzeigeBild!;
             DokumentAccessDto dokumentAccessDto = await _sambesiBackendClient.GetSingleAsync<DokumentAccessDto>(
-                    $"dokumente/dokument/{EDokumentVerwendungszweck.AnzeigeBild}/{SelectedAnzeigeBild!.Id}",
+                    $"dokumente/dokument/{EDokumentVerwendungszweck.AnzeigeBild}/{anzeigeBild.Id}",
                     CancellationToken);
-            SelectedAnzeigeBild.DokumentAccessDto = dokumentAccessDto;
+            anzeigeBild.DokumentAccessDto = dokumentAccessDto;
         }
 
         private async Task OpenAnzeigeBildAsync()
