@@ -41,12 +41,20 @@ public sealed partial class ReportViewer
             // Handle the WebResourceRequested event for the previously added filter.
             WebViewPowerBi.CoreWebView2.WebResourceRequested += async (_, webRequestArguments) =>
             {
-                // Inject OAuth 2.0 bearer token.
-                string? accessToken = await ViewModel.GetAccessTokenAsync();
-                // A null token still produces a header, with the value "Bearer " and nothing after
-                // it.
-                webRequestArguments.Request.Headers.SetHeader("Authorization", $"Bearer {accessToken}");
-                return;
+                var deferral = webRequestArguments.GetDeferral();
+                try
+                {
+                    // Inject OAuth 2.0 bearer token.
+                    string? accessToken = await ViewModel.GetAccessTokenAsync();
+                    // A null token still produces a header, with the value "Bearer " and nothing after
+                    // it.
+                    webRequestArguments.Request.Headers.SetHeader("Authorization", $"Bearer {accessToken}");
+                    return;
+                }
+                finally
+                {
+                    deferral.Complete();
+                }
             };
 
             // Handle the WebResourceResponseReceived event for the previously added filter.
