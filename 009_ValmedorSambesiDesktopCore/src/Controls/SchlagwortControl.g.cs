@@ -18,6 +18,8 @@ namespace Valmedor.SambesiDesktop.Core.Controls
     {
         public SchlagwortControl()
         {
+            Schlagwoerter = new global::System.Collections.ObjectModel.ObservableCollection<string>();
+            SuggestedSchlagwoerter = new global::System.Collections.ObjectModel.ObservableCollection<string>();
             InitializeComponent();
         }
 
@@ -95,14 +97,20 @@ namespace Valmedor.SambesiDesktop.Core.Controls
 
         private void AutoCompleteSchlagwoerter_OnSelectionChanged(object sender, AutoCompleteSelectionChangedEventArgs e)
         {
-            if (e.RemovedItems?.FirstOrDefault() is string removed)
+            if (e.RemovedItems != null)
             {
-                Schlagwoerter.Remove(removed);
+                foreach (var removed in e.RemovedItems.OfType<string>())
+                {
+                    Schlagwoerter.Remove(removed);
+                }
             }
 
-            if (e.AddedItems?.FirstOrDefault() is string added)
+            if (e.AddedItems != null)
             {
-                Schlagwoerter.Add(added);
+                foreach (var added in e.AddedItems.OfType<string>())
+                {
+                    Schlagwoerter.Add(added);
+                }
             }
         }
     }
