@@ -44,8 +44,8 @@ namespace Valmedor.SambesiDesktop.Core.Controls
         public string Title
         {
             get => (string)GetValue(TitleProperty);
-            // Bindings and styles set TitleProperty directly and skip this setter, so the derived
-            // flags are re-announced only when Title is assigned through this property.
+            // Bindings and styles set TitleProperty directly and skip this setter, so the
+            // property-changed callback also re-announces the derived flags.
             set
             {
                 SetValue(TitleProperty, value);
@@ -57,8 +57,8 @@ namespace Valmedor.SambesiDesktop.Core.Controls
         public object Message
         {
             get => GetValue(MessageProperty);
-            // Same rule as Title: only assignments through this setter refresh
-            // IsMessageAndTitleSet.
+            // Same rule as Title: direct sets refresh IsMessageAndTitleSet through the
+            // property-changed callback.
             set
             {
                 SetValue(MessageProperty, value);
@@ -109,13 +109,22 @@ namespace Valmedor.SambesiDesktop.Core.Controls
             nameof(Title),
             typeof(string),
             typeof(ValmedorInfoBar),
-            new PropertyMetadata(string.Empty));
+            new PropertyMetadata(string.Empty, (d, e) =>
+            {
+                var bar = (ValmedorInfoBar)d;
+                bar.PropertyChanged?.Invoke(bar, new PropertyChangedEventArgs(nameof(IsTitleSet)));
+                bar.PropertyChanged?.Invoke(bar, new PropertyChangedEventArgs(nameof(IsMessageAndTitleSet)));
+            }));
 
         public static readonly DependencyProperty MessageProperty = DependencyProperty.Register(
             nameof(Message),
             typeof(object),
             typeof(ValmedorInfoBar),
-            new PropertyMetadata(default(object)));
+            new PropertyMetadata(default(object), (d, e) =>
+            {
+                var bar = (ValmedorInfoBar)d;
+                bar.PropertyChanged?.Invoke(bar, new PropertyChangedEventArgs(nameof(IsMessageAndTitleSet)));
+            }));
 
         public static readonly DependencyProperty IsOpenProperty = DependencyProperty.Register(
             nameof(IsOpen),
