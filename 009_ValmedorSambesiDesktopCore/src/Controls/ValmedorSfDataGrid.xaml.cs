@@ -714,7 +714,7 @@ public partial class ValmedorSfDataGrid
             // Columns with neither are not listed in the chooser.
             if (string.IsNullOrEmpty(gridColumn.HeaderText))
             {
-                var text = (gridColumn.HeaderToolTipTemplate.GetElement(new ElementFactoryGetArgs()) as TextBlock)?.Text;
+                var text = (gridColumn.HeaderToolTipTemplate?.GetElement(new ElementFactoryGetArgs()) as TextBlock)?.Text;
                 if (text is not null)
                 {
                     gridColumnRecords.Add(new IValmedorSfDataGridColumnChooserController.ColumnChooserRecord(
@@ -734,14 +734,14 @@ public partial class ValmedorSfDataGrid
 
         var ergebnis = await ContainerLocator.Container.Resolve<IValmedorSfDataGridColumnChooserController>().ShowColumnChooserDialogAsync(gridColumnRecords);
 
-        // Every column's MappingName must appear in the dialog result, or First throws. This
-        // includes columns left out of the list above.
+        // Columns whose MappingName is missing from the dialog result keep their current
+        // visibility. This includes columns left out of the list above.
         foreach (var gridColumn in columns)
         {
             gridColumn.IsHidden =
-                ergebnis.First(
+                ergebnis.Where(
                     c =>
-                        c.MappingName == gridColumn.MappingName).IsHidden;
+                        c.MappingName == gridColumn.MappingName).Select(c => c.IsHidden).DefaultIfEmpty(gridColumn.IsHidden).First();
         }
     }
 
@@ -970,9 +970,10 @@ public partial class ValmedorSfDataGrid
                 // start is put back and the resize is cancelled, so a column dragged from 120 to 0
                 // comes back at 120 when it is shown again. Index and start-width checks skip the
                 // case when either is unusable.
-                if (e.Width <= 0 && e.ColumnIndex < this.Columns.Count && this._columnWidthWhenResizingStarted.HasValue)
+                var columnIndex = GridIndexResolver.ResolveToGridVisibleColumnIndex(this.SfDataGrid, e.ColumnIndex);
+                if (e.Width <= 0 && columnIndex >= 0 && columnIndex < this.Columns.Count && this._columnWidthWhenResizingStarted.HasValue)
                 {
-                    var gridColumn = this.Columns[e.ColumnIndex];
+                    var gridColumn = this.Columns[columnIndex];
                     gridColumn.IsHidden = true;
                     gridColumn.Width = this._columnWidthWhenResizingStarted.Value;
                     e.Cancel = true;

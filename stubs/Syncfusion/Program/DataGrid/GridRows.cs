@@ -89,6 +89,12 @@ public static class GridIndexResolver
     {
         return dataGrid is null || (dataGrid.Columns?.Count ?? 0) == 0 ? -1 : dataGrid.IndentColumnCount;
     }
+
+    /// <summary>Index in Columns of a visible column index, which counts the group indent columns first.</summary>
+    public static int ResolveToGridVisibleColumnIndex(SfDataGrid dataGrid, int visibleColumnIndex)
+    {
+        return dataGrid is null ? -1 : visibleColumnIndex - dataGrid.IndentColumnCount;
+    }
 }
 
 public class DataGridRowControl : ContentControl

@@ -817,12 +817,12 @@ public class SfDataGrid : Control
         thumb.DragStarted += (_, _) =>
         {
             startWidth = width = ColumnWidth(Columns[columnIndex]);
-            ResizingColumns?.Invoke(this, new ResizingColumnsEventArgs(columnIndex, startWidth, ColumnResizingReason.Started));
+            ResizingColumns?.Invoke(this, new ResizingColumnsEventArgs(IndentColumnCount + columnIndex, startWidth, ColumnResizingReason.Started));
         };
         thumb.DragDelta += (_, e) => width = Math.Max(0, width + e.HorizontalChange);
         thumb.DragCompleted += (_, _) =>
         {
-            var args = new ResizingColumnsEventArgs(columnIndex, width, ColumnResizingReason.Finished);
+            var args = new ResizingColumnsEventArgs(IndentColumnCount + columnIndex, width, ColumnResizingReason.Finished);
             ResizingColumns?.Invoke(this, args);
             if (!args.Cancel && columnIndex < Columns.Count)
             {
