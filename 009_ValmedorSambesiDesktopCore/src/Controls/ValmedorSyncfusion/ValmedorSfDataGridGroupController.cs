@@ -116,6 +116,9 @@ internal class ValmedorSfDataGridGroupController
     {
         // Subgroups are added before the group's own records, so a nested group contributes its
         // subtree depth-first.
+        if (!group.IsExpanded)
+            return;
+
         if (group.Groups != null)
             foreach (var subgroup in group.Groups)
             {
