@@ -67,15 +67,16 @@ internal class ValmedorSfDataGridSelectionController : GridSelectionController
     /// </summary>
     protected override void ProcessPointerPressed(PointerRoutedEventArgs args, RowColumnIndex rowColumnIndex)
     {
+        _rightClickPressedOnSelectedRow = false;
         var rightPointerButtonIsPressed = args?.GetCurrentPoint(DataGrid)?.Properties?.IsRightButtonPressed;
         // Only Extended selection mode keeps the selection; other modes always use the base
         // handling.
         if (rightPointerButtonIsPressed == true && DataGrid.SelectionMode == GridSelectionMode.Extended)
         {
-            // FirstOrDefault returns null when no generated row has this index, so reading RowData
-            // would then throw.
+            // FirstOrDefault returns null when no generated row has this index, so RowData is then
+            // read as null.
             var rowData = DataGrid.RowGenerator.Items.FirstOrDefault(r => r.RowIndex == rowColumnIndex.RowIndex)
-                .RowData;
+                ?.RowData;
             // A null row data, such as a header row, also counts as selected, so those
             // right-clicks are swallowed too.
             if (rowData == null || DataGrid.SelectedItems.Contains(rowData))
