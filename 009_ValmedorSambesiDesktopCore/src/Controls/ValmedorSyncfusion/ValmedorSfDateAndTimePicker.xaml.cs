@@ -53,7 +53,7 @@ public sealed partial class ValmedorSfDateAndTimePicker : UserControl, INotifyPr
             nameof(SelectedDateTime),
             typeof(DateTime),
             typeof(ValmedorSfDateAndTimePicker),
-            new PropertyMetadata(null));
+            new PropertyMetadata(default(DateTime), OnSelectedDateTimeChanged));
 
     public DateTime SelectedDateTime
     {
@@ -77,6 +77,15 @@ public sealed partial class ValmedorSfDateAndTimePicker : UserControl, INotifyPr
         }
     }
 
+    private static void OnSelectedDateTimeChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+    {
+        var picker = (ValmedorSfDateAndTimePicker)d;
+        picker.PropertyChanged?.Invoke(picker, new PropertyChangedEventArgs(nameof(DateOnlyOffset)));
+        picker.PropertyChanged?.Invoke(picker, new PropertyChangedEventArgs(nameof(TimeOnlyOffset)));
+        picker.PropertyChanged?.Invoke(picker, new PropertyChangedEventArgs(nameof(SelectedDateString)));
+        picker.PropertyChanged?.Invoke(picker, new PropertyChangedEventArgs(nameof(SelectedTimeString)));
+    }
+
     /// <summary>
     /// remove seconds and milliseconds from a DateTime value
     /// </summary>
@@ -90,7 +99,7 @@ public sealed partial class ValmedorSfDateAndTimePicker : UserControl, INotifyPr
 
     public DateTimeOffset DateOnlyOffset
     {
-        get => new DateTimeOffset(this.SelectedDateTime.Date, TimeSpan.Zero);
+        get => new DateTimeOffset(DateTime.SpecifyKind(this.SelectedDateTime.Date, DateTimeKind.Unspecified), TimeSpan.Zero);
         // A new date from the calendar keeps the current time of day. Example: 09:15 on the 3rd,
         // then picking the 7th, gives 09:15 on the 7th.
         set => this.SelectedDateTime = value.Date + this.TimeOnlyOffset.TimeOfDay;
@@ -123,7 +132,7 @@ public sealed partial class ValmedorSfDateAndTimePicker : UserControl, INotifyPr
     /// With no MaxDate, DateTime.MaxValue is used, which leaves the calendar without a practical
     /// upper limit.
     /// </summary>
-    public DateTimeOffset MaxDateAsOffset => new DateTimeOffset(this.MaxDate?.Date ?? DateTime.MaxValue, TimeSpan.Zero);
+    public DateTimeOffset MaxDateAsOffset => new DateTimeOffset(DateTime.SpecifyKind(this.MaxDate?.Date ?? DateTime.MaxValue, DateTimeKind.Unspecified), TimeSpan.Zero);
 
     public static readonly DependencyProperty MaxDateProperty =
         DependencyProperty.Register(
