@@ -41,7 +41,7 @@ namespace Valmedor.SambesiDesktop.Core.Controls.ValmedorSyncfusion
         public DateTimeOffset? SelectedDateTimeOffset
         {
             // The calendar gets the stored date at midnight with a zero offset.
-            get => SelectedDate == null ? null : new DateTimeOffset(SelectedDate.Value, TimeSpan.Zero);
+            get => SelectedDate == null ? null : new DateTimeOffset(DateTime.SpecifyKind(SelectedDate.Value, DateTimeKind.Unspecified), TimeSpan.Zero);
             // Keeps the calendar day as written and drops the time and offset, so 23:30 +02:00
             // stays on its own day rather than moving to the UTC day.
             set => SelectedDate = value?.Date;
@@ -54,7 +54,16 @@ namespace Valmedor.SambesiDesktop.Core.Controls.ValmedorSyncfusion
         public string? SelectedDateString => SelectedDate?.ToString(DisplayDateFormat);
 
         public static readonly DependencyProperty SelectedDateProperty =
-           DependencyProperty.Register("SelectedDate", typeof(DateTime?), typeof(ValmedorSfDatePicker), new PropertyMetadata(null));
+           DependencyProperty.Register("SelectedDate", typeof(DateTime?), typeof(ValmedorSfDatePicker), new PropertyMetadata(null, OnSelectedDateChanged));
+
+        private static void OnSelectedDateChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            var picker = (ValmedorSfDatePicker)d;
+            // Both derived properties depend on SelectedDate, so their bindings must be told
+            // explicitly.
+            picker.PropertyChanged?.Invoke(picker, new PropertyChangedEventArgs(nameof(SelectedDateTimeOffset)));
+            picker.PropertyChanged?.Invoke(picker, new PropertyChangedEventArgs(nameof(SelectedDateString)));
+        }
         public DateTime? SelectedDate
         {
             get => (DateTime?)GetValue(SelectedDateProperty);
@@ -62,14 +71,10 @@ namespace Valmedor.SambesiDesktop.Core.Controls.ValmedorSyncfusion
             {
                 // The guard keeps the TwoWay binding on SelectedDateTimeOffset from looping: the
                 // calendar's write-back sets the same date, and with no change nothing is
-                // re-raised. Notifications fire only when the value is assigned through this
-                // setter, not through SetValue or a binding on SelectedDateProperty.
+                // re-raised. Notifications come from the property-changed callback, so they also
+                // fire through SetValue or a binding on SelectedDateProperty.
                 if (SelectedDate == value) return;
                 SetValue(SelectedDateProperty, value);
-                // Both derived properties depend on SelectedDate, so their bindings must be told
-                // explicitly.
-                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(SelectedDateTimeOffset)));
-                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(SelectedDateString)));
             }
         }
 
