@@ -57,7 +57,11 @@ namespace Valmedor.SambesiDesktop.Core.Controls.ValmedorSyncfusion
             set
             {
                 SetValue(SelectedItemProperty, value);
-
+                // While read-only the shown list holds only the selected item, so it must be re-read.
+                if (IsReadonly)
+                    PropertyChanged(this, new PropertyChangedEventArgs(
+                        nameof(ItemsSource)
+                    ));
             }
         }
 
