@@ -1,3 +1,4 @@
+using System;
 using Microsoft.UI.Xaml.Media.Imaging;
 using Windows.Storage.Streams;
 
@@ -19,7 +20,7 @@ public static class ByteArrayExtensions
         {
             dataWriter.WriteBytes(imageData);
             // Blocks until the bytes are stored, so SetSource reads a fully written stream.
-            dataWriter.StoreAsync().GetResults(); //synchron ausführen für Ladung aus memory stream
+            dataWriter.StoreAsync().AsTask().GetAwaiter().GetResult(); //synchron ausführen für Ladung aus memory stream
         }
 
         //BitmapImage erstellen und dort laden
