@@ -91,8 +91,8 @@ public class DetailContentViewModel<TDto> : SambesiViewModel where TDto : Bindab
     /// <param name="e"></param>
     private void ModelErrorsChanged(object sender, DataErrorsChangedEventArgs e)
     {
-        // A null property name is turned into an empty string, which then matches every entry in
-        // the list.
+        // A null property name is turned into an empty string, which then matches only entries
+        // stored without a property name.
         ErrorsChanged?.Invoke(this, e);
 
         var propertyName = e.PropertyName ?? string.Empty;
@@ -108,11 +108,11 @@ public class DetailContentViewModel<TDto> : SambesiViewModel where TDto : Bindab
 
     private void RemoveErrorsForProperty(string propertyName)
     {
-        // Entries are matched by prefix, so errors of another property whose name starts with this
-        // one are removed as well; the list is copied first so it can be changed while looping.
+        // Entries are matched by the full "Property: " prefix, so only errors of this property are
+        // removed; the list is copied first so it can be changed while looping.
         foreach (var itemToRemove in
                  ValidationErrors
-                    .Where(x => x.StartsWith(propertyName)).ToList())
+                    .Where(x => x.StartsWith(propertyName + ": ")).ToList())
         {
             ValidationErrors.Remove(itemToRemove);
         }
