@@ -145,21 +145,27 @@ public abstract class ContainerIncrementalListViewModel<TDto> : ContainerViewMod
 		// OnSelectedItemsChanged once per entry; it is raised once afterwards.
 		SelectedItems.CollectionChanged -= SelectedItemsOnCollectionChanged;
 
-		await LoadDataFromBackend(alwaysLoadAll);
-		// The new instances are selected because the reloaded list holds new objects that only
-		// match the old ones by Id.
-		SelectedItems.AddRange(Items.Where(e => oldSelectedItems.Contains(e.Id)));
+		try
+		{
+			await LoadDataFromBackend(alwaysLoadAll);
+			// The new instances are selected because the reloaded list holds new objects that only
+			// match the old ones by Id.
+			SelectedItems.AddRange(Items.Where(e => oldSelectedItems.Contains(e.Id)));
 
-		RaisePropertyChanged(nameof(SelectedItem));
+			RaisePropertyChanged(nameof(SelectedItem));
 
-		// With a previous selection, OnSelectedItemChanged is not called here, even if none of the
-		// old Ids were found again.
-		if (oldSelectedItems.Count == 0)
-			OnSelectedItemChanged();
-		OnSelectedItemsChanged();
-
-		// Reattached only after a completed load; if the load throws, the handler stays detached.
-		SelectedItems.CollectionChanged += SelectedItemsOnCollectionChanged;
+			// With a previous selection, OnSelectedItemChanged is not called here, even if none of the
+			// old Ids were found again.
+			if (oldSelectedItems.Count == 0)
+				OnSelectedItemChanged();
+			OnSelectedItemsChanged();
+		}
+		finally
+		{
+			// Reattached whether the load completes or throws; removed first so it is attached only once.
+			SelectedItems.CollectionChanged -= SelectedItemsOnCollectionChanged;
+			SelectedItems.CollectionChanged += SelectedItemsOnCollectionChanged;
+		}
 	}
 	protected abstract Task LoadDataFromBackend(bool alwaysLoadAll = false);
 
