@@ -93,15 +93,21 @@ public abstract class ContainerListViewModel<TDto> : ContainerViewModel where TD
 		ClearList();
 		CancelAsyncTasks();
 
-		Items = await LoadAsync();
-		// Matched by Id because LoadAsync returns new instances; if the entry is gone, the
-		// selection becomes null.
-		SelectedItem = oldSelectedItem == null
-			? default
-			: Items.FirstOrDefault(g => g.Id == oldSelectedItem.Id);
-		OnSelectedItemChanged();
-		// Not reset if LoadAsync throws, which leaves selection callbacks suppressed.
-		IsLoading = false;
+		try
+		{
+			Items = await LoadAsync();
+			// Matched by Id because LoadAsync returns new instances; if the entry is gone, the
+			// selection becomes null.
+			SelectedItem = oldSelectedItem == null
+				? default
+				: Items.FirstOrDefault(g => g.Id == oldSelectedItem.Id);
+			OnSelectedItemChanged();
+		}
+		finally
+		{
+			// Reset even if LoadAsync throws, so selection callbacks resume.
+			IsLoading = false;
+		}
 	}
 
 	private void ClearList()
