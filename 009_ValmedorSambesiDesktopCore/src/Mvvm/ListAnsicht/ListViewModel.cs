@@ -73,10 +73,16 @@ public abstract class ListViewModel<TDto> : ContentViewModel
         var oldSelectedItem = SelectedItem;
         // Cancels earlier loads before starting a new one.
         CancelAsyncTasks();
-        Items = await LoadAsync();
-        IsLoading = false;
+        try
+        {
+            Items = await LoadAsync();
+        }
+        finally
+        {
+            IsLoading = false;
+        }
         // The item is matched by Id in the freshly loaded list; if it has gone, the selection
-        // becomes null. A failing LoadAsync leaves IsLoading true.
+        // becomes null. A failing LoadAsync still resets IsLoading.
         SelectedItem = oldSelectedItem != null ? Items.FirstOrDefault(g => g.Id == oldSelectedItem.Id) : default(TDto);
     }
 }
