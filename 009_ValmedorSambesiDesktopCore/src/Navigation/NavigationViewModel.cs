@@ -19,10 +19,11 @@ namespace Valmedor.SambesiDesktop.Core.Navigation
             get => _isActive;
             set
             {
-                _isActive = value;
+                SetProperty(ref _isActive, value);
+                IsActiveChanged(this, EventArgs.Empty);
 
                 // OnActivated runs on every assignment of true, even when the page is already
-                // active; assigning false only clears the flag.
+                // active; assigning false clears the flag without calling it.
                 if (value)
                     OnActivated();
             }
