@@ -236,22 +236,29 @@ public class ContainerBetriebsbuchVm : ContainerViewModel
         // republished for every intermediate change.
         SelectedItems.CollectionChanged -= SelectedBetriebsbuchEintragOnCollectionChanged;
 
-        var url = BackendUrl
-            .SetQueryParam("anlageId", SelectedAnlageId)
-            .SetQueryParam("filterDatumVon", _filter?.FilterdatumVon)
-            .SetQueryParam("filterDatumBis", _filter?.FilterdatumBis);
+        try
+        {
+            var url = BackendUrl
+                .SetQueryParam("anlageId", SelectedAnlageId)
+                .SetQueryParam("filterDatumVon", _filter?.FilterdatumVon)
+                .SetQueryParam("filterDatumBis", _filter?.FilterdatumBis);
         
-        Items = await _sambesiBackendClient.GetAsync<BetriebsbuchEintragListDto>(url, CancellationToken);
+            Items = await _sambesiBackendClient.GetAsync<BetriebsbuchEintragListDto>(url, CancellationToken);
 
-        // Only entries that are still in the new result are selected again; entries deleted or
-        // outside the filter drop out of the selection.
-        var selected = Items.Where(ca => oldSelectedBetriebsbuchId.Contains(ca.Id));
-        SelectedItems.Initialize(selected);
+            // Only entries that are still in the new result are selected again; entries deleted or
+            // outside the filter drop out of the selection.
+            var selected = Items.Where(ca => oldSelectedBetriebsbuchId.Contains(ca.Id));
+            SelectedItems.Initialize(selected);
 
-        // One explicit sidebar update for the restored selection, since the handler was detached
-        // while it was set.
-        SelectedBetriebsbuchEintragOnCollectionChanged(null, null);
-        SelectedItems.CollectionChanged += SelectedBetriebsbuchEintragOnCollectionChanged;
+            // One explicit sidebar update for the restored selection, since the handler was detached
+            // while it was set.
+            SelectedBetriebsbuchEintragOnCollectionChanged(null, null);
+        }
+        finally
+        {
+            SelectedItems.CollectionChanged -= SelectedBetriebsbuchEintragOnCollectionChanged;
+            SelectedItems.CollectionChanged += SelectedBetriebsbuchEintragOnCollectionChanged;
+        }
     }
 
     internal async Task UpdateKonfiguration()
