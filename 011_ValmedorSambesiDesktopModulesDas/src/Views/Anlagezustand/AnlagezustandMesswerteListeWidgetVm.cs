@@ -69,9 +69,17 @@ internal class AnlagezustandMesswerteListeWidgetVm : WidgetItemVm
             $"dashboard/anlagezustand/{anlageId}/messwerte",
             CancellationToken);
 
-        // Every row gets its own command, but all of them act on SelectedItem, not on the row they
-        // belong to.
-        Messwerte = messwerte.Select(dto => new AnlagezustandMesswerteListeItemVm(dto, _commandCreator.CreateCommand(MesswertAnzeigen, CanMesswertAnzeigen))).ToList();
+        // Every row gets its own command, which selects its row and then opens it.
+        Messwerte = messwerte.Select(dto =>
+        {
+            AnlagezustandMesswerteListeItemVm item = null;
+            item = new AnlagezustandMesswerteListeItemVm(dto, _commandCreator.CreateCommand(() =>
+            {
+                SelectedItem = item;
+                MesswertAnzeigen();
+            }, () => true));
+            return item;
+        }).ToList();
     }
 
     private bool CanMesswertAnzeigen()
