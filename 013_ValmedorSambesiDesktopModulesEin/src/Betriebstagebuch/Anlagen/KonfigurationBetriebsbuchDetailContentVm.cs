@@ -72,8 +72,14 @@ public class KonfigurationBetriebsbuchDetailContentVm : DetailContentViewModel<K
 		// Nothing is removed or marked changed unless the user answers yes.
 		if (await _messageBoxController.AskQuestionWithYesNoAsync(_stringLocalizer["MsgBoxDeleteMesswertVerknuepfung"]))
 		{
-			// Removes only from the displayed list; Model.Messwerte is not touched here.
-			Messwerte.Remove(SelectedMesswert);
+			// Removes the link from Model.Messwerte and the entry from the displayed list together.
+			MesswertBetriebsbuchKonfigurationListDto? selectedMesswert = SelectedMesswert;
+			MesswertBetriebsbuchKonfigurationDto? modelMesswert = base.Model!.Messwerte.FirstOrDefault((MesswertBetriebsbuchKonfigurationDto m) => m.MesswertId == selectedMesswert!.MesswertId);
+			if (modelMesswert != null)
+			{
+				base.Model!.Messwerte.Remove(modelMesswert);
+			}
+			Messwerte.Remove(selectedMesswert);
 			((BindableBaseDto)(object)base.Model)!.SetChildChanges("Messwerte");
 		}
 	}
