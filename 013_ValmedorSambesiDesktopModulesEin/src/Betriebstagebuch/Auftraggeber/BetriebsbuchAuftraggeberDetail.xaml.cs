@@ -18,11 +18,11 @@ public sealed partial class BetriebsbuchAuftraggeberDetail : BetriebsbuchAuftrag
     }
 }
 
-// Second copy of this base class (no constructor); the one in AuftraggeberListeCommandBar.xaml.cs is built.
+// Second copy of this base class; the one in AuftraggeberListeCommandBar.xaml.cs is built.
 #if false
 /// <summary>
 /// XAML cannot use a generic type as its root element, so this closed, non-generic base fixes the
 /// command bar and view model types.
 /// </summary>
-public abstract class BetriebsbuchAuftraggeberDetailBase : ContentWithCommandBarView<SaveCancelCommandBar, BetriebsbuchAuftraggeberDetailVm>;
+public abstract class BetriebsbuchAuftraggeberDetailBase(IRegionManager regionManager, BetriebsbuchAuftraggeberDetailVm viewModel) : ContentWithCommandBarView<SaveCancelCommandBar, BetriebsbuchAuftraggeberDetailVm>(regionManager, viewModel);
 #endif
