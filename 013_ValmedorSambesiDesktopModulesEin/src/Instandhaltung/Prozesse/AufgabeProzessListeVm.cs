@@ -172,9 +172,8 @@ public class AufgabeProzessListeVm : ContainerListViewModel<AufgabeProzessEinste
     /// </returns>
     private bool CanDeleteAufgabeProzess()
     {
-        // Unlike add and edit, deleting checks only for a non-empty selection and not the write
-        // policy.
-        return SelectedProzesse.Any();
+        // Like add and edit, deleting needs the write policy, and also a non-empty selection.
+        return SelectedProzesse.Any() && _benutzerInfoService.IsPolicyAllowed("CanWriteEinstellungenInstandhaltung");
     }
 
     /// <summary>
