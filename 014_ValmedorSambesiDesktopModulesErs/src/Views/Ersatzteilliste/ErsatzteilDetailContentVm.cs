@@ -229,6 +229,11 @@ public class ErsatzteilDetailContentVm : DetailContentViewModel<ErsatzteilDefini
             RaisePropertyChanged(nameof(IsEinzelteilToggleEnabled));
         }
 
+        if (propertyChangedEventArgs.HasPropertyChanged(nameof(ErsatzteilDefinitionDto.IsEinzelteil)) || propertyChangedEventArgs.HasModelChanged())
+        {
+            AddEinzelteilCommand.RaiseCanExecuteChanged();
+        }
+
         // Everything below reacts only to a change of the whole model.
         if (!propertyChangedEventArgs.HasModelChanged())
         {
