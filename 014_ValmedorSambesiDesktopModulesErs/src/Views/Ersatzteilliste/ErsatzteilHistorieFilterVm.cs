@@ -51,7 +51,9 @@ public class ErsatzteilHistorieFilterVm : RegionMemberViewModel
 
         FilterAnwendenCommand = commandCreator
                                .CreateCommand(FilterAnwenden, CanFilterAnwenden)
-                               .ObservesProperty(() => RadioButtonZeitFilterModus);
+                               .ObservesProperty(() => RadioButtonZeitFilterModus)
+                               .ObservesProperty(() => FilterDatumVonGui)
+                               .ObservesProperty(() => FilterDatumBisGui);
 
         InitializeAsyncCommand = commandCreatorAsync.CreateAsyncCommand(InitializeAsync);
 
