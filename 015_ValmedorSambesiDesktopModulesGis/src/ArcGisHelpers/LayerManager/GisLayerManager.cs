@@ -170,7 +170,7 @@ public class GisLayerManager : IGisLayerManager
         var (config, _) = CurrentKartenlayers.FirstOrDefault(kvp => (kvp.Value as FeatureLayer)?.FeatureTable == featureTable);
         // Without a configured key field there is no stable way to find the reloaded feature, so
         // the selection is dropped.
-        if (featureTable.Fields.FirstOrDefault(f => f.Name == config.AttributeKeyName) is not { } field)
+        if (featureTable.Fields.FirstOrDefault(f => f.Name == config?.AttributeKeyName) is not { } field)
         {
             return;
         }
