@@ -17,7 +17,7 @@ public static class WfsQueryHelper
         // false argument keeps features already held by the table instead of clearing them.
         return await wfsFeatureTable.PopulateFromServiceAsync($"""
            <wfs:GetFeature service="WFS" version="2.0.0"
-             xmlns:wfs="http://www.opengis.net/wfs"
+             xmlns:wfs="http://www.opengis.net/wfs/2.0"
              xmlns:fes="http://www.opengis.net/fes/2.0">
              <wfs:Query typeNames="{wfsFeatureTable.TableName}">
                <fes:Filter>
