@@ -33,5 +33,14 @@ public sealed partial class MesswertRegelNestedDetail : MesswertRegelNestedDetai
 /// </summary>
 public class MesswertRegelNestedDetailBase : ContentWithCommandBarView<SelectionCommandBar, MesswertRegelNestedDetailVm>
 {
+    /// <summary>
+    /// Konstruktor
+    /// </summary>
+    /// <param name="regionManager">Wird verwendet, um (evtl) den Region Manager zu setzen</param>
+    /// <param name="navigationService">Wird verwendet, um Navigation durchzuführen</param>
+    /// <param name="viewModel">Das ViewModel der View</param>
+    protected MesswertRegelNestedDetailBase(IRegionManager regionManager, INavigationService navigationService, MesswertRegelNestedDetailVm viewModel) : base(regionManager, viewModel)
+    {
+    }
 }
 #endif
