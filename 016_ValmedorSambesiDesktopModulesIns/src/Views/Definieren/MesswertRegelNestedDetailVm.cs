@@ -562,6 +562,7 @@ namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Definieren
             }
 
             RaisePropertyChanged(nameof(SelectedRegelTypDto));
+            SetVisibilityForSelectedRegelTyp();
 
             // Values are copied from the DTO into the editable properties. The DTO itself is
             // written only in SelectAndClose, so cancelling leaves an edited rule's values
