@@ -36,7 +36,8 @@ namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Definieren.Planun
             DeleteMesswertRegelCommand = commandCreatorAsync.CreateAsyncCommand(DeleteSelectedMesswertRegelAsync, CanDeleteSelectedMesswertRegel)
                 .ObservesProperty(() => SelectedMesswertRegel);
 
-            AddMesswertRegelCommand = commandCreator.CreateCommand(AddMesswertRegel, CanAddMesswertRegel);
+            AddMesswertRegelCommand = commandCreator.CreateCommand(AddMesswertRegel, CanAddMesswertRegel)
+                .ObservesProperty(() => AufgabeZustandModel);
 
             EditMesswertRegelCommand = commandCreator.CreateCommand(EditMesswertRegel, CanEditMesswertRegel)
                 .ObservesProperty(() => SelectedMesswertRegel);
@@ -57,7 +58,7 @@ namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Definieren.Planun
                 throw new ArgumentNullException(nameof(aufgabeModel.ZustandDto));
             }
 
-            SetProperty(ref _aufgabeZustandModel, aufgabeModel.ZustandDto);
+            SetProperty(ref _aufgabeZustandModel, aufgabeModel.ZustandDto, nameof(AufgabeZustandModel));
 
             // MesswertRegeln is the collection the view binds to; the condition's own list stays
             // the data that is saved, so every change must be applied to both.
