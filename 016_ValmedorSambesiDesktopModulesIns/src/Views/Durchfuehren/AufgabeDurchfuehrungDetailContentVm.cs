@@ -107,9 +107,14 @@ public class AufgabeDurchfuehrungDetailContentVm : DetailContentViewModel<Aufgab
             RaisePropertyChanged(nameof(SelectedStatusItem));
         }
 
+        if (propertyChangedEventArgs.HasModelChanged())
+        {
+            _initialAusfuehrungsdatum = null;
+        }
+
         if (propertyChangedEventArgs.HasModelOrPropertyChanged(nameof(Model.IsTermingerechteAusfuehrung)))
         {
-            // Captures the execution date once, the first time the on-time flag changes, so
+            // Captures the execution date once per loaded model, the first time the on-time flag changes, so
             // switching back to on-time restores that date instead of the current time.
             _initialAusfuehrungsdatum ??= Model.AusgefuehrtAm;
             // With on-time execution, or for strategy types that do not offer it, the captured
