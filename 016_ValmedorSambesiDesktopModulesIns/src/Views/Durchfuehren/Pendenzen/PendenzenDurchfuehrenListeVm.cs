@@ -113,6 +113,8 @@ public class PendenzenDurchfuehrenListeVm : ContentViewModel
             if (SetProperty(ref _selectedAufgabe, value))
             {
                 UpdateDokumentListe();
+                AufgabendefinitionAnzeigenCommand.RaiseCanExecuteChanged();
+                AufgabeDurchfuehrenCommand.RaiseCanExecuteChanged();
             }
         }
     }
