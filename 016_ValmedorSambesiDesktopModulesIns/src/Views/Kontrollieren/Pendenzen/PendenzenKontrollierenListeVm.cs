@@ -146,19 +146,26 @@ public class PendenzenKontrollierenListeVm : ContentViewModel
 		// Detached while the selection is rebuilt, so restoring many rows does not run the handler
 		// for each one.
 		SelectedItems.CollectionChanged -= SelectedAufgabenOnCollectionChanged;
-		var url = "instandhaltung/pendenzkontrollieren"
-			.SetQueryParam("teilgebietId", _anlageBaumInfoService.SelectedTeilgebietId, NullValueHandling.Remove)
-			.SetQueryParam("anlageKnotenId", _anlageBaumInfoService.SelectedAnlageKnotenId, NullValueHandling.Remove)
-			.SetQueryParam("aufgabeStrategieTypFilter", _aufgabenStrategieTypenFilter, NullValueHandling.Remove)
-			.SetQueryParam("loadAll", _loadAll, NullValueHandling.Remove);
-		Aufgaben = await _sambesiBackendClient.GetAsync<PendenzKontrollierenListDto>(url, CancellationToken);
-		
-		var selectedAufgabenIndices = Aufgaben.Where(a => oldSelectedAufgabenIds.Contains(a.AufgabeAusgefuehrtId));
-		SelectedItems.Initialize(selectedAufgabenIndices);
-		// Runs the handler once by hand so the document sidebar and command state match the
-		// restored selection.
-		SelectedAufgabenOnCollectionChanged(null, null);
-		SelectedItems.CollectionChanged += SelectedAufgabenOnCollectionChanged;
+		try
+		{
+			var url = "instandhaltung/pendenzkontrollieren"
+				.SetQueryParam("teilgebietId", _anlageBaumInfoService.SelectedTeilgebietId, NullValueHandling.Remove)
+				.SetQueryParam("anlageKnotenId", _anlageBaumInfoService.SelectedAnlageKnotenId, NullValueHandling.Remove)
+				.SetQueryParam("aufgabeStrategieTypFilter", _aufgabenStrategieTypenFilter, NullValueHandling.Remove)
+				.SetQueryParam("loadAll", _loadAll, NullValueHandling.Remove);
+			Aufgaben = await _sambesiBackendClient.GetAsync<PendenzKontrollierenListDto>(url, CancellationToken);
+			
+			var selectedAufgabenIndices = Aufgaben.Where(a => oldSelectedAufgabenIds.Contains(a.AufgabeAusgefuehrtId));
+			SelectedItems.Initialize(selectedAufgabenIndices);
+			// Runs the handler once by hand so the document sidebar and command state match the
+			// restored selection.
+			SelectedAufgabenOnCollectionChanged(null, null);
+		}
+		finally
+		{
+			SelectedItems.CollectionChanged -= SelectedAufgabenOnCollectionChanged;
+			SelectedItems.CollectionChanged += SelectedAufgabenOnCollectionChanged;
+		}
 	}
 
 	public override void Reload()
