@@ -64,8 +64,8 @@ public class MessdatenDetailContentVm : DetailContentViewModel<MessdatenDto>
     {
         if (propertyChangedEventArgs.HasModelChanged())
         {
-            // The date is locked only for manual recording; every other type keeps it editable.
-            IsMessdatumReadOnly = Model.ZeitreiheErfassungsTyp == EZeitreiheErfassungsTyp.Manuell;
+            // The date is editable only for manual recording; every other type keeps it locked.
+            IsMessdatumReadOnly = Model.ZeitreiheErfassungsTyp != EZeitreiheErfassungsTyp.Manuell;
             // Looks up the display name by the enum's integer id. If the lookup list is empty or
             // has no match, the field shows an empty string instead of failing.
             ZeitreiheErfassungsTyp = ZeitreiheErfassungsTypen.FirstOrDefault(x => x.Id == (int)Model.ZeitreiheErfassungsTyp)?.Bezeichnung ?? string.Empty;
