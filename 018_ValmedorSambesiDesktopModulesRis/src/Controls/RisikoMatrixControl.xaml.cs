@@ -38,11 +38,13 @@ public sealed partial class RisikoMatrixControl : UserControl, INotifyPropertyCh
         {
 			SetValue(SelectedItemProperty, value);
 
-			if (value is not null)
+			if (value is not null && RisikoItems is not null)
             {
 				// Clearing all flags first keeps exactly one risk marked as selected.
 				RisikoItems.ForEach(r => r.IsSelected = false);
-				RisikoItems.FirstOrDefault(x => x.RisikoId == value.RisikoId).IsSelected = true;
+				var selected = RisikoItems.FirstOrDefault(x => x.RisikoId == value.RisikoId);
+				if (selected is not null)
+					selected.IsSelected = true;
 			}
 		}
 	}
