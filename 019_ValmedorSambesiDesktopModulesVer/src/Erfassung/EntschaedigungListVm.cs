@@ -72,6 +72,9 @@ public class EntschaedigungListVm : ListViewModel<EntschaedigungListDto>
     public async Task SetVertragId(int vertragId)
     {
         VertragId = vertragId;
+        AddSachentschaedigungCommand.RaiseCanExecuteChanged();
+        AddArbeitsentschaedigungCommand.RaiseCanExecuteChanged();
+        AddFinanzentschaedigungCommand.RaiseCanExecuteChanged();
 
         await UpdateGrid();
     }
