@@ -72,10 +72,12 @@ namespace Valmedor.SambesiDesktop.Modules.Vertragsmanagement.Views.Erfassung
 
             if (propertyChangedEventArgs.HasModelOrPropertyChanged(nameof(Model.IsAktiv)))
             {
-                // The first notification fixes this value and later ones keep it, so it holds the
+                // Loading a model fixes this value and property changes keep it, so it holds the
                 // state of IsAktiv when the model was loaded. Edits are compared against it, not
                 // against the previous edit.
-                _vertragAktivValueSavedOnDatabase = _vertragAktivValueSavedOnDatabase ?? Model.IsAktiv;
+                _vertragAktivValueSavedOnDatabase = propertyChangedEventArgs.HasModelChanged()
+                    ? Model.IsAktiv
+                    : _vertragAktivValueSavedOnDatabase ?? Model.IsAktiv;
                 // With no compensations both warnings keep whatever they last showed. They are
                 // only recomputed while compensations exist.
                 if (Entschaedigungen.Any())
