@@ -1241,13 +1241,13 @@ namespace Syncfusion.UI.Xaml.Gauges
                 }
                 else
                 {
-                    // Stops are sorted by ActualValue before the padding stops are appended.
+                    // Stops are sorted by ActualValue before the padding stops are added.
                     var stops = gradientStops.OrderBy(x => x.ActualValue).ToList();
                     if (stops[0].Value != startValue)
                     {
                         // This pads the start with the first colour so the area before the first
                         // stop keeps that colour.
-                        stops.Add(new GaugeGradientStop() { Color = stops[0].Color, Value = this.ActualMinimum });
+                        stops.Insert(0, new GaugeGradientStop() { Color = stops[0].Color, Value = this.ActualMinimum });
                     }
 
                     if (stops[^1].Value != endValue)
