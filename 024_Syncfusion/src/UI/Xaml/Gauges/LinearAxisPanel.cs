@@ -186,9 +186,9 @@ namespace Syncfusion.UI.Xaml.Gauges
                 double axisLineEnd = Axis.AxisLinePosition.X + Axis.AxisLineLength;
 
                 // A new Style is built on every call. BothFlat uses the axis's own AxisLineStyle
-                // as it is. The curved cases use a new style that holds only the setters added
-                // below.
-                Style axisLineStyle = new Style() { TargetType = typeof(Line) };
+                // as it is. The curved cases use a new style based on AxisLineStyle that adds the
+                // setters below.
+                Style axisLineStyle = new Style() { TargetType = typeof(Line), BasedOn = Axis.AxisLineStyle };
                 switch (Axis.CornerStyle)
                 {
                     case CornerStyle.BothFlat:
