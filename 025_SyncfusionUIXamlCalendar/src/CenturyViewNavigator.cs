@@ -168,7 +168,7 @@ namespace Syncfusion.UI.Xaml.Calendar
             int offset= down ? 1 : -1, outOfRangeCount;
             if (centuryView.RowCount * centuryView.ColumnCount < 10)
             {
-                this.ScrollToRow(this.AddYears(NavigatorState.Origin, (centuryView.RowCount * centuryView.ColumnCount * offset), out outOfRangeCount), 0);
+                this.ScrollToRow(this.AddYears(NavigatorState.Origin, (centuryView.RowCount * centuryView.ColumnCount * offset * 10), out outOfRangeCount), 0);
             }
             else
             {
