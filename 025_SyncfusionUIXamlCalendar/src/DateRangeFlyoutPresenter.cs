@@ -328,6 +328,11 @@ namespace Syncfusion.UI.Xaml.Calendar
             else if (!e.RangeStartNewValue.HasValue && !e.RangeEndNewValue.HasValue)
             {
                 SelectedRange = null;
+
+                if (this.MaxDatesCountInRange != null || this.MinDatesCountInRange != 0)
+                {
+                    this.ValidateDayCount(LeftCalendar);
+                }
             }
             else
             {
@@ -369,7 +374,7 @@ namespace Syncfusion.UI.Xaml.Calendar
 
                     // Once both ends are set, or no start exists, every non-blackout item is
                     // enabled again.
-                    var isDisabled = this.SelectedRange.StartDate.HasValue && !this.SelectedRange.EndDate.HasValue ? this.CanSelect(dataItem) : false;
+                    var isDisabled = this.SelectedRange != null && this.SelectedRange.StartDate.HasValue && !this.SelectedRange.EndDate.HasValue ? this.CanSelect(dataItem) : false;
 
                     if (isDisabled)
                     {
