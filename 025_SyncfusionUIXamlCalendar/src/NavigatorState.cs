@@ -818,7 +818,7 @@ namespace Syncfusion.UI.Xaml.Calendar
             CalendarDisplayMode minDisplayMode = Calendar.MinDisplayMode;
             
                 
-            if (!((model.ItemType==CalendarItemType.Decade && minDisplayMode==CalendarDisplayMode.Century)||
+            if (((model.ItemType==CalendarItemType.Decade && minDisplayMode==CalendarDisplayMode.Century)||
                   (model.ItemType==CalendarItemType.Year && minDisplayMode==CalendarDisplayMode.Decade)||
                   (model.ItemType==CalendarItemType.Month && minDisplayMode==CalendarDisplayMode.Year))||
                   (model.ItemType==CalendarItemType.Day))
