@@ -213,7 +213,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// </summary>
         public static readonly DependencyProperty NavigationDirectionProperty =
                     DependencyProperty.Register("NavigationDirection", typeof(Orientation), typeof(QuaroNex),
-                    new PropertyMetadata(null, OnNavigationDirectionChanged));
+                    new PropertyMetadata(Orientation.Vertical, OnNavigationDirectionChanged));
 
         /// <summary>
         /// Identifier for the <see cref="ShowWeekNumbers"/>.
