@@ -544,8 +544,7 @@ namespace Syncfusion.UI.Xaml.Calendar
             if (disposing)
             {
                 // When the popup was opened, its presenter is disposed through the cached field.
-                // Otherwise it is taken from the flyout's child. That branch assumes flyout is not
-                // null.
+                // Otherwise it is taken from the flyout's child, when a flyout exists.
                 if (this.flyoutPresenter != null)
                 {
                     this.flyoutPresenter.Dispose();
@@ -553,7 +552,7 @@ namespace Syncfusion.UI.Xaml.Calendar
                 }
                 else
                 {
-                    var presenter = (flyout.GetChild()) as DateRangeFlyoutPresenter;
+                    var presenter = (flyout?.GetChild()) as DateRangeFlyoutPresenter;
                     if (presenter != null)
                         presenter.Dispose();
                 }
