@@ -502,11 +502,14 @@ namespace Syncfusion.UI.Xaml.TreeView
                 if (needToReload)
                 {
                     // The element's template is replaced only on reload, but the content view
-                    // always takes the current template.
+                    // takes the current template unless it is withheld during an expander animation.
                     itemInfo.Element.ItemTemplate = contentTemplate;
                 }
 
-                itemInfo.ContentView.ContentTemplate = contentTemplate;
+                if (contentTemplate != null || !itemInfo.Node.ShowExpanderAnimation)
+                {
+                    itemInfo.ContentView.ContentTemplate = contentTemplate;
+                }
                 itemInfo.ContentView.Content = itemInfo.TreeView.ItemTemplateDataContextType == ItemTemplateDataContextType.Node ? itemInfo.Node : itemInfo.Node.Content;
             }
         }
