@@ -210,7 +210,7 @@ namespace Syncfusion.UI.Xaml.TreeView
                     TreeView.RaiseNodeExpandedEvent(treeViewNode);
                 }
             }
-            return false;
+            return true;
         }
 
         /// <summary>
@@ -894,7 +894,7 @@ namespace Syncfusion.UI.Xaml.TreeView
 
                     deleteIndex = deleteIndex > TreeView.View.RootNode.Count - 1 ? TreeView.View.RootNode.Count - 1 : deleteIndex;
 
-                    var selectItem = ResolveTreeNodeContent(TreeView.View.RootNode[deleteIndex]);
+                    var selectItem = deleteIndex >= 0 ? ResolveTreeNodeContent(TreeView.View.RootNode[deleteIndex]) : null;
                     TreeView.SelectedItem = selectItem;
 
                     if (TreeView.CanRaiseItemDeleted)
