@@ -2715,7 +2715,7 @@ namespace Syncfusion.UI.Xaml.TreeView
             {
                 return;
             }
-            if (this.SelectionMode == SelectionMode.None || this.SelectionMode == Syncfusion.UI.Xaml.TreeView.SelectionMode.SingleDeselect)
+            if (this.SelectionMode == SelectionMode.None || this.SelectionMode == Syncfusion.UI.Xaml.TreeView.SelectionMode.Single || this.SelectionMode == Syncfusion.UI.Xaml.TreeView.SelectionMode.SingleDeselect)
             {
                 // Single-item modes keep only the most recently added selection.
                 if (this.SelectedItems.Count > 1)
