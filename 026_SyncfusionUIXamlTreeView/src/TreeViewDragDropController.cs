@@ -265,7 +265,7 @@ namespace Syncfusion.UI.Xaml.TreeView
 							{
 								nextNode = this.TreeView.View.Nodes[1];
 							}
-							else if (treeNode.ParentNode!.ChildNodes.Count > 1)
+							else if (treeNode.ParentNode != null && treeNode.ParentNode.ChildNodes.Count > 1)
 							{
 								nextNode = treeNode.ParentNode.ChildNodes[1];
 							}
@@ -280,7 +280,7 @@ namespace Syncfusion.UI.Xaml.TreeView
 							{
 								prevNode = this.TreeView.View.Nodes[this.TreeView.View.Nodes.Count - 2];
 							}
-							else if (treeNode.ParentNode!.ChildNodes.Count > 1)
+							else if (treeNode.ParentNode != null && treeNode.ParentNode.ChildNodes.Count > 1)
 							{
 								prevNode = treeNode.ParentNode.ChildNodes[treeNode.ParentNode.ChildNodes.Count - 2];
 							}
@@ -557,7 +557,7 @@ namespace Syncfusion.UI.Xaml.TreeView
 				{
 					// Every node after the first moves the insert index up by one, so the dragged
 					// nodes keep their order side by side.
-					if (node != treeViewNodes[0]) targetIndex++;
+					if (node != treeViewNodes[0]) { targetIndex++; targetParentIndex++; }
 					// IsAssignable skips a node whose content does not fit the list's item type;
 					// the insert index still moves up for it.
 					if (IsAssignable(listCollection!, node))
@@ -579,7 +579,10 @@ namespace Syncfusion.UI.Xaml.TreeView
 								this.TreeView.View.Nodes.Resume();
 							else
 								node.ParentNode.ChildNodes.Resume();
-							this.TreeView.View.RootNode.Insert(targetIndex, node);
+							if (node.ParentNode == null || dropPosition == DropPosition.DropHere)
+								this.TreeView.View.RootNode.Insert(targetIndex, node);
+							else
+								node.ParentNode.ChildNodes.Insert(targetParentIndex, node);
 						}
 						else
 						{
@@ -654,8 +657,8 @@ namespace Syncfusion.UI.Xaml.TreeView
 			}
 			else if (dropPosition == DropPosition.DropAsChild)
 			{
-				// Unbound child drops append after the target's existing children, and later nodes
-				// use the same index, so each one lands in front of the one before it.
+				// Unbound child drops append after the target's existing children, and each later
+				// node goes in one place after the one before it.
 				targetIndex = targetNode.ChildNodes.Count;
 			}
 			else if (dropPosition == DropPosition.DropHere)
@@ -690,6 +693,7 @@ namespace Syncfusion.UI.Xaml.TreeView
 						this.TreeView.View.RootNode.Insert(targetIndex, node);
 					}
 				}
+				targetIndex++;
 			}
 
 			var targetItemInfo = TreeViewHelper.GetItemInfo(this.TreeView, targetNode);
