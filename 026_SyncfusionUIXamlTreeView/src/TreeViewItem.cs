@@ -176,9 +176,9 @@ namespace Syncfusion.UI.Xaml.TreeView
 		/// <param name="e">An object that contains event data.</param>
 		private void OnTreeViewItemDragOver(object sender, DragEventArgs e)
 		{
-			// This handler checks only for a missing item info and AllowDrop; it does not check
-			// for a missing drag-drop controller the way the drop handler does.
-			if (TreeViewItemInfo == null || !this.AllowDrop)
+			// This handler checks for a missing item info, AllowDrop and a missing drag-drop
+			// controller.
+			if (TreeViewItemInfo == null || !this.AllowDrop || this.TreeViewItemInfo.TreeView.DragDropController == null)
 				return;
 
 			this.TreeViewItemInfo.TreeView.DragDropController.ProcessOnDragOver(e, TreeViewItemInfo.ItemIndex, this);
@@ -191,9 +191,9 @@ namespace Syncfusion.UI.Xaml.TreeView
 		/// <param name="e">An object that contains event data.</param>
 		private void OnTreeViewItemDragEnter(object sender, DragEventArgs e)
 		{
-			// The early return needs both conditions: drops disallowed and no controller. A row
+			// The early return happens when there is no controller. A row
 			// with AllowDrop false but a controller present still forwards drag-enter.
-			if (!this.AllowDrop && this.TreeViewItemInfo.TreeView.DragDropController == null)
+			if (this.TreeViewItemInfo.TreeView.DragDropController == null)
 				return;
 
 			this.TreeViewItemInfo.TreeView.DragDropController.ProcessOnDragEnter();
@@ -206,9 +206,9 @@ namespace Syncfusion.UI.Xaml.TreeView
 		/// <param name="e">An object that contains event data.</param>
 		private void OnTreeViewItemDragLeave(object sender, DragEventArgs e)
 		{
-			// Same combined condition as drag-enter: leave is forwarded whenever a controller
+			// Same condition as drag-enter: leave is forwarded whenever a controller
 			// exists, even if this row refuses drops.
-			if (!this.AllowDrop && this.TreeViewItemInfo.TreeView.DragDropController == null)
+			if (this.TreeViewItemInfo.TreeView.DragDropController == null)
 				return;
 
 			this.TreeViewItemInfo.TreeView.DragDropController.ProcessOnDragLeave(e, TreeViewItemInfo.ItemIndex);
@@ -753,14 +753,15 @@ namespace Syncfusion.UI.Xaml.TreeView
 				// a tap on the expander is sent with the expander flag set.
 				if ((TreeViewItemInfo.Element.FullRowSelect && !IsMouseOverOnExpander(point)) || (!TreeViewItemInfo.Element.FullRowSelect && IsMouseOverOnContent(point)))
 				{
-					// The point passed here is already relative to the tree, yet
-					// ProcessTreeViewTouchEvents transforms it once more from row to tree
+					// The point passed here is relative to the row, and
+					// ProcessTreeViewTouchEvents transforms it from row to tree
 					// coordinates.
-					this.ProcessTreeViewTouchEvents(SelectionTrigger.Tap, new System.Drawing.Point((int)point.X, (int)point.Y));
+					var itemPoint = e.GetPosition(this);
+					this.ProcessTreeViewTouchEvents(SelectionTrigger.Tap, new System.Drawing.Point((int)itemPoint.X, (int)itemPoint.Y));
 				}
 				else if (IsMouseOverOnExpander(point))
 				{
-					var expanderPoint = e.GetPosition(TreeViewItemInfo.TreeView);
+					var expanderPoint = e.GetPosition(this);
 					this.ProcessTreeViewTouchEvents(true, SelectionTrigger.Tap, new System.Drawing.Point((int)expanderPoint.X, (int)expanderPoint.Y));
 				}
 			}
