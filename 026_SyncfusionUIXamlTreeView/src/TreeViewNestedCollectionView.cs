@@ -75,11 +75,11 @@ namespace Syncfusion.UI.Xaml.TreeView
                                 var nodeCollection = TypeDescriptor.GetProperties(item.TargetType);
                                 var isexpanded = nodeCollection.GetValue(e.ParentNode.Content, item.IsExpandedPropertyName);
                                 var isSelected = nodeCollection.GetValue(e.ParentNode.Content, item.IsSelectedPropertyName);
-                                // Each descriptor's expand and select values are unboxed to bool.
+                                // Each descriptor's expand and select values are read as bool.
                                 // A null value, which an unmapped or missing property gives,
-                                // throws here. A node that is neither expanded nor selected stays
+                                // counts as false. A node that is neither expanded nor selected stays
                                 // unloaded, and the command fills it later.
-                                if ((!(bool)isexpanded && !(bool)isSelected) && result)
+                                if ((!(isexpanded is true) && !(isSelected is true)) && result)
                                 {
                                     e.ParentNode.HasChildNodes = result;
                                     return;
