@@ -277,7 +277,7 @@ namespace Syncfusion.UI.Xaml.Calendar
                 }
                 else
                 {
-                    state = info.Date.IsInRange(range, false) ? RangeSelectionState.InRange : state;
+                    state = (state == RangeSelectionState.None && info.Date.IsInRange(range, false)) ? RangeSelectionState.InRange : state;
                 }
             }
             return state;
