@@ -819,7 +819,8 @@ namespace Syncfusion.UI.Xaml.TreeView
 				// expander is not forwarded.
 				if ((TreeViewItemInfo.Element.FullRowSelect && !IsMouseOverOnExpander(point)) || (!TreeViewItemInfo.Element.FullRowSelect && IsMouseOverOnContent(point)))
 				{
-					this.ProcessTreeViewTouchEvents(SelectionTrigger.DoubleTap, new System.Drawing.Point((int)point.X, (int)point.Y));
+					var itemPoint = e.GetPosition(this);
+					this.ProcessTreeViewTouchEvents(SelectionTrigger.DoubleTap, new System.Drawing.Point((int)itemPoint.X, (int)itemPoint.Y));
 				}
 			}
 			base.OnDoubleTapped(e);
