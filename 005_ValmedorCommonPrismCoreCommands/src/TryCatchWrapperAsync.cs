@@ -141,11 +141,13 @@ namespace Valmedor.Common.Prism.Core.Commands
         {
             return async () =>
             {
+                var started = false;
                 try
                 {
                     _commandStart();
                     if (canExecute())
                     {
+                        started = true;
                         additionalActionStart();
                         await asyncAction();
                     }
@@ -161,7 +163,10 @@ namespace Valmedor.Common.Prism.Core.Commands
                 finally
                 {
                     _commandEnd();
-                    additionalActionEnd();
+                    if (started)
+                    {
+                        additionalActionEnd();
+                    }
                 }
             };
         }
