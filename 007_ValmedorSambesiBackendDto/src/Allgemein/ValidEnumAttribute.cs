@@ -106,6 +106,6 @@ public class ValidEnumAttribute : ValidationAttribute
 
   private static bool IsIEnumerableOfT(Type type)
   {
-    return type.GetInterfaces().Any(x => x.IsGenericType && x.GetGenericTypeDefinition() == typeof(IEnumerable<>));
+    return type.GetInterfaces().Append(type).Any(x => x.IsGenericType && x.GetGenericTypeDefinition() == typeof(IEnumerable<>));
   }
 }
