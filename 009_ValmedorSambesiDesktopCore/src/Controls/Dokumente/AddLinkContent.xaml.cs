@@ -19,6 +19,14 @@ public sealed partial class AddLinkContent : UserControl
     /// </summary>
     private async void LinkUrlLostFocus(object sender, RoutedEventArgs e)
     {
-        await ViewModel!.UpdateDokumenteDisplayPropertiesAsync();
+        try
+        {
+            await ViewModel!.UpdateDokumenteDisplayPropertiesAsync();
+        }
+        catch (System.Exception ex)
+        {
+            // The display properties stay as they were when the lookup cannot be completed.
+            System.Diagnostics.Debug.WriteLine(ex);
+        }
     }
 }
