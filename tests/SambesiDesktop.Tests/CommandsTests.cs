@@ -97,6 +97,21 @@ public class CommandsTests
     }
 
     [Fact]
+    public void CreateAsyncCommand_ExecutedWhileCanExecuteFalse_SkipsBothExtraHooks()
+    {
+        var handler = new RecordingHandler();
+        var creator = new CommandCreatorAsync(handler);
+        Action extraStart = () => handler.Calls.Add("extra start");
+        Action extraEnd = () => handler.Calls.Add("extra end");
+
+        creator.CreateAsyncCommand(() => Task.CompletedTask, () => false, extraStart, extraEnd).Execute();
+        creator.CreateAsyncCommand(() => Task.CompletedTask, () => false, extraStart, extraEnd, () => { }).Execute();
+        creator.CreateAsyncCommand<int>(_ => Task.CompletedTask, _ => false, extraStart, extraEnd).Execute(1);
+
+        Assert.Equal(new[] { "start", "end", "start", "end", "start", "end" }, handler.Calls);
+    }
+
+    [Fact]
     public async Task TryAsync_Canceled_CallsCanceledAndStillEnds()
     {
         var handler = new RecordingHandler();
