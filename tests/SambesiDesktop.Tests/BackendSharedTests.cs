@@ -2,6 +2,7 @@ using System.ComponentModel.DataAnnotations;
 using Valmedor.SambesiBackend.Domain.Enums.PistenRettungsdienst;
 using Valmedor.SambesiBackend.Domain.Enums.Verwaltung;
 using Valmedor.SambesiBackend.Dto.Allgemein;
+using Valmedor.SambesiBackend.Dto.Instandhaltung.Planen;
 using Valmedor.SambesiBackend.Dto.Verwaltung.Anlagenverwaltung;
 using Valmedor.SambesiBackend.Shared.Util;
 using Valmedor.SambesiBackend.Shared.Validation;
@@ -35,6 +36,21 @@ public class BackendSharedTests
 
         Assert.True(dto.HasErrors);
         Assert.Throws<ArgumentException>(() => new ValidEnumAttribute("FeldXUngueltig", (EAnlagenKnotenTyp)99));
+    }
+
+    [Fact]
+    public void RevisionsChecklisteMin_WithoutDates_IsRejected()
+    {
+        var dto = new RevisionsChecklisteMinDto { Bezeichnung = "Revision 2025" };
+        var results = new List<System.ComponentModel.DataAnnotations.ValidationResult>();
+
+        Assert.False(Validator.TryValidateObject(dto, new ValidationContext(dto), results, true));
+        Assert.Equal(new[] { nameof(dto.BeginntAm), nameof(dto.FaelligAm) }, results.SelectMany(r => r.MemberNames));
+
+        dto.BeginntAm = new DateTime(2025, 5, 1);
+        dto.FaelligAm = new DateTime(2025, 6, 30);
+
+        Assert.True(Validator.TryValidateObject(dto, new ValidationContext(dto), results, true));
     }
 
     [Theory]
