@@ -88,11 +88,11 @@ public class DiensteListeVm : ContainerListViewModel<DienstEinstellungenListDto>
     }
 
     /// <summary>
-    /// Only checks that something is selected, not the write policy.
+    /// Needs a selection and, like add and edit, the write policy.
     /// </summary>
     protected bool CanDeleteDienste()
     {
-        return this.SelectedDienstItems.Any();
+        return this.SelectedDienstItems.Any() && this._benutzerInfoService.IsPolicyAllowed("CanWriteEinstellungenInstandhaltung");
     }
 
     private async Task DeleteDiensteAsync()
