@@ -174,18 +174,25 @@ public class ContainerErsatzteillisteVm : ContainerIncrementalListViewModel<Ersa
             // changes does not push each intermediate selection to the stock list; it is
             // reattached after the load.
             SelectedItems.CollectionChanged -= SelectedErsatzteilOnCollectionChanged;
-            var url = BackendUrl
-                      .SetQueryParam("selectedBereichId", _anlageBaumInfoService.SelectedBereichAuswahlId)
-                      .SetQueryParam("selectedAnlageKnotenId", _anlageBaumInfoService.SelectedAnlageOrUnterknotenId)
-                      .SetQueryParam("selectedRootAnlageKnotenId", _anlageBaumInfoService.SelectedAnlageId)
-                      .SetQueryParam("ersatzteillisteFilterOption", ersatzteillisteFilterOption);
-            url = LoadAllHelper.AppendLoadAllParameter(url, alwaysLoadAll);
+            try
+            {
+                var url = BackendUrl
+                          .SetQueryParam("selectedBereichId", _anlageBaumInfoService.SelectedBereichAuswahlId)
+                          .SetQueryParam("selectedAnlageKnotenId", _anlageBaumInfoService.SelectedAnlageOrUnterknotenId)
+                          .SetQueryParam("selectedRootAnlageKnotenId", _anlageBaumInfoService.SelectedAnlageId)
+                          .SetQueryParam("ersatzteillisteFilterOption", ersatzteillisteFilterOption);
+                url = LoadAllHelper.AppendLoadAllParameter(url, alwaysLoadAll);
             
-            Items = await _sambesiBackendClient.GetAsync<ErsatzteilListDto>(url, CancellationToken);
-            // Runs once after the load because the handler is detached while Items is replaced, so
-            // the stock list is reset to the new selection (or to none) in one step.
-            SelectedErsatzteilOnCollectionChanged(null, null);
-            SelectedItems.CollectionChanged += SelectedErsatzteilOnCollectionChanged;
+                Items = await _sambesiBackendClient.GetAsync<ErsatzteilListDto>(url, CancellationToken);
+                // Runs once after the load because the handler is detached while Items is replaced, so
+                // the stock list is reset to the new selection (or to none) in one step.
+                SelectedErsatzteilOnCollectionChanged(null, null);
+            }
+            finally
+            {
+                SelectedItems.CollectionChanged -= SelectedErsatzteilOnCollectionChanged;
+                SelectedItems.CollectionChanged += SelectedErsatzteilOnCollectionChanged;
+            }
         }
     }
 
