@@ -160,6 +160,20 @@ public class EinstellungenTests(BackendFixture fixture)
     }
 
     [Fact]
+    public void Instandhaltung_ProzesseUndDienste_LoeschenNurMitSchreibrecht()
+    {
+        _benutzerInfo.DeniedPolicies.Add("CanWriteEinstellungenInstandhaltung");
+        var prozesse = new AufgabeProzessListeVm(Commands, CommandsAsync, UiState, fixture.Client, Loc, _messageBox, _benutzerInfo, _navigator);
+        var dienste = new DiensteListeVm(Commands, CommandsAsync, UiState, fixture.Client, _messageBox, Loc, _benutzerInfo, _navigator);
+
+        prozesse.SelectedProzessItems.Add(new AufgabeProzessEinstellungenListDto { Bezeichnung = "Revision" });
+        dienste.SelectedDienstItems.Add(new DienstEinstellungenListDto { Bezeichnung = "Nacht" });
+
+        Assert.False(prozesse.DeleteAufgabeProzessCommand.CanExecute());
+        Assert.False(dienste.DeleteDienstCommand.CanExecute());
+    }
+
+    [Fact]
     public async Task Instandhaltung_Prozesse_BearbeitenOeffnetDenProzess()
     {
         var id = await fixture.SeedAsync("einstellungen/aufgabeprozess", new AufgabeProzessEinstellungenListDto { Bezeichnung = "Revision" });
