@@ -1,3 +1,4 @@
+using Prism.Events;
 using Prism.Regions;
 using SambesiDesktop.Tests.Infrastructure;
 using Valmedor.Common.Prism.Core.Commands;
@@ -9,6 +10,7 @@ using Valmedor.SambesiBackend.Dto.Verwaltung.Kontakte;
 using Valmedor.SambesiBackend.Dto.Vertragsmanagement.Abwicklungen;
 using Valmedor.SambesiBackend.Dto.Vertragsmanagement.Erfassung;
 using Valmedor.SambesiDesktop.Core.Enums;
+using Valmedor.SambesiDesktop.Core.Events;
 using Valmedor.SambesiDesktop.Core.Mvvm.DetailAnsicht;
 using Valmedor.SambesiDesktop.Core.strings;
 using Valmedor.SambesiDesktop.Modules.Vertragsmanagement.Events;
@@ -64,6 +66,26 @@ public class VertragTests(BackendFixture fixture)
         var neu = _navigator.Navigations.Last();
         Assert.Equal((typeof(VertragDetail), (object)mandant.Id), (neu.ViewType, neu.Parameters["MandantId"]));
         Assert.Empty(_handler.Failures);
+    }
+
+    [Fact]
+    public async Task Erfassung_NachAbgebrochenemNeuladenMeldetDieAuswahlDieDokumente()
+    {
+        await fixture.SeedAsync("vertragsmanagement/vertrag", new VertragListDto { Bezeichnung = "Pacht Wiese" });
+        _vertragspartei.SelectedVertragspartei = new VertragsparteiDto(7, "Bergbahnen AG", "Davos", "Mandanten", true);
+        var events = new EventAggregator();
+        var liste = new ContainerVertragserfassungVm(fixture.Client, Commands, CommandsAsync, _messageBox, DetailAnsicht, LocCore, events, _vertragspartei);
+        liste.UpdateGridCommand.Execute();
+        await Until(() => liste.Items.Any(v => v.Bezeichnung == "Pacht Wiese") && !liste.IsBusy);
+
+        liste.UpdateGridCommand.Execute();
+        liste.CancelAsyncTasks();
+        await Until(() => !liste.IsBusy);
+        var gemeldet = new List<int?>();
+        events.GetEvent<UpdateDokumenteSidebarEvent>().Subscribe(e => gemeldet.Add(e.Id), ThreadOption.PublisherThread, true);
+        liste.SelectedItem = liste.Items.First(v => v.Bezeichnung == "Pacht Wiese");
+
+        Assert.Equal([liste.SelectedItem.Id], gemeldet);
     }
 
     [Fact]
