@@ -12,6 +12,7 @@ using Valmedor.SambesiBackend.Dto.Instandhaltung.Historie;
 using Valmedor.SambesiBackend.Dto.Instandhaltung.Kontrollieren;
 using Valmedor.SambesiBackend.Dto.Instandhaltung.Messwerte;
 using Valmedor.SambesiBackend.Dto.Instandhaltung.Planen;
+using Valmedor.SambesiBackend.Dto.Instandhaltung.TypenTabellen;
 using Valmedor.SambesiDesktop.Core.Enums;
 using Valmedor.SambesiDesktop.Core.Events;
 using Valmedor.SambesiDesktop.Core.Mvvm.DetailAnsicht;
@@ -250,11 +251,13 @@ public class InstandhaltungTests(BackendFixture fixture)
         await Until(() => messdaten.Messdaten.Any(m => m.MesswertZeitreiheId == 72));
         Assert.Equal([71], messdaten.MesswertIds);
 
+        await fixture.SeedAsync("instandhaltung/messwertregel/typ", new MesswertRegelTypDto { Id = (int)ERegelTyp.InRegelmaessigenAbstaenden });
         var regel = new MesswertRegelDto { MesswertId = 71, RegelTypId = ERegelTyp.InRegelmaessigenAbstaenden, Intervall = 100 };
         var dialog = new MesswertRegelNestedDetailVm(Commands, CommandsAsync, _navigator, DetailAnsicht, fixture.Client, _messageBox, Loc);
         dialog.OnNavigatedTo(Navigation(new NavigationParameters { { "AnlageKnotenId", 7 }, { "MesswertRegelDto", regel } }));
         await Until(() => dialog.IsEditMode && !dialog.IsBusy);
         Assert.Equal(100, dialog.Intervall);
+        Assert.True(dialog.IsIntervallVisible);
         dialog.CancelCommand.Execute();
         Assert.Equal(["MainRegion"], _navigator.Backs);
         Assert.Empty(_handler.Failures);
