@@ -360,6 +360,16 @@ public class InstandhaltungTests(BackendFixture fixture)
         Assert.Equal(["MsgBoxWarningNichtAlleMesswerteErfasst"], _messageBox.Messages);
     }
 
+    [Fact]
+    public void Status_DurchfuehrungBehaeltDasDatumDerZweitenAufgabe()
+    {
+        var content = new AufgabeDurchfuehrungDetailContentVm(_benutzerInfo, fixture.Client, Loc) { Model = new AufgabeDurchfuehrenDto { AusgefuehrtAm = new DateTime(2026, 3, 2) } };
+
+        content.Model = new AufgabeDurchfuehrenDto { AusgefuehrtAm = new DateTime(2026, 3, 9) };
+
+        Assert.Equal(new DateTime(2026, 3, 9), content.Model.AusgefuehrtAm);
+    }
+
     private PendenzDurchfuehrungDetailVm NewPendenzDurchfuehrung(AufgabeDurchfuehrenDto model)
     {
         var content = new AufgabeDurchfuehrungDetailContentVm(_benutzerInfo, fixture.Client, Loc) { Model = model };
