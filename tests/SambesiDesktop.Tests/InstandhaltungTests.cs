@@ -370,6 +370,14 @@ public class InstandhaltungTests(BackendFixture fixture)
         Assert.Equal(new DateTime(2026, 3, 9), content.Model.AusgefuehrtAm);
     }
 
+    [Fact]
+    public void Messdaten_DatumIstNurBeiManuellerErfassungBearbeitbar()
+    {
+        var content = new MessdatenDetailContentVm(fixture.Client) { Model = new MessdatenDto { ZeitreiheErfassungsTyp = EZeitreiheErfassungsTyp.Manuell } };
+
+        Assert.False(content.IsMessdatumReadOnly);
+    }
+
     private PendenzDurchfuehrungDetailVm NewPendenzDurchfuehrung(AufgabeDurchfuehrenDto model)
     {
         var content = new AufgabeDurchfuehrungDetailContentVm(_benutzerInfo, fixture.Client, Loc) { Model = model };
