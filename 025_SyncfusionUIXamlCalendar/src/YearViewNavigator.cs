@@ -223,8 +223,8 @@ namespace Syncfusion.UI.Xaml.Calendar
             if (range != null)
             {
                 // A month holding both the range start and the range end becomes Both. If the end
-                // is not in this month, an interior month becomes InRange. InRange also replaces
-                // Start, so the order of these checks matters.
+                // is not in this month, an interior month becomes InRange; the start month keeps
+                // Start.
                 if (range.StartDate.HasValue && info.Date.Month == range.StartDate.Value.Month && info.Date.Year == range.StartDate.Value.Year)
                 {
                     result = RangeSelectionState.Start;
@@ -236,7 +236,7 @@ namespace Syncfusion.UI.Xaml.Calendar
                 }
                 else
                 {
-                    result = info.Date.IsInRange(range) ? RangeSelectionState.InRange : result;
+                    result = (result == RangeSelectionState.None && info.Date.IsInRange(range)) ? RangeSelectionState.InRange : result;
                 }
             }
 
