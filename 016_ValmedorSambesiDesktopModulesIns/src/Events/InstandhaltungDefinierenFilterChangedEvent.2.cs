@@ -8,6 +8,9 @@ namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Events;
 public record InstandhaltungDefinierenFilterChangedEventArgs(
     bool IsOnlyAktuellerAnlageKnoten);
 
+/// <summary>
+/// Prism event published when the maintenance definition filter changes.
+/// </summary>
 public class InstandhaltungDefinierenFilterChangedEvent : PubSubEvent<InstandhaltungDefinierenFilterChangedEventArgs>
 {
 }
