@@ -51,8 +51,8 @@ public class EditDokumentContentVm : DetailContentViewModel<DokumentMetadataDto>
 
     public override async Task InitializeAsync()
     {
-        var schlagort = await _backendClient.GetListAsync<ValueDto<string>>("dokumente/dokumentmetadata/schlagwoerter", CancellationToken);
-        SuggestedSchlagwoerter.AddRange(schlagort.Select(vDto => vDto.Value));
+        var schlagworteDtos = await _backendClient.GetListAsync<ValueDto<string>>("dokumente/dokumentmetadata/schlagwoerter", CancellationToken);
+        SuggestedSchlagwoerter.AddRange(schlagworteDtos.Select(vDto => vDto.Value));
     }
 
     #region Schlagworte
