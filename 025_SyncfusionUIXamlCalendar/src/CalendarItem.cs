@@ -14,14 +14,14 @@ namespace Syncfusion.UI.Xaml.Calendar
 {
     /// <summary>
     /// Visual for one cell of the month view. Its states come from the bound CalendarItemInfo and
-    /// the ancestor QuaroNex. It draws its highlight geometry from the view's item size, minus
+    /// the ancestor SfCalendar. It draws its highlight geometry from the view's item size, minus
     /// its own margin and border.
     /// </summary>
     public class CalendarItem : ContentControl
     {
         #region Fields
 
-        QuaroNex calendar;
+        SfCalendar calendar;
         CalendarItemInfo context;
 
         Path selectedPath;
@@ -170,7 +170,7 @@ namespace Syncfusion.UI.Xaml.Calendar
             base.OnPointerPressed(e);
         }
         /// <summary>
-        /// Implements the AutomationPeer for the QuaroNexItem control
+        /// Implements the AutomationPeer for the SfCalendarItem control
         /// </summary>
         /// <returns>CalendarItemAutomationPeer</returns>
         protected override AutomationPeer OnCreateAutomationPeer()
@@ -277,7 +277,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         }
 
         /// <summary>
-        /// Updating Selection shape if it is enabled in QuaroNex
+        /// Updating Selection shape if it is enabled in SfCalendar
         /// </summary>
         internal void UpdateShape(SelectionShape highlightMode)
         {
@@ -457,7 +457,7 @@ namespace Syncfusion.UI.Xaml.Calendar
             // handlers and property callbacks from being registered twice.
             UnHookEvents();
 
-            calendar = this.FindAscendant<QuaroNex>();
+            calendar = this.FindAscendant<SfCalendar>();
             selectedPath = GetTemplateChild("SelectionPath") as Path;
             innerPath = GetTemplateChild("InnerBorder") as Path;
             rangePath = GetTemplateChild("RangeStart") as Path;

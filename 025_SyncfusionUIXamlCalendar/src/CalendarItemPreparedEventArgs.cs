@@ -3,7 +3,7 @@ using System;
 namespace Syncfusion.UI.Xaml.Calendar
 {
     /// <summary>
-    /// Provides data for <see cref="QuaroNex.CalendarItemPrepared"/> event to modify the date.
+    /// Provides data for <see cref="SfCalendar.CalendarItemPrepared"/> event to modify the date.
     /// </summary>
     public class CalendarItemPreparedEventArgs : EventArgs
     {

@@ -10,7 +10,7 @@ using System.Collections.Generic;
 namespace Syncfusion.UI.Xaml.Calendar
 {
     /// <summary>
-    /// Flyout body hosting one QuaroNex and a preset area. It mirrors the calendar's range into
+    /// Flyout body hosting one SfCalendar and a preset area. It mirrors the calendar's range into
     /// SelectedRange, applies the day-count limits while only a start date is picked, and enables
     /// OK only for a complete range.
     /// </summary>
@@ -133,7 +133,7 @@ namespace Syncfusion.UI.Xaml.Calendar
 
         internal ContentPresenter PresetsContentPresenter { get; set; }
 
-        internal QuaroNex LeftCalendar { get; set; }
+        internal SfCalendar LeftCalendar { get; set; }
 
         /// <summary>
         /// Dispose 
@@ -147,7 +147,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// <inheritdoc/>
         protected override void OnApplyTemplate()
         {
-            LeftCalendar = this.GetTemplateChild("Calendar") as QuaroNex;
+            LeftCalendar = this.GetTemplateChild("Calendar") as SfCalendar;
             PresetsContentPresenter = this.GetTemplateChild("PresetView") as ContentPresenter;
 
             if (SelectedRange != null)
@@ -353,7 +353,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// Walks the calendar items now in the visual tree and resets their Disabled flag and
         /// IsEnabled against the current day-count limits.
         /// </summary>
-        private void ValidateDayCount(QuaroNex calendar)
+        private void ValidateDayCount(SfCalendar calendar)
         {
             var items = VisualTree.FindDescendants<CalendarItem>(calendar).ToList();
             foreach (var item in items)

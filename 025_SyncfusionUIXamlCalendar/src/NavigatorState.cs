@@ -25,7 +25,7 @@ namespace Syncfusion.UI.Xaml.Calendar
 {
     /// <summary>
     /// Per-calendar navigation state. It owns the four view navigators, caches the date formatters
-    /// and keeps selection, blackout and week-number items in step with the QuaroNex it was
+    /// and keeps selection, blackout and week-number items in step with the SfCalendar it was
     /// created for.
     /// </summary>
     internal class NavigatorState : IDisposable
@@ -98,7 +98,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// The seven day-name header items are created once here and reused by UpdateWeekItems. Its
         /// index j runs from 0 to 6, so the grid must not hold more than seven day-name cells.
         /// </summary>
-        public NavigatorState(QuaroNex calendar)
+        public NavigatorState(SfCalendar calendar)
         {
             Calendar = calendar;
             monthViewNavigator = new MonthViewNavigator { NavigatorState = this };
@@ -138,7 +138,7 @@ namespace Syncfusion.UI.Xaml.Calendar
 
         public double WeekNamesRowHeight { get; set; }
 
-        internal QuaroNex Calendar { get; private set; }
+        internal SfCalendar Calendar { get; private set; }
 
         internal bool PreviousScrollButtonEnabled { get; set; }
 

@@ -3,7 +3,7 @@ using System;
 namespace Syncfusion.UI.Xaml.Calendar
 {
     /// <summary>
-    /// Provides data for <see cref="QuaroNex.SelectedDateRangeChanged"/> event to modify the date.
+    /// Provides data for <see cref="SfCalendar.SelectedDateRangeChanged"/> event to modify the date.
     /// </summary>
     public class SelectedDateRangeChangedEventArgs : EventArgs
     {

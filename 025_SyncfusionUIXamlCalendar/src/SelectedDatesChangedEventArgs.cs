@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace Syncfusion.UI.Xaml.Calendar
 {
     /// <summary>
-    /// Provides data for <see cref="QuaroNex.SelectedDateChanged"/> event to modify the date.
+    /// Provides data for <see cref="SfCalendar.SelectedDateChanged"/> event to modify the date.
     /// </summary>
     public class SelectedDatesChangedEventArgs : EventArgs
     {

@@ -11,29 +11,29 @@ namespace Valmedor.SambesiDesktop.Core.SambesiDesktop_Core_XamlTypeInfo
     
     internal partial class XamlTypeInfoProvider
     {
-        private object get_533_QuaroNexDatePicker_SelectionShape(object instance)
+        private object get_533_SfCalendarDatePicker_SelectionShape(object instance)
         {
-            return ((global::Syncfusion.UI.Xaml.Calendar.QuaroNexDatePicker)instance).SelectionShape;
+            return ((global::Syncfusion.UI.Xaml.Calendar.SfCalendarDatePicker)instance).SelectionShape;
         }
-        private void set_533_QuaroNexDatePicker_SelectionShape(object instance, object Value)
+        private void set_533_SfCalendarDatePicker_SelectionShape(object instance, object Value)
         {
-            ((global::Syncfusion.UI.Xaml.Calendar.QuaroNexDatePicker)instance).SelectionShape = (global::Syncfusion.UI.Xaml.Calendar.SelectionShape)Value;
+            ((global::Syncfusion.UI.Xaml.Calendar.SfCalendarDatePicker)instance).SelectionShape = (global::Syncfusion.UI.Xaml.Calendar.SelectionShape)Value;
         }
-        private object get_534_QuaroNexDatePicker_NumberOfWeeksInView(object instance)
+        private object get_534_SfCalendarDatePicker_NumberOfWeeksInView(object instance)
         {
-            return ((global::Syncfusion.UI.Xaml.Calendar.QuaroNexDatePicker)instance).NumberOfWeeksInView;
+            return ((global::Syncfusion.UI.Xaml.Calendar.SfCalendarDatePicker)instance).NumberOfWeeksInView;
         }
-        private void set_534_QuaroNexDatePicker_NumberOfWeeksInView(object instance, object Value)
+        private void set_534_SfCalendarDatePicker_NumberOfWeeksInView(object instance, object Value)
         {
-            ((global::Syncfusion.UI.Xaml.Calendar.QuaroNexDatePicker)instance).NumberOfWeeksInView = (global::System.Int32)Value;
+            ((global::Syncfusion.UI.Xaml.Calendar.SfCalendarDatePicker)instance).NumberOfWeeksInView = (global::System.Int32)Value;
         }
-        private object get_535_QuaroNexDatePicker_BlackoutDates(object instance)
+        private object get_535_SfCalendarDatePicker_BlackoutDates(object instance)
         {
-            return ((global::Syncfusion.UI.Xaml.Calendar.QuaroNexDatePicker)instance).BlackoutDates;
+            return ((global::Syncfusion.UI.Xaml.Calendar.SfCalendarDatePicker)instance).BlackoutDates;
         }
-        private void set_535_QuaroNexDatePicker_BlackoutDates(object instance, object Value)
+        private void set_535_SfCalendarDatePicker_BlackoutDates(object instance, object Value)
         {
-            ((global::Syncfusion.UI.Xaml.Calendar.QuaroNexDatePicker)instance).BlackoutDates = (global::Syncfusion.UI.Xaml.Editors.DateTimeOffsetCollection)Value;
+            ((global::Syncfusion.UI.Xaml.Calendar.SfCalendarDatePicker)instance).BlackoutDates = (global::Syncfusion.UI.Xaml.Editors.DateTimeOffsetCollection)Value;
         }
         private object get_536_DateTimeOffset_Date(object instance)
         {
@@ -111,29 +111,29 @@ namespace Valmedor.SambesiDesktop.Core.SambesiDesktop_Core_XamlTypeInfo
         {
             return ((global::System.DateTimeOffset)instance).Year;
         }
-        private object get_555_QuaroNexDatePicker_ShowWeekNumbers(object instance)
+        private object get_555_SfCalendarDatePicker_ShowWeekNumbers(object instance)
         {
-            return ((global::Syncfusion.UI.Xaml.Calendar.QuaroNexDatePicker)instance).ShowWeekNumbers;
+            return ((global::Syncfusion.UI.Xaml.Calendar.SfCalendarDatePicker)instance).ShowWeekNumbers;
         }
-        private void set_555_QuaroNexDatePicker_ShowWeekNumbers(object instance, object Value)
+        private void set_555_SfCalendarDatePicker_ShowWeekNumbers(object instance, object Value)
         {
-            ((global::Syncfusion.UI.Xaml.Calendar.QuaroNexDatePicker)instance).ShowWeekNumbers = (global::System.Boolean)Value;
+            ((global::Syncfusion.UI.Xaml.Calendar.SfCalendarDatePicker)instance).ShowWeekNumbers = (global::System.Boolean)Value;
         }
-        private object get_556_QuaroNexDatePicker_WeekNumberRule(object instance)
+        private object get_556_SfCalendarDatePicker_WeekNumberRule(object instance)
         {
-            return ((global::Syncfusion.UI.Xaml.Calendar.QuaroNexDatePicker)instance).WeekNumberRule;
+            return ((global::Syncfusion.UI.Xaml.Calendar.SfCalendarDatePicker)instance).WeekNumberRule;
         }
-        private void set_556_QuaroNexDatePicker_WeekNumberRule(object instance, object Value)
+        private void set_556_SfCalendarDatePicker_WeekNumberRule(object instance, object Value)
         {
-            ((global::Syncfusion.UI.Xaml.Calendar.QuaroNexDatePicker)instance).WeekNumberRule = (global::System.Globalization.CalendarWeekRule)Value;
+            ((global::Syncfusion.UI.Xaml.Calendar.SfCalendarDatePicker)instance).WeekNumberRule = (global::System.Globalization.CalendarWeekRule)Value;
         }
-        private object get_557_QuaroNexDatePicker_WeekNumberFormat(object instance)
+        private object get_557_SfCalendarDatePicker_WeekNumberFormat(object instance)
         {
-            return ((global::Syncfusion.UI.Xaml.Calendar.QuaroNexDatePicker)instance).WeekNumberFormat;
+            return ((global::Syncfusion.UI.Xaml.Calendar.SfCalendarDatePicker)instance).WeekNumberFormat;
         }
-        private void set_557_QuaroNexDatePicker_WeekNumberFormat(object instance, object Value)
+        private void set_557_SfCalendarDatePicker_WeekNumberFormat(object instance, object Value)
         {
-            ((global::Syncfusion.UI.Xaml.Calendar.QuaroNexDatePicker)instance).WeekNumberFormat = (global::System.String)Value;
+            ((global::Syncfusion.UI.Xaml.Calendar.SfCalendarDatePicker)instance).WeekNumberFormat = (global::System.String)Value;
         }
         private object get_558_DateTimePickerBase_HeaderTemplate(object instance)
         {

@@ -9,7 +9,7 @@ namespace Syncfusion.UI.Xaml.Automation.Peers
     using Microsoft.UI.Xaml.Automation.Peers;
     using Syncfusion.UI.Xaml.Calendar;
 
-    /// <summary>Automation peer of the calendar (QuaroNex).</summary>
+    /// <summary>Automation peer of the calendar (SfCalendar).</summary>
     public class CalendarAutomationPeer : FrameworkElementAutomationPeer
     {
         public CalendarAutomationPeer(FrameworkElement owner)

@@ -1,4 +1,4 @@
-// Stand-in for the Syncfusion WinUI calendar enums that the first-commit calendar sources (025, QuaroNex*) use.
+// Stand-in for the Syncfusion WinUI calendar enums that the first-commit calendar sources (025, SfCalendar*) use.
 namespace Syncfusion.UI.Xaml.Calendar
 {
     using System;

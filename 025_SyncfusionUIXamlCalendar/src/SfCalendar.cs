@@ -17,12 +17,12 @@ using Syncfusion.UI.Xaml.Automation.Peers;
 
 namespace Syncfusion.UI.Xaml.Calendar
 {
-    #region QuaroNex
+    #region SfCalendar
 
     /// <summary>
     /// Represents a calendar with dates, months, years and decades that can be selected in month, year, decade and century views.
     /// </summary>
-    public class QuaroNex : Control, IDisposable
+    public class SfCalendar : Control, IDisposable
     {
         #region fields
 
@@ -50,7 +50,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         #region static properties
 
         ///<summary>
-        ///Identifies the <see cref="QuaroNex.MinDate"/>
+        ///Identifies the <see cref="SfCalendar.MinDate"/>
         ///dependency property.
         ///</summary>
         ///<remarks>
@@ -59,11 +59,11 @@ namespace Syncfusion.UI.Xaml.Calendar
         ///will be disabled and hence won't be navigated to.
         ///</remarks>
         public static readonly DependencyProperty MinDateProperty =
-                    DependencyProperty.Register("MinDate", typeof(DateTimeOffset), typeof(QuaroNex),
+                    DependencyProperty.Register("MinDate", typeof(DateTimeOffset), typeof(SfCalendar),
                     new PropertyMetadata(new DateTimeOffset(1920, 1, 1, 0, 0, 0, TimeSpan.Zero), OnMinDateChanged));
 
         ///<summary>
-        ///Identifies the <see cref="QuaroNex.MaxDate"/>
+        ///Identifies the <see cref="SfCalendar.MaxDate"/>
         ///dependency property.
         ///</summary>
         ///<remarks>
@@ -72,168 +72,168 @@ namespace Syncfusion.UI.Xaml.Calendar
         ///will be disabled and hence won't be navigated to.
         ///</remarks>
         public static readonly DependencyProperty MaxDateProperty =
-                    DependencyProperty.Register("MaxDate", typeof(DateTimeOffset), typeof(QuaroNex),
+                    DependencyProperty.Register("MaxDate", typeof(DateTimeOffset), typeof(SfCalendar),
                     new PropertyMetadata(new DateTimeOffset(2120, 12, 31, 23, 59, 59, TimeSpan.Zero), OnMaxDateChanged));
 
         /// <summary>
         /// Identifier for <see cref="CalendarIdentifier"/> dependency property
         /// </summary>
         public static readonly DependencyProperty CalendarIdentifierProperty =
-            DependencyProperty.Register("CalendarIdentifier", typeof(String), typeof(QuaroNex),
+            DependencyProperty.Register("CalendarIdentifier", typeof(String), typeof(SfCalendar),
             new PropertyMetadata("GregorianCalendar", OnCalendarIdentifierChanged));
 
         /// <summary>
         /// Identifier for <see cref="DisplayMode"/> dependency property
         /// </summary>
         public static readonly DependencyProperty DisplayModeProperty =
-            DependencyProperty.Register("DisplayMode", typeof(CalendarDisplayMode), typeof(QuaroNex),
+            DependencyProperty.Register("DisplayMode", typeof(CalendarDisplayMode), typeof(SfCalendar),
             new PropertyMetadata(CalendarDisplayMode.Month, OnDisplayModeChanged));
 
         /// <summary>
         /// Identifier for <see cref="MaxDisplayMode"/> dependency property
         /// </summary>
         public static readonly DependencyProperty MaxDisplayModeProperty =
-            DependencyProperty.Register("MaxDisplayMode", typeof(CalendarDisplayMode), typeof(QuaroNex),
+            DependencyProperty.Register("MaxDisplayMode", typeof(CalendarDisplayMode), typeof(SfCalendar),
             new PropertyMetadata(CalendarDisplayMode.Century, OnMinMaxDisplayModeChanged));
 
         /// <summary>
         /// Identifier for <see cref="MinDisplayMode"/> dependency property
         /// </summary>
         public static readonly DependencyProperty MinDisplayModeProperty =
-            DependencyProperty.Register("MinDisplayMode", typeof(CalendarDisplayMode), typeof(QuaroNex),
+            DependencyProperty.Register("MinDisplayMode", typeof(CalendarDisplayMode), typeof(SfCalendar),
             new PropertyMetadata(CalendarDisplayMode.Month, OnMinMaxDisplayModeChanged));
 
         /// <summary>
         /// Identifier for <see cref="FirstDayOfWeek"/> dependency property
         /// </summary>
         public static readonly DependencyProperty FirstDayOfWeekProperty =
-            DependencyProperty.Register("FirstDayOfWeek", typeof(FirstDayOfWeek), typeof(QuaroNex),
+            DependencyProperty.Register("FirstDayOfWeek", typeof(FirstDayOfWeek), typeof(SfCalendar),
             new PropertyMetadata(Calendar.FirstDayOfWeek.Auto, OnFirstDayOfWeekChanged));
         
         /// <summary>
         /// Identifier for <see cref="NumberOfWeeksInView"/> dependency property
         /// </summary>
         public static readonly DependencyProperty NumberOfWeeksInViewProperty =
-            DependencyProperty.Register("NumberOfWeeksInView", typeof(int), typeof(QuaroNex),
+            DependencyProperty.Register("NumberOfWeeksInView", typeof(int), typeof(SfCalendar),
             new PropertyMetadata(6, OnNumberOfWeeksInViewChanged));
 
         /// <summary>
         /// Identifier for <see cref="MonthHeaderFormat"/> dependency property
         /// </summary>
         public static readonly DependencyProperty MonthHeaderFormatProperty =
-            DependencyProperty.Register("MonthHeaderFormat", typeof(string), typeof(QuaroNex),
+            DependencyProperty.Register("MonthHeaderFormat", typeof(string), typeof(SfCalendar),
             new PropertyMetadata("month year", OnMonthHeaderFormatChanged));
 
         /// <summary>
         /// Identifier for <see cref="DayOfWeekFormat"/> dependency property
         /// </summary>
         public static readonly DependencyProperty DayOfWeekFormatProperty =
-            DependencyProperty.Register("DayOfWeekFormat", typeof(string), typeof(QuaroNex),
+            DependencyProperty.Register("DayOfWeekFormat", typeof(string), typeof(SfCalendar),
             new PropertyMetadata("{dayofweek.abbreviated(2)}", OnDayOfWeekFormatChanged));
 
         /// <summary>
         /// Identifier for <see cref="MonthFormat"/> dependency property
         /// </summary>
         public static readonly DependencyProperty MonthFormatProperty =
-            DependencyProperty.Register("MonthFormat", typeof(string), typeof(QuaroNex),
+            DependencyProperty.Register("MonthFormat", typeof(string), typeof(SfCalendar),
             new PropertyMetadata("{month.abbreviated}", OnMonthFormatChanged));
 
         /// <summary>
         /// Identifier for <see cref="DayFormat"/> dependency property
         /// </summary>
         public static readonly DependencyProperty DayFormatProperty =
-            DependencyProperty.Register("DayFormat", typeof(string), typeof(QuaroNex),
+            DependencyProperty.Register("DayFormat", typeof(string), typeof(SfCalendar),
             new PropertyMetadata("{day.integer}", OnDateFormatChanged));
 
         /// <summary>
         /// Identifier for <see cref="SelectedDate"/> dependency property
         /// </summary>
         public static readonly DependencyProperty SelectedDateProperty =
-            DependencyProperty.Register("SelectedDate", typeof(object), typeof(QuaroNex),
+            DependencyProperty.Register("SelectedDate", typeof(object), typeof(SfCalendar),
             new PropertyMetadata(null, OnSelectedDateChanged));
 
         /// <summary>
         /// Identifier for <see cref="SelectedRange"/> dependency property
         /// </summary>
         public static readonly DependencyProperty SelectedRangeProperty =
-            DependencyProperty.Register("SelectedRange", typeof(DateTimeOffsetRange), typeof(QuaroNex),
+            DependencyProperty.Register("SelectedRange", typeof(DateTimeOffsetRange), typeof(SfCalendar),
             new PropertyMetadata(null, OnSelectedRangeChanged));
 
         /// <summary>
         /// Identifier for <see cref="SelectedDates"/> dependency property
         /// </summary>
         public static readonly DependencyProperty SelectedDatesProperty =
-            DependencyProperty.Register("SelectedDates", typeof(DateTimeOffsetCollection), typeof(QuaroNex),
+            DependencyProperty.Register("SelectedDates", typeof(DateTimeOffsetCollection), typeof(SfCalendar),
             new PropertyMetadata(null, OnSelectedDatesChanged));
 
         /// <summary>
         /// Identifier for <see cref="SelectionMode"/> dependency property
         /// </summary>
         public static readonly DependencyProperty SelectionModeProperty =
-            DependencyProperty.Register("SelectionMode", typeof(CalendarSelectionMode), typeof(QuaroNex),
+            DependencyProperty.Register("SelectionMode", typeof(CalendarSelectionMode), typeof(SfCalendar),
             new PropertyMetadata(CalendarSelectionMode.Single, OnSelectionModeChanged));
 
         /// <summary>
         /// Identifier for <see cref="HeaderInfo"/> dependency property
         /// </summary>
         public static readonly DependencyProperty HeaderInfoProperty =
-            DependencyProperty.Register("HeaderInfo", typeof(CalendarHeaderInfo), typeof(QuaroNex),
+            DependencyProperty.Register("HeaderInfo", typeof(CalendarHeaderInfo), typeof(SfCalendar),
             new PropertyMetadata(null));
 
         /// <summary>
         /// Identifier for <see cref="OutOfScopeVisibility"/> dependency property
         /// </summary>
         public static readonly DependencyProperty OutOfScopeVisibilityProperty =
-            DependencyProperty.Register("OutOfScopeVisibility", typeof(OutOfScopeVisibility), typeof(QuaroNex),
+            DependencyProperty.Register("OutOfScopeVisibility", typeof(OutOfScopeVisibility), typeof(SfCalendar),
             new PropertyMetadata(OutOfScopeVisibility.Enabled, OnOutOfScopeVisibilityChanged));
 
         /// <summary>
         /// Identifier for <see cref="SelectionHighlightMode"/> dependency property
         /// </summary>
         public static readonly DependencyProperty SelectionHighlightModeProperty =
-            DependencyProperty.Register("SelectionHighlightMode", typeof(SelectionHighlightMode), typeof(QuaroNex),
+            DependencyProperty.Register("SelectionHighlightMode", typeof(SelectionHighlightMode), typeof(SfCalendar),
             new PropertyMetadata(SelectionHighlightMode.Outline, OnSelectionHighlightModeChanged));
 
         /// <summary>
         /// Identifier for <see cref="SelectionShape"/> dependency property
         /// </summary>
         public static readonly DependencyProperty SelectionShapeProperty =
-            DependencyProperty.Register("SelectionShape", typeof(SelectionShape), typeof(QuaroNex),
+            DependencyProperty.Register("SelectionShape", typeof(SelectionShape), typeof(SfCalendar),
             new PropertyMetadata(SelectionShape.Circle, OnSelectionShapeChanged));      
 
         /// <summary>
         /// Identifier for the <see cref="BlackoutDates"/> property.
         /// </summary>
         public static readonly DependencyProperty BlackoutDatesProperty =
-            DependencyProperty.Register("BlackoutDates", typeof(DateTimeOffsetCollection), typeof(QuaroNex),
+            DependencyProperty.Register("BlackoutDates", typeof(DateTimeOffsetCollection), typeof(SfCalendar),
             new PropertyMetadata(null, OnBlackoutDatesChanged));
 
         /// <summary>
         /// Identifier for the <see cref="NavigationDirection"/>.
         /// </summary>
         public static readonly DependencyProperty NavigationDirectionProperty =
-                    DependencyProperty.Register("NavigationDirection", typeof(Orientation), typeof(QuaroNex),
+                    DependencyProperty.Register("NavigationDirection", typeof(Orientation), typeof(SfCalendar),
                     new PropertyMetadata(Orientation.Vertical, OnNavigationDirectionChanged));
 
         /// <summary>
         /// Identifier for the <see cref="ShowWeekNumbers"/>.
         /// </summary>
         public static readonly DependencyProperty ShowWeekNumbersProperty =
-          DependencyProperty.Register("ShowWeekNumbers", typeof(bool), typeof(QuaroNex),
+          DependencyProperty.Register("ShowWeekNumbers", typeof(bool), typeof(SfCalendar),
           new PropertyMetadata(false, OnShowWeekNumbersChanged));
 
         /// <summary>
         /// Identifier for the <see cref="WeekNumberRule"/>.
         /// </summary>
         public static readonly DependencyProperty WeekNumberRuleProperty =
-         DependencyProperty.Register("WeekNumberRule", typeof(CalendarWeekRule), typeof(QuaroNex),
+         DependencyProperty.Register("WeekNumberRule", typeof(CalendarWeekRule), typeof(SfCalendar),
          new PropertyMetadata(CalendarWeekRule.FirstDay, OnWeekNumberPropertyChanged));
 
         /// <summary>
         /// Identifier for the <see cref="WeekNumberFormat"/>.
         /// </summary>
         public static readonly DependencyProperty WeekNumberFormatProperty =
-         DependencyProperty.Register("WeekNumberFormat", typeof(string), typeof(QuaroNex),
+         DependencyProperty.Register("WeekNumberFormat", typeof(string), typeof(SfCalendar),
          new PropertyMetadata("#", OnWeekNumberPropertyChanged));
 
         #endregion static properties
@@ -511,9 +511,9 @@ namespace Syncfusion.UI.Xaml.Calendar
         #region constructor
 
         /// <summary>
-        /// Initializes a new instance of the <see cref="QuaroNex"/> class.
+        /// Initializes a new instance of the <see cref="SfCalendar"/> class.
         /// </summary>
-        public QuaroNex()
+        public SfCalendar()
         {
             // The navigator state must exist before anything else runs. The identifier refresh and
             // every property-changed callback, including the one raised by assigning SelectedDates
@@ -522,7 +522,7 @@ namespace Syncfusion.UI.Xaml.Calendar
             // This runs once here with the default identifier, because a dependency property
             // callback does not fire for its default value.
             OnCalendarIdentifierChanged();
-            DefaultStyleKey = typeof(QuaroNex);
+            DefaultStyleKey = typeof(SfCalendar);
             // The calendar starts with an empty collection. Assigning it raises
             // OnSelectedDatesChanged, which attaches the collection handler.
             this.SelectedDates = new DateTimeOffsetCollection();
@@ -550,7 +550,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         }
 
         /// <summary>
-        /// Releases all resources used by this <see cref="QuaroNex"/>.
+        /// Releases all resources used by this <see cref="SfCalendar"/>.
         /// </summary>
         public void Dispose()
         {
@@ -1044,7 +1044,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// <param name="args">The Dependency property changed event args</param>
         private static void OnBlackoutDatesChanged(DependencyObject sender, DependencyPropertyChangedEventArgs args)
         {
-            QuaroNex calendar = sender as QuaroNex;
+            SfCalendar calendar = sender as SfCalendar;
             DateTimeOffsetCollection oldValue = (DateTimeOffsetCollection)args.OldValue;
             DateTimeOffsetCollection newValue = (DateTimeOffsetCollection)args.NewValue;
             calendar.navigatorState.OnBlackoutDatesChanged(oldValue, newValue);
@@ -1057,7 +1057,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// <param name="args">The Dependency property changed event args</param>
         private static void OnNavigationDirectionChanged(DependencyObject sender, DependencyPropertyChangedEventArgs args)
         {
-            QuaroNex calendar = sender as QuaroNex;
+            SfCalendar calendar = sender as SfCalendar;
             calendar.OnNavigationDirectionChanged();
         }
 
@@ -1068,7 +1068,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// <param name="e">The Dependency property changed event args</param>
         private static void OnCalendarIdentifierChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var calendar = d as QuaroNex;
+            var calendar = d as SfCalendar;
             calendar.OnCalendarIdentifierChanged();
         }
         
@@ -1079,7 +1079,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// <param name="e">The Dependency property changed event args</param>
         private static void OnSelectionHighlightModeChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var calendar = d as QuaroNex;
+            var calendar = d as SfCalendar;
             calendar.navigatorState.OnSelectionHighlightModeChanged(calendar.SelectionHighlightMode);
         }
 
@@ -1090,7 +1090,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// <param name="e">The Dependency property changed event args</param>
         private static void OnSelectionShapeChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var calendar = d as QuaroNex;
+            var calendar = d as SfCalendar;
             calendar.navigatorState.OnSelectionShapeChanged(calendar.SelectionShape);
         }
 
@@ -1101,7 +1101,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// <param name="e">The Dependency property changed event args</param>
         private static void OnDisplayModeChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var calendar = d as QuaroNex;
+            var calendar = d as SfCalendar;
             calendar.OnDisplayModeChanged();
             // The active navigator is switched before the calls below, so scrolling and text
             // updates act on the navigator for the new mode.
@@ -1118,7 +1118,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// <param name="e">The Dependency property changed event args</param>
         private static void OnNumberOfWeeksInViewChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var calendar = d as QuaroNex;
+            var calendar = d as SfCalendar;
 
             // Both the new and the old week count are passed, so the navigator state can compare
             // them.
@@ -1136,7 +1136,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// <param name="e">The Dependency property changed event args</param>
         private static void OnMinMaxDisplayModeChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var calendar = d as QuaroNex;
+            var calendar = d as SfCalendar;
             calendar.ValidateDisplayMode();
         }
 
@@ -1147,7 +1147,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// <param name="e">The Dependency property changed event args</param>
         private static void OnSelectedRangeChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var calendar = d as QuaroNex;
+            var calendar = d as SfCalendar;
             var oldRange = e.OldValue as DateTimeOffsetRange;
             var newRange = e.NewValue as DateTimeOffsetRange;
 
@@ -1178,7 +1178,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// <param name="e">The Dependency property changed event args</param>
         private static void OnSelectedDateChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var calendar = d as QuaroNex;
+            var calendar = d as SfCalendar;
             // These are null when the date was or becomes unset.
             var oldDate = e.OldValue as DateTimeOffset?;
             var newDate = e.NewValue as DateTimeOffset?;
@@ -1202,7 +1202,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// <param name="e">The Dependency property changed event args</param>
         private static void OnSelectedDatesChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var calendar = d as QuaroNex;
+            var calendar = d as SfCalendar;
             
             // The collection-changed handler moves from the old collection to the new one.
             // Otherwise changes to a replaced collection would still update the calendar.
@@ -1228,7 +1228,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// <param name="e">The Dependency property changed event args</param>
         private static void OnSelectionModeChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var calendar = d as QuaroNex;
+            var calendar = d as SfCalendar;
         
             // Each mode keeps only its own selection property and clears the others. Single keeps
             // SelectedDate, Multiple keeps SelectedDates and Range keeps SelectedRange. None
@@ -1264,7 +1264,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// <param name="e">The Dependency property changed event args</param>
         private static void OnOutOfScopeVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var calendar = d as QuaroNex;
+            var calendar = d as SfCalendar;
             calendar.navigatorState.OnOutOfScopeVisibilityChanged(calendar.OutOfScopeVisibility);
         }
 
@@ -1275,7 +1275,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// <param name="e">The Dependency property changed event args</param>
         private static void OnMinDateChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var calendar = d as QuaroNex;
+            var calendar = d as SfCalendar;
             calendar.OnMinMaxDateChanged();
         }
 
@@ -1286,7 +1286,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// <param name="e">The Dependency property changed event args</param>
         private static void OnMaxDateChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var calendar = d as QuaroNex;
+            var calendar = d as SfCalendar;
             calendar.OnMinMaxDateChanged();
         }
 
@@ -1297,7 +1297,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// <param name="e">The Dependency property changed event args</param>
         private static void OnFirstDayOfWeekChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var calendar = d as QuaroNex;
+            var calendar = d as SfCalendar;
             calendar.navigatorState.UpdateWeekItems(calendar.weekDayNamesGrid);
             // Redisplaying at the focused origin rebuilds the rows so they start on the new first
             // day of the week.
@@ -1313,7 +1313,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// <param name="e">The Dependency property changed event args</param>
         private static void OnMonthHeaderFormatChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var calendar = d as QuaroNex;
+            var calendar = d as SfCalendar;
             // A null item type resets the formatter without naming a particular item type.
             calendar.navigatorState.ResetFormatter(null, false);
             calendar.navigatorState.UpdateHeaderText(calendar.HeaderInfo);
@@ -1327,7 +1327,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// <param name="e">The Dependency property changed event args</param>
         private static void OnDayOfWeekFormatChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var calendar = d as QuaroNex;
+            var calendar = d as SfCalendar;
             calendar.navigatorState.ResetFormatter(CalendarItemType.Week, false);
             calendar.navigatorState.UpdateWeekItems(calendar.weekDayNamesGrid);
             calendar.GetActiveNavigator().UpdateInfo();
@@ -1341,7 +1341,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// <param name="e">The Dependency property changed event args</param>
         private static void OnMonthFormatChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var calendar = d as QuaroNex;
+            var calendar = d as SfCalendar;
             calendar.navigatorState.ResetFormatter(CalendarItemType.Month, false);
 
             if (calendar.navigatorState.YearNavigator!=null)
@@ -1359,7 +1359,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// <param name="e">The Dependency property changed event args</param>
         private static void OnDateFormatChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var calendar = d as QuaroNex;
+            var calendar = d as SfCalendar;
             calendar.navigatorState.ResetFormatter(CalendarItemType.Day,false);
             calendar.GetActiveNavigator().UpdateItemDisplayText();
             calendar.GetActiveNavigator().UpdateInfo();
@@ -1373,7 +1373,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// <param name="e">The Dependency property changed event args</param>
         private static void OnShowWeekNumbersChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var calendar = d as QuaroNex;
+            var calendar = d as SfCalendar;
             // The week-number collection is updated before the week-day row, so the header row is
             // laid out with the current ShowWeekNumbers setting.
             calendar.navigatorState.UpdateWeekNumbersCollection();
@@ -1387,7 +1387,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// <param name="e">The Dependency property changed event args</param>
         private static void OnWeekNumberPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var calendar = d as QuaroNex;
+            var calendar = d as SfCalendar;
             calendar.navigatorState.UpdateWeekNumbers();
         }
 

@@ -21,7 +21,7 @@ using Syncfusion.Core.WinUI;
 
 namespace Syncfusion.UI.Xaml.Calendar
 {
-    public class QuaroNexDateRangePicker : SfDropDownBase
+    public class SfCalendarDateRangePicker : SfDropDownBase
     {
         #region Private Fields
 
@@ -35,11 +35,11 @@ namespace Syncfusion.UI.Xaml.Calendar
         private DateTimeHandler dateTimeHandlerValue;
         #endregion
         #region Constructor
-        public QuaroNexDateRangePicker()
+        public SfCalendarDateRangePicker()
         {
             // DefaultStyleKey is set before the flyout and events, so template lookup uses this
             // type's default style.
-            this.DefaultStyleKey = typeof(QuaroNexDateRangePicker);
+            this.DefaultStyleKey = typeof(SfCalendarDateRangePicker);
             dateTimeHandlerValue = new DateTimeHandler();
             AttachFlyout();
             this.Loaded += OnLoaded;
@@ -57,157 +57,157 @@ namespace Syncfusion.UI.Xaml.Calendar
         /// The DependencyProperty for <see cref="SelectedRange"/> property.
         /// </summary>
         public static readonly DependencyProperty SelectedRangeProperty =
-           DependencyProperty.Register("SelectedRange", typeof(DateTimeOffsetRange), typeof(QuaroNexDateRangePicker), new PropertyMetadata(null, new PropertyChangedCallback(OnSelectedRangeChanged)));
+           DependencyProperty.Register("SelectedRange", typeof(DateTimeOffsetRange), typeof(SfCalendarDateRangePicker), new PropertyMetadata(null, new PropertyChangedCallback(OnSelectedRangeChanged)));
 
         /// <summary>
         /// The DependencyProperty for <see cref="MinDatesCountInRange"/> property.
         /// </summary>
         public static readonly DependencyProperty MinDatesCountInRangeProperty =
-           DependencyProperty.Register("MinDatesCountInRange", typeof(ulong), typeof(QuaroNexDateRangePicker), new PropertyMetadata((ulong)0, OnMinDateCountChanged));
+           DependencyProperty.Register("MinDatesCountInRange", typeof(ulong), typeof(SfCalendarDateRangePicker), new PropertyMetadata((ulong)0, OnMinDateCountChanged));
 
         /// <summary>
         /// The DependencyProperty for <see cref="MaxDatesCountInRange"/> property.
         /// </summary>
         public static readonly DependencyProperty MaxDatesCountInRangeProperty =
-           DependencyProperty.Register("MaxDatesCountInRange", typeof(object), typeof(QuaroNexDateRangePicker), new PropertyMetadata(null, new PropertyChangedCallback(OnMaxDateCountChanged)));
+           DependencyProperty.Register("MaxDatesCountInRange", typeof(object), typeof(SfCalendarDateRangePicker), new PropertyMetadata(null, new PropertyChangedCallback(OnMaxDateCountChanged)));
 
         /// <summary>
         /// The DependencyProperty for <see cref="ShowCalendar"/> property.
         /// </summary>
         public static readonly DependencyProperty ShowCalendarProperty =
-           DependencyProperty.Register("ShowCalendar", typeof(bool), typeof(QuaroNexDateRangePicker), new PropertyMetadata(true, new PropertyChangedCallback(OnShowCalendarChanged)));
+           DependencyProperty.Register("ShowCalendar", typeof(bool), typeof(SfCalendarDateRangePicker), new PropertyMetadata(true, new PropertyChangedCallback(OnShowCalendarChanged)));
         /// <summary>
         /// The DependencyProperty for <see cref="Preset"/> property.
         /// </summary>
 
         public static readonly DependencyProperty PresetProperty =
-           DependencyProperty.Register("Preset", typeof(object), typeof(QuaroNexDateRangePicker), new PropertyMetadata(null, new PropertyChangedCallback(OnPresetChanged)));
+           DependencyProperty.Register("Preset", typeof(object), typeof(SfCalendarDateRangePicker), new PropertyMetadata(null, new PropertyChangedCallback(OnPresetChanged)));
 
         /// <summary>
         /// The DependencyProperty for <see cref="PresetTemplate"/> property.
         /// </summary>
         public static readonly DependencyProperty PresetTemplateProperty =
-           DependencyProperty.Register("PresetTemplate", typeof(DataTemplate), typeof(QuaroNexDateRangePicker), new PropertyMetadata(null));
+           DependencyProperty.Register("PresetTemplate", typeof(DataTemplate), typeof(SfCalendarDateRangePicker), new PropertyMetadata(null));
 
         /// <summary>
         /// The DependencyProperty for <see cref="PresetPosition"/> property.
         /// </summary>
         public static readonly DependencyProperty PresetPositionProperty =
-           DependencyProperty.Register("PresetPosition", typeof(PresetPosition), typeof(QuaroNexDateRangePicker), new PropertyMetadata(Calendar.PresetPosition.End, OnPresetPositionChanged));
+           DependencyProperty.Register("PresetPosition", typeof(PresetPosition), typeof(SfCalendarDateRangePicker), new PropertyMetadata(Calendar.PresetPosition.End, OnPresetPositionChanged));
         /// <summary>
         /// The DependencyProperty for <see cref="MinDate"/> property.
         /// </summary>
         public static readonly DependencyProperty MinDateProperty =
-         DependencyProperty.Register("MinDate", typeof(DateTimeOffset), typeof(QuaroNexDateRangePicker), new PropertyMetadata(new DateTimeOffset(1920, 1, 1, 0, 0, 0, new TimeSpan(0, 0, 0))));
+         DependencyProperty.Register("MinDate", typeof(DateTimeOffset), typeof(SfCalendarDateRangePicker), new PropertyMetadata(new DateTimeOffset(1920, 1, 1, 0, 0, 0, new TimeSpan(0, 0, 0))));
 
         /// <summary>
         /// The DependencyProperty for <see cref="MaxDate"/> property.
         /// </summary>
         public static readonly DependencyProperty MaxDateProperty =
-         DependencyProperty.Register("MaxDate", typeof(DateTimeOffset), typeof(QuaroNexDateRangePicker), new PropertyMetadata(new DateTimeOffset(2120, 12, 31, 23, 59, 59, new TimeSpan(0, 0, 0))));
+         DependencyProperty.Register("MaxDate", typeof(DateTimeOffset), typeof(SfCalendarDateRangePicker), new PropertyMetadata(new DateTimeOffset(2120, 12, 31, 23, 59, 59, new TimeSpan(0, 0, 0))));
 
         /// <summary>
         /// The DependencyProperty for <see cref="CalendarIdentifier"/> property.
         /// </summary>
         public static readonly DependencyProperty CalendarIdentifierProperty =
-           DependencyProperty.Register("CalendarIdentifier", typeof(string), typeof(QuaroNexDateRangePicker), new PropertyMetadata("GregorianCalendar"));
+           DependencyProperty.Register("CalendarIdentifier", typeof(string), typeof(SfCalendarDateRangePicker), new PropertyMetadata("GregorianCalendar"));
 
         /// <summary>
         /// The DependencyProperty for <see cref="MaxDisplayMode"/> property.
         /// </summary>
         public static readonly DependencyProperty MaxDisplayModeProperty =
-         DependencyProperty.Register("MaxDisplayMode", typeof(CalendarDisplayMode), typeof(QuaroNexDateRangePicker), new PropertyMetadata(CalendarDisplayMode.Century));
+         DependencyProperty.Register("MaxDisplayMode", typeof(CalendarDisplayMode), typeof(SfCalendarDateRangePicker), new PropertyMetadata(CalendarDisplayMode.Century));
 
         /// <summary>
         /// The DependencyProperty for <see cref="MinDisplayMode"/> property.
         /// </summary>
         public static readonly DependencyProperty MinDisplayModeProperty =
-         DependencyProperty.Register("MinDisplayMode", typeof(CalendarDisplayMode), typeof(QuaroNexDateRangePicker), new PropertyMetadata(CalendarDisplayMode.Month));
+         DependencyProperty.Register("MinDisplayMode", typeof(CalendarDisplayMode), typeof(SfCalendarDateRangePicker), new PropertyMetadata(CalendarDisplayMode.Month));
 
         /// <summary>
         /// The DependencyProperty for <see cref="FirstDayOfWeek"/> property.
         /// </summary>
         public static readonly DependencyProperty FirstDayOfWeekProperty =
-         DependencyProperty.Register("FirstDayOfWeek", typeof(FirstDayOfWeek), typeof(QuaroNexDateRangePicker), new PropertyMetadata(FirstDayOfWeek.Auto));
+         DependencyProperty.Register("FirstDayOfWeek", typeof(FirstDayOfWeek), typeof(SfCalendarDateRangePicker), new PropertyMetadata(FirstDayOfWeek.Auto));
 
         /// <summary>
         /// The DependencyProperty for <see cref="MonthHeaderFormat"/> property.
         /// </summary>
         public static readonly DependencyProperty MonthHeaderFormatProperty =
-         DependencyProperty.Register("MonthHeaderFormat", typeof(string), typeof(QuaroNexDateRangePicker), new PropertyMetadata("month year"));
+         DependencyProperty.Register("MonthHeaderFormat", typeof(string), typeof(SfCalendarDateRangePicker), new PropertyMetadata("month year"));
 
         /// <summary>
         /// The DependencyProperty for <see cref="DayOfWeekFormat"/> property.
         /// </summary>
         public static readonly DependencyProperty DayOfWeekFormatProperty =
-         DependencyProperty.Register("DayOfWeekFormat", typeof(string), typeof(QuaroNexDateRangePicker), new PropertyMetadata("{dayofweek.abbreviated(2)}"));
+         DependencyProperty.Register("DayOfWeekFormat", typeof(string), typeof(SfCalendarDateRangePicker), new PropertyMetadata("{dayofweek.abbreviated(2)}"));
 
         /// <summary>
         /// The DependencyProperty for <see cref="MonthFormat"/> property.
         /// </summary>
         public static readonly DependencyProperty MonthFormatProperty =
-         DependencyProperty.Register("MonthFormat", typeof(string), typeof(QuaroNexDateRangePicker), new PropertyMetadata("{month.abbreviated}"));
+         DependencyProperty.Register("MonthFormat", typeof(string), typeof(SfCalendarDateRangePicker), new PropertyMetadata("{month.abbreviated}"));
 
         /// <summary>
         /// The DependencyProperty for <see cref="DayFormat"/> property.
         /// </summary>
         public static readonly DependencyProperty DayFormatProperty =
-         DependencyProperty.Register("DayFormat", typeof(string), typeof(QuaroNexDateRangePicker), new PropertyMetadata("{day.integer}"));
+         DependencyProperty.Register("DayFormat", typeof(string), typeof(SfCalendarDateRangePicker), new PropertyMetadata("{day.integer}"));
 
         /// <summary>
         /// The DependencyProperty for <see cref="BlackoutDates"/> property.
         /// </summary>
         public static readonly DependencyProperty BlackoutDatesProperty =
-         DependencyProperty.Register("BlackoutDates", typeof(DateTimeOffsetCollection), typeof(QuaroNexDateRangePicker), new PropertyMetadata(null));
+         DependencyProperty.Register("BlackoutDates", typeof(DateTimeOffsetCollection), typeof(SfCalendarDateRangePicker), new PropertyMetadata(null));
 
 
         /// <summary>
         /// The DependencyProperty for <see cref="DisplayDateFormat"/> property.
         /// </summary>
         public static readonly DependencyProperty DisplayDateFormatProperty =
-         DependencyProperty.Register("DisplayDateFormat", typeof(string), typeof(QuaroNexDateRangePicker), new PropertyMetadata("{0:d} - {1:d}", new PropertyChangedCallback(OnFormatStringChanged)));
+         DependencyProperty.Register("DisplayDateFormat", typeof(string), typeof(SfCalendarDateRangePicker), new PropertyMetadata("{0:d} - {1:d}", new PropertyChangedCallback(OnFormatStringChanged)));
 
         /// <summary>
         /// The DependencyProperty for <see cref="PlaceholderText"/> property.
         /// </summary>
         public static readonly DependencyProperty PlaceholderTextProperty =
-            DependencyProperty.Register("PlaceholderText", typeof(string), typeof(QuaroNexDateRangePicker), new PropertyMetadata("Select a date range", new PropertyChangedCallback(OnPlaceHolderTextChanged)));
+            DependencyProperty.Register("PlaceholderText", typeof(string), typeof(SfCalendarDateRangePicker), new PropertyMetadata("Select a date range", new PropertyChangedCallback(OnPlaceHolderTextChanged)));
 
         /// <summary>
         /// The DependencyProperty for <see cref="ShowWeekNumbers"/> property.
         /// </summary>
         public static readonly DependencyProperty ShowWeekNumbersProperty =
-            DependencyProperty.Register("ShowWeekNumbers", typeof(bool), typeof(QuaroNexDateRangePicker), new PropertyMetadata(false));
+            DependencyProperty.Register("ShowWeekNumbers", typeof(bool), typeof(SfCalendarDateRangePicker), new PropertyMetadata(false));
 
         /// <summary>
         /// The DependencyProperty for <see cref="WeekNumberRule"/> property.
         /// </summary>
         public static readonly DependencyProperty WeekNumberRuleProperty =
-            DependencyProperty.Register("WeekNumberRule", typeof(CalendarWeekRule), typeof(QuaroNexDateRangePicker), new PropertyMetadata(CalendarWeekRule.FirstDay));
+            DependencyProperty.Register("WeekNumberRule", typeof(CalendarWeekRule), typeof(SfCalendarDateRangePicker), new PropertyMetadata(CalendarWeekRule.FirstDay));
 
         /// <summary>
         /// The DependencyProperty for <see cref="WeekNumberFormat"/> property.
         /// </summary>
         public static readonly DependencyProperty WeekNumberFormatProperty =
-            DependencyProperty.Register("WeekNumberFormat", typeof(string), typeof(QuaroNexDateRangePicker), new PropertyMetadata("#"));
+            DependencyProperty.Register("WeekNumberFormat", typeof(string), typeof(SfCalendarDateRangePicker), new PropertyMetadata("#"));
 
         /// <summary>
         /// The DependencyProperty for <see cref="Header"/> property.
         /// </summary>
         public static readonly DependencyProperty HeaderProperty =
-            DependencyProperty.Register("Header", typeof(object), typeof(QuaroNexDateRangePicker), new PropertyMetadata(null, new PropertyChangedCallback(OnHeaderChanged)));
+            DependencyProperty.Register("Header", typeof(object), typeof(SfCalendarDateRangePicker), new PropertyMetadata(null, new PropertyChangedCallback(OnHeaderChanged)));
 
         /// <summary>
         /// The DependencyProperty for <see cref="HeaderTemplate"/> property.
         /// </summary>
         public static readonly DependencyProperty HeaderTemplateProperty =
-            DependencyProperty.Register("HeaderTemplate", typeof(DataTemplate), typeof(QuaroNexDateRangePicker), new PropertyMetadata(null));
+            DependencyProperty.Register("HeaderTemplate", typeof(DataTemplate), typeof(SfCalendarDateRangePicker), new PropertyMetadata(null));
 
         /// <summary>
         /// The DependencyProperty for <see cref="Description"/> property.
         /// </summary>
         public static readonly DependencyProperty DescriptionProperty =
-            DependencyProperty.Register("Description", typeof(object), typeof(QuaroNexDateRangePicker), new PropertyMetadata(null));
+            DependencyProperty.Register("Description", typeof(object), typeof(SfCalendarDateRangePicker), new PropertyMetadata(null));
 
 
         #endregion
@@ -506,9 +506,9 @@ namespace Syncfusion.UI.Xaml.Calendar
         }
 
         /// <summary>
-        /// Gets or sets the description of this QuaroNexDateRangePicker. 
+        /// Gets or sets the description of this SfCalendarDateRangePicker. 
         /// </summary>
-        /// <returns>The description of this QuaroNexDateRangePicker.</returns>
+        /// <returns>The description of this SfCalendarDateRangePicker.</returns>
         public object Description
         {
             get
@@ -626,34 +626,34 @@ namespace Syncfusion.UI.Xaml.Calendar
 
         static void OnPresetChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var quaroNexDateRange = d as QuaroNexDateRangePicker;
+            var sfCalendarDateRange = d as SfCalendarDateRangePicker;
 
-            var dateRangeFlyout = quaroNexDateRange.flyoutPresenter;
+            var dateRangeFlyout = sfCalendarDateRange.flyoutPresenter;
             if (dateRangeFlyout != null)
             {
                 // Preset states are updated only while a presenter exists. Otherwise
                 // OnFlyoutPresenterLoaded applies them on the next open.
-                VisualStateManager.GoToState(dateRangeFlyout, quaroNexDateRange.Preset != null ? "ShowPresets" : "Normal", false);
+                VisualStateManager.GoToState(dateRangeFlyout, sfCalendarDateRange.Preset != null ? "ShowPresets" : "Normal", false);
                 // The separator is shown only when both the calendar and presets are visible.
-                VisualStateManager.GoToState(dateRangeFlyout, (quaroNexDateRange.ShowCalendar && quaroNexDateRange.Preset != null) ? "ShowSeparator" : "HideSeparator", false);
+                VisualStateManager.GoToState(dateRangeFlyout, (sfCalendarDateRange.ShowCalendar && sfCalendarDateRange.Preset != null) ? "ShowSeparator" : "HideSeparator", false);
             }
         }
 
         static void OnPresetPositionChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            var quaroNexDateRange = d as QuaroNexDateRangePicker;
+            var sfCalendarDateRange = d as SfCalendarDateRangePicker;
 
-            var dateRangeFlyout = quaroNexDateRange.flyoutPresenter;
+            var dateRangeFlyout = sfCalendarDateRange.flyoutPresenter;
 
             if (dateRangeFlyout != null)
             {
-                VisualStateManager.GoToState(dateRangeFlyout, quaroNexDateRange.PresetPosition == Syncfusion.UI.Xaml.Calendar.PresetPosition.End ? "EndAlignment" : "StartAlignment", false);
+                VisualStateManager.GoToState(dateRangeFlyout, sfCalendarDateRange.PresetPosition == Syncfusion.UI.Xaml.Calendar.PresetPosition.End ? "EndAlignment" : "StartAlignment", false);
             }
         }
 
         static void OnMinDateCountChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            QuaroNexDateRangePicker? picker = d as QuaroNexDateRangePicker;
+            SfCalendarDateRangePicker? picker = d as SfCalendarDateRangePicker;
             if (picker != null)
             {
                 // Setting MaxDatesCountInRange here re-enters OnMaxDateCountChanged, which sees
@@ -679,7 +679,7 @@ namespace Syncfusion.UI.Xaml.Calendar
 
         static void OnShowCalendarChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            QuaroNexDateRangePicker? picker = d as QuaroNexDateRangePicker;
+            SfCalendarDateRangePicker? picker = d as SfCalendarDateRangePicker;
             if (picker.flyoutPresenter != null)
             {
                 VisualStateManager.GoToState(picker.flyoutPresenter, picker.ShowCalendar ? "ShowCalendar" : "HideCalendar", false);
@@ -689,7 +689,7 @@ namespace Syncfusion.UI.Xaml.Calendar
 
         static void OnMaxDateCountChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            QuaroNexDateRangePicker? picker = d as QuaroNexDateRangePicker;
+            SfCalendarDateRangePicker? picker = d as SfCalendarDateRangePicker;
             if (picker != null)
             {
                 // A lifted nullable comparison is false when MaxDatesCountInRange is null, so
@@ -711,7 +711,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         }
         static void OnSelectedRangeChanged(DependencyObject sender, DependencyPropertyChangedEventArgs args)
         {
-            var dateRangePicker = sender as QuaroNexDateRangePicker;
+            var dateRangePicker = sender as SfCalendarDateRangePicker;
             if (dateRangePicker != null)
             {
                 var oldValue = args.OldValue as DateTimeOffsetRange;
@@ -780,7 +780,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         }
         static void OnFormatStringChanged(DependencyObject obj, DependencyPropertyChangedEventArgs args)
         {
-            var dateRangePicker = obj as QuaroNexDateRangePicker;
+            var dateRangePicker = obj as SfCalendarDateRangePicker;
             // If no range is selected, a format change takes effect on the next display update.
             if (dateRangePicker != null && dateRangePicker.SelectedRange != null)
             {
@@ -791,7 +791,7 @@ namespace Syncfusion.UI.Xaml.Calendar
         }
         static void OnPlaceHolderTextChanged(DependencyObject obj, DependencyPropertyChangedEventArgs args)
         {
-            var dateRangePicker = obj as QuaroNexDateRangePicker;
+            var dateRangePicker = obj as SfCalendarDateRangePicker;
             if (dateRangePicker != null && dateRangePicker.maskTextBox != null)
             {
                 dateRangePicker.maskTextBox.PlaceholderText = dateRangePicker.PlaceholderText;
@@ -800,7 +800,7 @@ namespace Syncfusion.UI.Xaml.Calendar
 
         static void OnHeaderChanged(DependencyObject obj, DependencyPropertyChangedEventArgs args)
         {
-            var dateRangePicker = obj as QuaroNexDateRangePicker;
+            var dateRangePicker = obj as SfCalendarDateRangePicker;
             DateTimePickerBase.UpdateHeaderPresenterState(dateRangePicker.headerPresenter, dateRangePicker.HeaderTemplate, dateRangePicker.Header);
         }
         #endregion
@@ -956,31 +956,31 @@ namespace Syncfusion.UI.Xaml.Calendar
             if (ItemPrepared != null)
                 ItemPrepared(this, e);
         }
-        private void UpdateCalendarProperties(QuaroNex quaroNex)
+        private void UpdateCalendarProperties(SfCalendar sfCalendar)
         {      
-                quaroNex.Language = this.Language;
-                quaroNex.CalendarIdentifier = this.CalendarIdentifier;
-                quaroNex.FirstDayOfWeek = this.FirstDayOfWeek;
-                quaroNex.BlackoutDates = this.BlackoutDates;
-                quaroNex.MinDate = this.MinDate;
-                quaroNex.MaxDate = this.MaxDate;
-                quaroNex.DayFormat = this.DayFormat;
-                quaroNex.MonthFormat = this.MonthFormat;
-                quaroNex.DayOfWeekFormat = this.DayOfWeekFormat;
-                quaroNex.MonthHeaderFormat = this.MonthHeaderFormat;
-                quaroNex.MinDisplayMode = this.MinDisplayMode;
-                quaroNex.MaxDisplayMode = this.MaxDisplayMode;
-                quaroNex.OutOfScopeVisibility = OutOfScopeVisibility.Hidden;
-                quaroNex.SelectionShape = SelectionShape.Circle;
-                quaroNex.SelectionHighlightMode = SelectionHighlightMode.Outline;
-                quaroNex.ShowWeekNumbers = this.ShowWeekNumbers;
-                quaroNex.WeekNumberFormat = this.WeekNumberFormat;
-                quaroNex.WeekNumberRule = this.WeekNumberRule;
+                sfCalendar.Language = this.Language;
+                sfCalendar.CalendarIdentifier = this.CalendarIdentifier;
+                sfCalendar.FirstDayOfWeek = this.FirstDayOfWeek;
+                sfCalendar.BlackoutDates = this.BlackoutDates;
+                sfCalendar.MinDate = this.MinDate;
+                sfCalendar.MaxDate = this.MaxDate;
+                sfCalendar.DayFormat = this.DayFormat;
+                sfCalendar.MonthFormat = this.MonthFormat;
+                sfCalendar.DayOfWeekFormat = this.DayOfWeekFormat;
+                sfCalendar.MonthHeaderFormat = this.MonthHeaderFormat;
+                sfCalendar.MinDisplayMode = this.MinDisplayMode;
+                sfCalendar.MaxDisplayMode = this.MaxDisplayMode;
+                sfCalendar.OutOfScopeVisibility = OutOfScopeVisibility.Hidden;
+                sfCalendar.SelectionShape = SelectionShape.Circle;
+                sfCalendar.SelectionHighlightMode = SelectionHighlightMode.Outline;
+                sfCalendar.ShowWeekNumbers = this.ShowWeekNumbers;
+                sfCalendar.WeekNumberFormat = this.WeekNumberFormat;
+                sfCalendar.WeekNumberRule = this.WeekNumberRule;
                 // The view is moved so that an existing selection's start month is visible when
                 // the popup opens. StartDate is assumed to have a value whenever a range object
                 // exists.
-                if (quaroNex.SelectedRange != null)
-                    quaroNex.SetDisplayDate(quaroNex.SelectedRange.StartDate.Value);
+                if (sfCalendar.SelectedRange != null)
+                    sfCalendar.SetDisplayDate(sfCalendar.SelectedRange.StartDate.Value);
 
         }
            

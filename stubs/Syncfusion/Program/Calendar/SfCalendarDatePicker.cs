@@ -1,5 +1,5 @@
-// Stand-in for the date picker of Syncfusion's calendar (Syncfusion.UI.Xaml.Calendar), named QuaroNexDatePicker in
-// this project's XAML and defined in no first-commit folder: a WinUI CalendarDatePicker with a nullable
+// Stand-in for Syncfusion's SfCalendarDatePicker (Syncfusion.UI.Xaml.Calendar), which this project's XAML uses and
+// no first-commit folder defines: a WinUI CalendarDatePicker with a nullable
 // SelectedDate, date range, smallest display mode and an optional clear button.
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
@@ -8,7 +8,7 @@ using Microsoft.UI.Xaml.Markup;
 
 namespace Syncfusion.UI.Xaml.Calendar;
 
-public class QuaroNexDatePicker : Control
+public class SfCalendarDatePicker : Control
 {
     public static readonly DependencyProperty SelectedDateProperty = Register(nameof(SelectedDate), typeof(DateTimeOffset?), null);
     public static readonly DependencyProperty MinDateProperty = Register(nameof(MinDate), typeof(DateTimeOffset), new DateTimeOffset(new DateTime(1920, 1, 1)));
@@ -25,7 +25,7 @@ public class QuaroNexDatePicker : Control
     private Button _clearButton;
     private bool _updating;
 
-    public QuaroNexDatePicker()
+    public SfCalendarDatePicker()
     {
         Template = (ControlTemplate)XamlReader.Load(
             "<ControlTemplate xmlns=\"http://schemas.microsoft.com/winfx/2006/xaml/presentation\" xmlns:x=\"http://schemas.microsoft.com/winfx/2006/xaml\">" +
@@ -128,8 +128,8 @@ public class QuaroNexDatePicker : Control
 
     private static DependencyProperty Register(string name, Type type, object defaultValue)
     {
-        return DependencyProperty.Register(name, type, typeof(QuaroNexDatePicker),
-            new PropertyMetadata(defaultValue, (d, _) => ((QuaroNexDatePicker)d).UpdatePicker()));
+        return DependencyProperty.Register(name, type, typeof(SfCalendarDatePicker),
+            new PropertyMetadata(defaultValue, (d, _) => ((SfCalendarDatePicker)d).UpdatePicker()));
     }
 
     private void OnDateChanged(CalendarDatePicker sender, CalendarDatePickerDateChangedEventArgs args)
