@@ -165,8 +165,6 @@ public class ErsatzteilDetailContentVm : DetailContentViewModel<ErsatzteilDefini
 
     public ErsatzteilTypDto? SelectedErsatzteilTyp
     {
-        // Throws if the model has no type id yet, because the nullable value is cast to int
-        // without a check.
         get => AlleErsatzteilTypen.FirstOrDefault(e => e.Id == (int)Model!.ErsatzteilTypId!);
         set
         {
