@@ -1,6 +1,5 @@
 using Prism.Commands;
 using Valmedor.Common.Prism.Core.Commands;
-using Valmedor.SambesiBackend.Dto.Base;
 using Valmedor.SambesiBackend.Dto.Einstellungen.Betriebstagebuch;
 using Valmedor.SambesiDesktop.Core.Extensions;
 using Valmedor.SambesiDesktop.Core.Interfaces;
@@ -80,7 +79,7 @@ public class KonfigurationBetriebsbuchDetailContentVm : DetailContentViewModel<K
 				base.Model!.Messwerte.Remove(modelMesswert);
 			}
 			Messwerte.Remove(selectedMesswert);
-			((BindableBaseDto)(object)base.Model)!.SetChildChanges("Messwerte");
+			base.Model!.SetChildChanges("Messwerte");
 		}
 	}
 
@@ -106,7 +105,7 @@ public class KonfigurationBetriebsbuchDetailContentVm : DetailContentViewModel<K
 			// Messwerte mirrors Model.Messwerte; both must be updated together or the list and the
 			// saved setup diverge.
 			Messwerte.Add(messwert.Messwert);
-			((BindableBaseDto)(object)base.Model)!.SetChildChanges("Messwerte");
+			base.Model!.SetChildChanges("Messwerte");
 		}
 	}
 
@@ -132,7 +131,7 @@ public class KonfigurationBetriebsbuchDetailContentVm : DetailContentViewModel<K
 	/// </summary>
 	private void EditMesswertVerknuepfungFromModel(MesswertBetriebsbuchKonfigurationDto messwertBetriebsbuchKonfiguration)
 	{
-		((BindableBaseDto)(object)base.Model)!.SetChildChanges("Messwerte");
+		base.Model!.SetChildChanges("Messwerte");
 	}
 
 	/// <summary>
@@ -147,7 +146,7 @@ public class KonfigurationBetriebsbuchDetailContentVm : DetailContentViewModel<K
 		}
 		foreach (ZusatzfeldBetriebsbucheintragDto item in base.Model!.ZusatzfelderBetriebsbucheintrag)
 		{
-			((BindableBaseDto)(object)item).PropertyChanged += ZusatzfelderBetriebsbucheintragOnPropertyChanged;
+			item.PropertyChanged += ZusatzfelderBetriebsbucheintragOnPropertyChanged;
 		}
 		if (!propertyChangedEventArgs.HasModelChanged())
 		{
@@ -155,7 +154,7 @@ public class KonfigurationBetriebsbuchDetailContentVm : DetailContentViewModel<K
 		}
 		foreach (ZusatzfeldFahrtenlogeintragDto item2 in base.Model!.ZusatzfelderFahrtenlogeintrag)
 		{
-			((BindableBaseDto)(object)item2).PropertyChanged += ZusatzfelderFahrtenlogeintragOnPropertyChanged;
+			item2.PropertyChanged += ZusatzfelderFahrtenlogeintragOnPropertyChanged;
 		}
 	}
 
@@ -165,7 +164,7 @@ public class KonfigurationBetriebsbuchDetailContentVm : DetailContentViewModel<K
 		// changes are ignored.
 		if (propertyChangedEventArgs.HasPropertiesChanged("Bezeichnung", "IsAktiv", "HasAutocomplete"))
 		{
-			((BindableBaseDto)(object)base.Model)!.SetChildChanges(propertyChangedEventArgs.PropertyName);
+			base.Model!.SetChildChanges(propertyChangedEventArgs.PropertyName);
 		}
 	}
 
@@ -175,7 +174,7 @@ public class KonfigurationBetriebsbuchDetailContentVm : DetailContentViewModel<K
 		// as changes.
 		if (propertyChangedEventArgs.HasPropertiesChanged("Bezeichnung", "IsAktiv"))
 		{
-			((BindableBaseDto)(object)base.Model)!.SetChildChanges(propertyChangedEventArgs.PropertyName);
+			base.Model!.SetChildChanges(propertyChangedEventArgs.PropertyName);
 		}
 	}
 }

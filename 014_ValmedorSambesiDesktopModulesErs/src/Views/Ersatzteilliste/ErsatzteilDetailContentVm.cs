@@ -165,7 +165,7 @@ public class ErsatzteilDetailContentVm : DetailContentViewModel<ErsatzteilDefini
 
     public ErsatzteilTypDto? SelectedErsatzteilTyp
     {
-        get => AlleErsatzteilTypen.FirstOrDefault(e => e.Id == (int)Model!.ErsatzteilTypId!);
+        get => AlleErsatzteilTypen.FirstOrDefault(e => e.Id == (int)Model!.ErsatzteilTypId);
         set
         {
             // A null selection from the control leaves the model's type as it is instead of
