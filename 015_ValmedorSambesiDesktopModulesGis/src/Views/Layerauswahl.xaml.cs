@@ -1,27 +1,26 @@
+using System.Collections.ObjectModel;
+using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Valmedor.SambesiDesktop.Modules.Gis.ArcGisHelpers;
 
 namespace Valmedor.SambesiDesktop.Modules.Gis.Views;
 
-public sealed partial class FeatureAttributeList : UserControl
+/// <summary>
+/// The map layers by group, each with its visibility.
+/// </summary>
+public sealed partial class Layerauswahl : UserControl
 {
-    /* ====== ********************** ====== *
-     * ====== Constructor & Destructor ====== *
-     * ====== ********************** ====== */
-    #region Constructor
+    public static readonly DependencyProperty GroupedKartenlayerProperty = DependencyProperty.Register(
+        nameof(GroupedKartenlayer), typeof(ObservableCollection<GroupedLayer>), typeof(Layerauswahl), new PropertyMetadata(null));
 
-    public FeatureAttributeList()
+    public Layerauswahl()
     {
         InitializeComponent();
     }
 
-    #endregion
-
-
-    #region Properties
-    /// <summary>
-    /// x:Bind bindings read this; a DataContext that isn't a ContainerGisVm makes the cast throw.
-    /// </summary>
-    private ContainerGisVm ViewModel => (ContainerGisVm)DataContext;
-
-    #endregion
+    public ObservableCollection<GroupedLayer> GroupedKartenlayer
+    {
+        get => (ObservableCollection<GroupedLayer>)GetValue(GroupedKartenlayerProperty);
+        set => SetValue(GroupedKartenlayerProperty, value);
+    }
 }
