@@ -203,8 +203,8 @@ namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Messwerte
                 messwertMinAnzeigeDto.Add(new MesswertMinAnzeigeDto { Id = item.MesswertId, Bezeichnung = item.Bezeichnung });
             }
 
-            var n = new NavigationParameters { { nameof(MesswertMinAnzeigeDto), messwertMinAnzeigeDto } };
-            _detailAnsichtService.OpenListDetail<ContainerInstandhaltungMessdaten>("MainRegion", messwertIds, n);
+            var parameters = new NavigationParameters { { nameof(MesswertMinAnzeigeDto), messwertMinAnzeigeDto } };
+            _detailAnsichtService.OpenListDetail<ContainerInstandhaltungMessdaten>("MainRegion", messwertIds, parameters);
         }
 
         private bool CanMessdatenAnzeigen()

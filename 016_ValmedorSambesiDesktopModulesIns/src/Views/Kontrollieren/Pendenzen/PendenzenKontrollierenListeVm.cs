@@ -155,8 +155,8 @@ public class PendenzenKontrollierenListeVm : ContentViewModel
 				.SetQueryParam("loadAll", _loadAll, NullValueHandling.Remove);
 			Aufgaben = await _sambesiBackendClient.GetAsync<PendenzKontrollierenListDto>(url, CancellationToken);
 			
-			var selectedAufgabenIndices = Aufgaben.Where(a => oldSelectedAufgabenIds.Contains(a.AufgabeAusgefuehrtId));
-			SelectedItems.Initialize(selectedAufgabenIndices);
+			var aufgabenToSelect = Aufgaben.Where(a => oldSelectedAufgabenIds.Contains(a.AufgabeAusgefuehrtId));
+			SelectedItems.Initialize(aufgabenToSelect);
 			// Runs the handler once by hand so the document sidebar and command state match the
 			// restored selection.
 			SelectedAufgabenOnCollectionChanged(null, null);

@@ -377,9 +377,9 @@ public class ContainerInstandhaltungMessdatenVm:ContentViewModel
         
         Messdaten = await _sambesiBackendClient.PostListQueryRequestAsync<MessdatenRequestDto, MessdatenListDto>("instandhaltung/messdaten/get", request, CancellationToken);
         
-        var ekt = Messdaten.Where(m => oldSelectedMessdateneintragId.Contains(m.MesswertZeitreiheId));
+        var messdatenToSelect = Messdaten.Where(m => oldSelectedMessdateneintragId.Contains(m.MesswertZeitreiheId));
         
-        SelectedItems.Initialize(ekt);
+        SelectedItems.Initialize(messdatenToSelect);
     }
 
 }
