@@ -40,7 +40,7 @@ public sealed partial class RisikoMatrixControl : UserControl, INotifyPropertyCh
 
 			if (value is not null && RisikoItems is not null)
             {
-				// Clearing all flags first keeps exactly one risk marked as selected.
+				// Clearing all flags first keeps at most one risk marked as selected.
 				RisikoItems.ForEach(r => r.IsSelected = false);
 				var selected = RisikoItems.FirstOrDefault(x => x.RisikoId == value.RisikoId);
 				if (selected is not null)
