@@ -32,8 +32,8 @@ public sealed partial class ContainerVertragserfassung : ContainerVertragserfass
         IRegionManager regionManager,
         INavigationService navigationService,
         IEventAggregator eventAggregator,
-        ContainerVertragserfassungVm containerKontakteVm)
-        : base(regionManager, navigationService, eventAggregator, containerKontakteVm) => InitializeComponent();
+        ContainerVertragserfassungVm containerVertragserfassungVm)
+        : base(regionManager, navigationService, eventAggregator, containerVertragserfassungVm) => InitializeComponent();
 }
 
 /// <summary>
