@@ -1,5 +1,6 @@
 using Valmedor.SambesiBackend.Dto.Lokalisierung;
 using System.ComponentModel.DataAnnotations;
+using Valmedor.SambesiBackend.Domain.Enums.Vertragsmanagement;
 
 namespace Valmedor.SambesiBackend.Dto.Vertragsmanagement.Erfassung
 {
@@ -18,8 +19,8 @@ namespace Valmedor.SambesiBackend.Dto.Vertragsmanagement.Erfassung
         /// New entries start with preset perspective and recurrence ids instead of 0, so the
         /// recurrence range check passes until they are changed.
         /// </summary>
-        private int _entschaedigungPerspektiveTypId = 1;
-        private int _entschaedigungWiederholungTypId = 2;
+        private int _entschaedigungPerspektiveTypId = (int)EEntschaedigungPerspektiveTyp.Nehmer;
+        private int _entschaedigungWiederholungTypId = (int)EEntschaedigungWiederholungTyp.Monat;
         private int _faelligTag;
         /// <summary>
         /// The due month may be null; the due day has no range rule here.

@@ -4,6 +4,7 @@ using Prism.Events;
 using Prism.Regions;
 using Valmedor.Common.Prism.Core;
 using Valmedor.Common.Prism.Core.Commands;
+using Valmedor.SambesiBackend.Domain.Enums.Vertragsmanagement;
 using Valmedor.SambesiBackend.Dto.Verwaltung.Kontakte;
 using Valmedor.SambesiBackend.Dto.Vertragsmanagement.Erfassung;
 using Valmedor.SambesiDesktop.Core.Enums;
@@ -93,10 +94,10 @@ public class FinanzentschaedigungDetailVm : AddEditDetailViewModel<Finanzentscha
         var entschaedigungsGeber = new FinanzentschaedigungContentVm.EntschaedigungsGeberNehmer(entschaedigungsGeberTask.Result.Id, entschaedigungsGeberTask.Result.Bezeichnung);
         var entschaedigungsNehmer = new FinanzentschaedigungContentVm.EntschaedigungsGeberNehmer(entschaedigungsNehmerTask.Result.Id, entschaedigungsNehmerTask.Result.Bezeichnung);
 
-        // Only type id 1 treats the contracting party as the payer; every other id, including
-        // unknown ones, falls to the payee branch. The other contact becomes the single
+        // Only the Nehmer perspective treats the contracting party as the payer; every other id,
+        // including unknown ones, falls to the payee branch. The other contact becomes the single
         // counterparty.
-        if (entschaedigungDto.EntschaedigungPerspektiveTypId == 1)
+        if (entschaedigungDto.EntschaedigungPerspektiveTypId == (int)EEntschaedigungPerspektiveTyp.Nehmer)
         {
             // Mandant ist der Entschädigungsgeber
             finanzentschaedigungContentVm.UpdateMandantVertragspartner(entschaedigungsGeber, new List<FinanzentschaedigungContentVm.EntschaedigungsGeberNehmer>{entschaedigungsNehmer});
