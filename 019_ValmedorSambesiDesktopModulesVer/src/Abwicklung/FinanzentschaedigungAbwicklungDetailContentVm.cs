@@ -94,7 +94,7 @@ public class FinanzentschaedigungAbwicklungDetailContentVm : DetailContentViewMo
 
         if (propertyChangedEventArgs.HasModelOrPropertyChanged(nameof(Model.EntschaedigungWiederholungTypId)))
         {
-            // A one-off payment has no schedule, so planning is hidden only for Punktuell.
+            // A one-off payment has no schedule, so planning is hidden only for Einmalig.
             ShowPlanungExpander = Model.EntschaedigungWiederholungTypId != EEntschaedigungWiederholungTyp.Einmalig;
         }
 

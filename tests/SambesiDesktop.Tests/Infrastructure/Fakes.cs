@@ -83,7 +83,7 @@ public class FakeStringLocalizer<T> : IValmedorStringLocalizer<T>
 }
 
 /// <summary>
-/// No class gives the user's info yet (it would come from the backend at sign-in): every policy is allowed unless
+/// The user's info comes from the backend at sign-in (BenutzerInfoService): here every policy is allowed unless
 /// listed in DeniedPolicies.
 /// </summary>
 public class FakeBenutzerInfoService : IBenutzerInfoService
