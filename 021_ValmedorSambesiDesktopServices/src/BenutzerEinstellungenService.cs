@@ -19,9 +19,9 @@ public class BenutzerEinstellungenService : BindableBase, IBenutzerEinstellungen
         Einstellungen = [],
     };
 
-    public double GridSplitterTreeNavigation { get; set; } = SidebarStandardWidth;
+    public double GridSplitterTreeNavigation { get; set; } = TreeNavigationStandardWidth;
 
-    public double GridSplitterSidebar { get; set; } = TreeNavigationStandardWidth;
+    public double GridSplitterSidebar { get; set; } = SidebarStandardWidth;
 
     private Dictionary<string, string> GridLayout { get; } = [];
 
@@ -73,8 +73,8 @@ public class BenutzerEinstellungenService : BindableBase, IBenutzerEinstellungen
 
     private void LoadSettingsFromDto()
     {
-        GridSplitterTreeNavigation = LoadDoubleSetting("GridSplitter", nameof(GridSplitterTreeNavigation)) ?? SidebarStandardWidth;
-        GridSplitterSidebar = LoadDoubleSetting("GridSplitter", nameof(GridSplitterSidebar)) ?? TreeNavigationStandardWidth;
+        GridSplitterTreeNavigation = LoadDoubleSetting("GridSplitter", nameof(GridSplitterTreeNavigation)) ?? TreeNavigationStandardWidth;
+        GridSplitterSidebar = LoadDoubleSetting("GridSplitter", nameof(GridSplitterSidebar)) ?? SidebarStandardWidth;
         // Falls back to the current value, which is true unless already changed.
         IsModulNavigationOpen = LoadBoolSetting("NavigationView", nameof(IsModulNavigationOpen)) ?? IsModulNavigationOpen;
         foreach (DesktopEinstellungDto einstellung in _dto.Einstellungen.Where(static desktopEinstellungDto => desktopEinstellungDto.Group == "GridLayout"))
