@@ -44,26 +44,16 @@ namespace Valmedor.SambesiDesktop.Core.Controls
         public string Title
         {
             get => (string)GetValue(TitleProperty);
-            // Bindings and styles set TitleProperty directly and skip this setter, so the
-            // property-changed callback also re-announces the derived flags.
-            set
-            {
-                SetValue(TitleProperty, value);
-                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(IsTitleSet)));
-                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(IsMessageAndTitleSet)));
-            }
+            // The property-changed callback re-announces the derived flags, also when bindings and
+            // styles set TitleProperty directly.
+            set => SetValue(TitleProperty, value);
         }
 
         public object Message
         {
             get => GetValue(MessageProperty);
-            // Same rule as Title: direct sets refresh IsMessageAndTitleSet through the
-            // property-changed callback.
-            set
-            {
-                SetValue(MessageProperty, value);
-                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(IsMessageAndTitleSet)));
-            }
+            // Same rule as Title: the property-changed callback refreshes IsMessageAndTitleSet.
+            set => SetValue(MessageProperty, value);
         }
 
         /// <summary>

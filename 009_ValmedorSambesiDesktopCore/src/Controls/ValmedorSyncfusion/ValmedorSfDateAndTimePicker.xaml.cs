@@ -67,13 +67,8 @@ public sealed partial class ValmedorSfDateAndTimePicker : UserControl, INotifyPr
             }
 
             // Every derived property the pickers and read-only texts bind to is computed from this
-            // value, so each one is announced after a change.
+            // value; the property-changed callback announces each one after a change.
             this.SetValue(SelectedDateTimeProperty, value);
-
-            this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(this.DateOnlyOffset)));
-            this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(this.TimeOnlyOffset)));
-            this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(this.SelectedDateString)));
-            this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(this.SelectedTimeString)));
         }
     }
 
