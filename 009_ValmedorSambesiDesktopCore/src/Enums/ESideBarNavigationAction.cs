@@ -28,6 +28,5 @@ public enum ESideBarNavigationAction
 	Reports,
 	ReportList,
 	ShowReports,
-	Widget,
-	Login
+	Widget
 }

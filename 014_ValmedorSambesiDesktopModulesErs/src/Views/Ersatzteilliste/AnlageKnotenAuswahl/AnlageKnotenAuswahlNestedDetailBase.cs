@@ -31,7 +31,7 @@ public abstract class AnlageknotenAuswahlNestedDetailBase : ContentWithCommandBa
                          Dictionary<ESideBarNavigationAction, Type>
                          {
                              {
-                                 ESideBarNavigationAction.Login,
+                                 ESideBarNavigationAction.Filter,
                                  typeof(AnlageKnotenAuswahlFilter)
                              }
                          }
