@@ -3,7 +3,6 @@ using Prism.Events;
 namespace Valmedor.SambesiDesktop.Modules.Ersatzteile.Events;
 
 /// <summary>
-/// Payload only; no matching PubSubEvent is declared alongside it, so it is published through
-/// whatever event type carries it.
+/// Payload of AnlageKnotenAuswahlFilterChangedEvent.
 /// </summary>
 public record AnlageKnotenAuswahlFilterChangedEventArgs(bool IsOnlyAktuelleAnlage);
