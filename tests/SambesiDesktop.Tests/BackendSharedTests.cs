@@ -2,7 +2,9 @@ using System.ComponentModel.DataAnnotations;
 using Valmedor.SambesiBackend.Domain.Enums.PistenRettungsdienst;
 using Valmedor.SambesiBackend.Domain.Enums.Verwaltung;
 using Valmedor.SambesiBackend.Dto.Allgemein;
+using Valmedor.SambesiBackend.Dto.Instandhaltung.Durchfuehren;
 using Valmedor.SambesiBackend.Dto.Instandhaltung.Planen;
+using Valmedor.SambesiBackend.Dto.Lokalisierung;
 using Valmedor.SambesiBackend.Dto.Verwaltung.Anlagenverwaltung;
 using Valmedor.SambesiBackend.Shared.Util;
 using Valmedor.SambesiBackend.Shared.Validation;
@@ -51,6 +53,17 @@ public class BackendSharedTests
         dto.FaelligAm = new DateTime(2025, 6, 30);
 
         Assert.True(Validator.TryValidateObject(dto, new ValidationContext(dto), results, true));
+    }
+
+    [Fact]
+    public void AufgabeDurchfuehren_WithoutAusgefuehrtAm_IsRejected()
+    {
+        var dto = new AufgabeDurchfuehrenDto { AusgefuehrtDurch = "Muster" };
+        var results = new List<System.ComponentModel.DataAnnotations.ValidationResult>();
+
+        Assert.False(Validator.TryValidateObject(dto, new ValidationContext(dto), results, true));
+        Assert.Equal(new[] { nameof(LokalisierungDto.AusgefuehrtAmRequired) }, results.Select(r => r.ErrorMessage));
+        Assert.Equal(new[] { nameof(dto.AusgefuehrtAm) }, results.SelectMany(r => r.MemberNames));
     }
 
     [Theory]

@@ -59,6 +59,13 @@ namespace Valmedor.SambesiBackend.Dto.Instandhaltung.Durchfuehren
         [Required(
             ErrorMessageResourceName = nameof(LokalisierungDto.AusgefuehrtAmRequired),
             ErrorMessageResourceType = typeof(LokalisierungDto))]
+        [Range(
+            typeof(DateTime),
+            "0001-01-01T00:00:00.0000001",
+            "9999-12-31T23:59:59.9999999",
+            ParseLimitsInInvariantCulture = true,
+            ErrorMessageResourceName = nameof(LokalisierungDto.AusgefuehrtAmRequired),
+            ErrorMessageResourceType = typeof(LokalisierungDto))]
         public DateTime AusgefuehrtAm
         {
             get => _ausgefuehrtAm;
