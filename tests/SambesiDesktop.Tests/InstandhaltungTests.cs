@@ -120,7 +120,7 @@ public class InstandhaltungTests(BackendFixture fixture)
             new BetriebsPlanungDto { Bezeichnung = "Winter", StartDatum = new DateTime(2026, 12, 1), EndDatum = new DateTime(2027, 4, 15) }, CancellationToken.None);
         var wizard = new BetriebsPlanungWizardVm(Loc, Commands, CommandsAsync, _navigator, fixture.Client, _messageBox, null!, _anlageBaum);
         wizard.OnNavigatedTo(Navigation(new NavigationParameters()));
-        await Until(() => wizard.PlanungBezeichnung == "Winter" || _handler.Failures.Any());
+        await Until(() => (wizard.PlanungBezeichnung == "Winter" && !wizard.IsBusy) || _handler.Failures.Any());
         Assert.Empty(_handler.Failures);
         Assert.Equal(("BetriebsplanungAssistent", new DateTime(2026, 12, 1)), (wizard.Title, wizard.PlanungStartdatum));
         Assert.Empty(_navigator.Backs);
@@ -129,6 +129,19 @@ public class InstandhaltungTests(BackendFixture fixture)
         wizard.WeiterCommand.Execute();
         await Until(() => wizard.ValidationErrors.Any());
         Assert.Contains(nameof(LocInstandhaltung.ValidationBezeichnungPflichtfeld), wizard.ValidationErrors);
+        Assert.Empty(_handler.Failures);
+
+        // Buttons bound to the commands re-read CanExecute only when CanExecuteChanged fires. No checklists: their tabs
+        // are WinUI items, which cannot be made here.
+        var zurueckButton = new List<bool>();
+        var weiterButton = new List<bool>();
+        wizard.ZurueckCommand.CanExecuteChanged += (_, _) => zurueckButton.Add(wizard.ZurueckCommand.CanExecute());
+        wizard.WeiterCommand.CanExecuteChanged += (_, _) => weiterButton.Add(wizard.WeiterCommand.CanExecute());
+        wizard.ChecklistenDefinitions = [];
+        wizard.PlanungBezeichnung = "Winter";
+        wizard.WeiterCommand.Execute();
+        await Until(() => wizard.IsAufgabenAuswahlSichtbar && !wizard.IsBusy);
+        Assert.Equal((true, false), (zurueckButton.LastOrDefault(), weiterButton.LastOrDefault(true)));
         Assert.Empty(_handler.Failures);
     }
 

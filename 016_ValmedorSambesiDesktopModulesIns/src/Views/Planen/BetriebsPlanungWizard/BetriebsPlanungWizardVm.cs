@@ -92,9 +92,9 @@ public class BetriebsPlanungWizardVm : ContentViewModel, IRegionMemberLifetime
         AufgabenFromPlanung.CollectionChanged += RaiseFertigstellenCanExecuteChanged;
 
         AbbrechenCommand = new DelegateCommand(Abbrechen, CanAbbrechen);
-        WeiterCommand = commandCreatorAsync.CreateAsyncCommand(WeiterAsync, CanWeiter, AsyncTaskStarted, AsyncTaskEnded);
-        ZurueckCommand = new DelegateCommand(Zurueck, CanZurueck);
-        FertigstellenCommand = commandCreatorAsync.CreateAsyncCommand(FertigstellenAsync, CanFertigstellen, FertigstellenStarted, FertigstellenEnded);
+        WeiterCommand = commandCreatorAsync.CreateAsyncCommand(WeiterAsync, CanWeiter, AsyncTaskStarted, AsyncTaskEnded).ObservesProperty(() => IsPlanungDetailsSichtbar).ObservesProperty(() => IsBusy).ObservesProperty(() => IsSaving);
+        ZurueckCommand = new DelegateCommand(Zurueck, CanZurueck).ObservesProperty(() => IsPlanungDetailsSichtbar).ObservesProperty(() => IsBusy).ObservesProperty(() => IsSaving);
+        FertigstellenCommand = commandCreatorAsync.CreateAsyncCommand(FertigstellenAsync, CanFertigstellen, FertigstellenStarted, FertigstellenEnded).ObservesProperty(() => IsAufgabenAuswahlSichtbar).ObservesProperty(() => IsBusy).ObservesProperty(() => IsSaving);
         AddAufgabenCommand = new DelegateCommand(AddAufgabe, CanAddAufgabe);
         RemoveAufgabenCommand = new DelegateCommand(RemoveAufgabe, CanRemoveAufgabe);
     }
