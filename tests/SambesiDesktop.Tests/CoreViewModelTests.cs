@@ -120,6 +120,7 @@ public class CoreViewModelTests
         addLink.LinkBezeichnung = "Fahrplan";
         addLink.SaveAndCloseCommand.Execute();
         await Until(() => addLink.LinkUrl == string.Empty && !addLink.IsBusy);
+        Assert.Equal("TextBetriebsbuch", addLink.DisplayVerwendungszweck);
 
         list.UpdateGridCommand.Execute();
         await Until(() => list.Items.Count == 1);

@@ -124,7 +124,7 @@ public class AddDokumentVm : ContentViewModel, IRegionMemberLifetime
         // wrapper in OnNavigatedTo handles it.
         _id = (int) navigationParameters["IdForEdit"];
         _verwendungszweck = (EDokumentVerwendungszweck) navigationParameters["Verwendungszweck"];
-        DisplayVerwendungszweck = _stringLocalizer[_verwendungszweck.ToString()];
+        DisplayVerwendungszweck = _stringLocalizer["Text" + _verwendungszweck];
 
         return Task.CompletedTask;
     }

@@ -113,7 +113,7 @@ public class AddLinkVm : ContentViewModel, IRegionMemberLifetime
         _id = (int)navigationParameters["IdForEdit"];
         _verwendungszweck = (EDokumentVerwendungszweck)navigationParameters["Verwendungszweck"];
 
-        DisplayVerwendungszweck = _stringLocalizer[_verwendungszweck.ToString()];
+        DisplayVerwendungszweck = _stringLocalizer["Text" + _verwendungszweck];
 
         Fehlermeldungen.Clear();
 
