@@ -3,12 +3,12 @@ using Microsoft.UI.Text;
 namespace Valmedor.SambesiDesktop.Core.Converters;
 
 /// <summary>
-/// The base receives the false weight first and the true weight second, so true renders bold and
+/// The base takes the true weight first and the false weight second, so true renders bold and
 /// false normal.
 /// </summary>
 public class BoolToFontWeightConverter : GenericBoolConverter<Windows.UI.Text.FontWeight>
 {
-    public BoolToFontWeightConverter() : base(FontWeights.Normal, FontWeights.Bold)
+    public BoolToFontWeightConverter() : base(FontWeights.Bold, FontWeights.Normal)
     {
     }
 }
