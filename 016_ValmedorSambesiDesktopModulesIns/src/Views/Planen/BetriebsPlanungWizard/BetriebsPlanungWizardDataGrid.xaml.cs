@@ -95,8 +95,8 @@ namespace Valmedor.SambesiDesktop.Modules.Instandhaltung.Views.Planen.BetriebsPl
         /// </summary>
         public bool IsAksCodeVisible
         {
-            // Bound one-way straight to the IsHidden flag of the text column, so true here sets
-            // IsHidden to true on that column. Defaults to false.
+            // Bound one-way, inverted, to the IsHidden flag of the text column, so true here shows
+            // that column and false hides it. Defaults to false.
             get => (bool)this.GetValue(IsAksCodeVisibleProperty);
             set => this.SetValue(IsAksCodeVisibleProperty, value);
         }
